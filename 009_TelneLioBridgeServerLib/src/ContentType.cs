@@ -1,0 +1,8 @@
+namespace TelneLio.Bridge.Server.Lib
+{
+    public enum ContentType
+    {
+        Raw,
+        Pdf
+    }
+}

@@ -1,0 +1,10 @@
+namespace TelneLio.Sdk.Caching
+{
+    /// <summary>
+    /// The clear operation that CachingService implements explicitly.
+    /// </summary>
+    public interface ICachingService
+    {
+        void ClearCache(CacheInvalidationRequest request);
+    }
+}

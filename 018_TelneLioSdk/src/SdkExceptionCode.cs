@@ -1,0 +1,12 @@
+namespace TelneLio.Sdk
+{
+    /// <summary>
+    /// Unknown is the last member.
+    /// </summary>
+    public enum SdkExceptionCode
+    {
+        ConfigurationFileFailure,
+        NullReference,
+        Unknown
+    }
+}

@@ -1,0 +1,44 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public partial class LoyaltyCardTypeFilter {
+        
+        private int companyIdField;
+        
+        private string descriptionField;
+        
+        private LoyaltyCardTypes loyaltyCardTypeField;
+        
+        public int CompanyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public LoyaltyCardTypes LoyaltyCardType {
+            get {
+                return this.loyaltyCardTypeField;
+            }
+            set {
+                this.loyaltyCardTypeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public class ModifiedCustomerTypeInfo : BaseInfo {
+        
+        private string descriptionField;
+
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,53 @@
+using System;
+using System.Xml.Serialization;
+
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoExchangeComponents
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Info))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BookmarkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangeProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewExchangeProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangeFreeFieldValueInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewExchangeFreeFieldValueInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InfoWithCompanyId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangeBarcodeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InfoWithOrganizationIdAndCompanyId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangeFilterInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewExchangeFilterInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseClassificationLevelInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassificationLevel1Info))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewClassificationLevel1Info))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DerivableInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SupplierInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewSupplierInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CashRegisterGroupInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewCashRegisterGroupInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasePurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangePurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewExchangePurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SourceProtectionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewSourceProtectionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExchangeAuthorizationInfo))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://elvotec.net/ElvotecWebservice/WebserviceExchangeComponents")]
+    public class BaseInfo : CBOInfo
+    {
+        private int itemIdField;
+
+        public int ItemId
+        {
+            get
+            {
+                return this.itemIdField;
+            }
+            set
+            {
+                this.itemIdField = value;
+            }
+        }
+    }
+}

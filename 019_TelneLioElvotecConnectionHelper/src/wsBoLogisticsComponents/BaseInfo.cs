@@ -1,0 +1,115 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlInclude(typeof(Info))]
+    [XmlInclude(typeof(InfoWithCompanyAndStoreId))]
+    [XmlInclude(typeof(StoreLocationInfo))]
+    [XmlInclude(typeof(ViewStoreLocationInfo))]
+    [XmlInclude(typeof(StockTransactionAttributeInfo))]
+    [XmlInclude(typeof(ViewStockTransactionAttributeInfo))]
+    [XmlInclude(typeof(OrderPickingInstructionInfo))]
+    [XmlInclude(typeof(ViewOrderPickingInstructionInfo))]
+    [XmlInclude(typeof(OrderPickingLocationAttributeInfo))]
+    [XmlInclude(typeof(ViewOrderPickingLocationAttributeInfo))]
+    [XmlInclude(typeof(OrderPickingRunInfo))]
+    [XmlInclude(typeof(ViewOrderPickingRunInfo))]
+    [XmlInclude(typeof(DeliveryRouteDateInfo))]
+    [XmlInclude(typeof(ViewDeliveryRouteDateInfo))]
+    [XmlInclude(typeof(DeliveryVehicleInfo))]
+    [XmlInclude(typeof(ViewDeliveryVehicleInfo))]
+    [XmlInclude(typeof(DeliveryOrderInfo))]
+    [XmlInclude(typeof(ViewDeliveryOrderInfo))]
+    [XmlInclude(typeof(DeliveryRideInfo))]
+    [XmlInclude(typeof(ViewDeliveryRideInfo))]
+    [XmlInclude(typeof(DeliveryRouteInfo))]
+    [XmlInclude(typeof(ViewDeliveryRouteInfo))]
+    [XmlInclude(typeof(OrderedSaleOrderRowInfo))]
+    [XmlInclude(typeof(ViewOrderedSaleOrderRowInfo))]
+    [XmlInclude(typeof(OrderPickingCarrierInfo))]
+    [XmlInclude(typeof(ViewOrderPickingCarrierInfo))]
+    [XmlInclude(typeof(StockTransactionLedgerInfo))]
+    [XmlInclude(typeof(ViewStockTransactionLedgerInfo))]
+    [XmlInclude(typeof(StockTransactionJournalRowInfo))]
+    [XmlInclude(typeof(ViewStockTransactionJournalRowInfo))]
+    [XmlInclude(typeof(StockTransactionJournalInfo))]
+    [XmlInclude(typeof(ViewStockTransactionJournalInfo))]
+    [XmlInclude(typeof(StockTransactionInfo))]
+    [XmlInclude(typeof(ViewStockTransactionInfo))]
+    [XmlInclude(typeof(StockTransactionRowInfo))]
+    [XmlInclude(typeof(ViewStockTransactionRowInfo))]
+    [XmlInclude(typeof(ShrinkageInfo))]
+    [XmlInclude(typeof(ViewShrinkageInfo))]
+    [XmlInclude(typeof(TransportTypeStrategyInfo))]
+    [XmlInclude(typeof(ViewTransportTypeStrategyInfo))]
+    [XmlInclude(typeof(OrderPickingReasonInfo))]
+    [XmlInclude(typeof(ViewOrderPickingReasonInfo))]
+    [XmlInclude(typeof(ParcelServiceCarrierInfo))]
+    [XmlInclude(typeof(ViewParcelServiceCarrierInfo))]
+    [XmlInclude(typeof(ProductCategoryPickupLocationInfo))]
+    [XmlInclude(typeof(ViewProductCategoryPickupLocationInfo))]
+    [XmlInclude(typeof(PickupLocationInfo))]
+    [XmlInclude(typeof(ViewPickupLocationInfo))]
+    [XmlInclude(typeof(ReceivedProductRowStatisticInfo))]
+    [XmlInclude(typeof(ViewReceivedProductRowStatisticInfo))]
+    [XmlInclude(typeof(ReceivedProductScenarioInfo))]
+    [XmlInclude(typeof(ViewReceivedProductScenarioInfo))]
+    [XmlInclude(typeof(QuoteClassInfo))]
+    [XmlInclude(typeof(ViewQuoteClassInfo))]
+    [XmlInclude(typeof(QuoteInfo))]
+    [XmlInclude(typeof(ViewQuoteInfo))]
+    [XmlInclude(typeof(BasketGroupInfo))]
+    [XmlInclude(typeof(ViewBasketGroupInfo))]
+    [XmlInclude(typeof(DayPartInfo))]
+    [XmlInclude(typeof(ViewDayPartInfo))]
+    [XmlInclude(typeof(InfoWithCompanyId))]
+    [XmlInclude(typeof(SaleOrderInfo))]
+    [XmlInclude(typeof(EdiExportSubscriberInfo))]
+    [XmlInclude(typeof(ViewEdiExportSubscriberInfo))]
+    [XmlInclude(typeof(InfoWithOrganizationIdAndCompanyId))]
+    [XmlInclude(typeof(ReceivedProductRowPropertyInfo))]
+    [XmlInclude(typeof(ViewReceivedProductRowPropertyInfo))]
+    [XmlInclude(typeof(DerivableInfo))]
+    [XmlInclude(typeof(ShrinkageTypeInfo))]
+    [XmlInclude(typeof(ViewShrinkageTypeInfo))]
+    [XmlInclude(typeof(OrderPickingTypeInfo))]
+    [XmlInclude(typeof(ViewOrderPickingTypeInfo))]
+    [XmlInclude(typeof(ReceivedProductContainerInfo))]
+    [XmlInclude(typeof(ViewReceivedProductContainerInfo))]
+    [XmlInclude(typeof(DeliveryRouteDestinationInfo))]
+    [XmlInclude(typeof(ViewDeliveryRouteDestinationInfo))]
+    [XmlInclude(typeof(DeliveryOrderTypeInfo))]
+    [XmlInclude(typeof(ViewDeliveryOrderTypeInfo))]
+    [XmlInclude(typeof(DeliveryOrderInvoiceInfo))]
+    [XmlInclude(typeof(ViewDeliveryOrderInvoiceInfo))]
+    [XmlInclude(typeof(DeliveryOrderProductInfo))]
+    [XmlInclude(typeof(ViewDeliveryOrderProductInfo))]
+    [XmlInclude(typeof(DeliveryRideOrderInfo))]
+    [XmlInclude(typeof(ViewDeliveryRideOrderInfo))]
+    [XmlInclude(typeof(FailedDeliveryReasonInfo))]
+    [XmlInclude(typeof(ViewFailedDeliveryReasonInfo))]
+    [XmlInclude(typeof(QuoteRowInfo))]
+    [XmlInclude(typeof(ViewQuoteRowInfo))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public class BaseInfo : CBOInfo {
+        
+        private int itemIdField;
+        
+        public int ItemId {
+            get {
+                return this.itemIdField;
+            }
+            set {
+                this.itemIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public partial class OrderPickingTypesFilter {
+        
+        private string descriptionField;
+        
+        private OrderPickingType pickingTypeField;
+        
+        private byte maxReservationsField;
+        
+        private BooleanFilter cancelledOnlyField;
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public OrderPickingType PickingType {
+            get {
+                return this.pickingTypeField;
+            }
+            set {
+                this.pickingTypeField = value;
+            }
+        }
+        
+        public byte MaxReservations {
+            get {
+                return this.maxReservationsField;
+            }
+            set {
+                this.maxReservationsField = value;
+            }
+        }
+        
+        public BooleanFilter CancelledOnly {
+            get {
+                return this.cancelledOnlyField;
+            }
+            set {
+                this.cancelledOnlyField = value;
+            }
+        }
+    }
+}

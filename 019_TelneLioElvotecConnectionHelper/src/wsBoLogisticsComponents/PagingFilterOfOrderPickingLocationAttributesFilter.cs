@@ -1,0 +1,93 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetOrderPickingLocationAttributesRequest))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public partial class PagingFilterOfOrderPickingLocationAttributesFilter {
+        
+        private int includeItemIdField;
+        
+        private int skipItemIdField;
+        
+        private string orderByField;
+        
+        private int offsetField;
+        
+        private int recordCountField;
+        
+        private OrderPickingLocationAttributesFilter filterField;
+        
+        private int pagingTresholdField;
+        
+        public int IncludeItemId {
+            get {
+                return this.includeItemIdField;
+            }
+            set {
+                this.includeItemIdField = value;
+            }
+        }
+        
+        public int SkipItemId {
+            get {
+                return this.skipItemIdField;
+            }
+            set {
+                this.skipItemIdField = value;
+            }
+        }
+        
+        public string OrderBy {
+            get {
+                return this.orderByField;
+            }
+            set {
+                this.orderByField = value;
+            }
+        }
+        
+        public int Offset {
+            get {
+                return this.offsetField;
+            }
+            set {
+                this.offsetField = value;
+            }
+        }
+        
+        public int RecordCount {
+            get {
+                return this.recordCountField;
+            }
+            set {
+                this.recordCountField = value;
+            }
+        }
+        
+        public OrderPickingLocationAttributesFilter Filter {
+            get {
+                return this.filterField;
+            }
+            set {
+                this.filterField = value;
+            }
+        }
+        
+        public int PagingTreshold {
+            get {
+                return this.pagingTresholdField;
+            }
+            set {
+                this.pagingTresholdField = value;
+            }
+        }
+    }
+}

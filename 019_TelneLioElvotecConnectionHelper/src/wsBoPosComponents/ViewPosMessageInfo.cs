@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/PosComponents")]
+    public partial class ViewPosMessageInfo : PosMessageInfo {
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,67 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SupplierStockInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewSupplierStockInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StoreProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewStoreProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrintQueueRowInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPrintQueueRowInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AllocatedStockTypeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewAllocatedStockTypeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExternalProductPriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewExternalProductPriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InfoWithOrganizationIdAndCompanyId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledSalePriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewScheduledSalePriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledPurchasePriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewScheduledPurchasePriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StoreTypeProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewStoreTypeProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductCountryVatInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewProductCountryVatInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductImageInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewProductImageInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasePurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CollectionPurchaseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PriceChangeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPriceChangeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AdditionalProductPropertyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewAdditionalProductPropertyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DerivableInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiscountAgreementInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BarcodeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBarcodeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClaimViewBarcodeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CalculatedPriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewCalculatedPriceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StandbyProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewStandbyProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StandbyProductPropertyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewStandbyProductPropertyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RelatedProductInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewRelatedProductInfo))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductComponents")]
+    public partial class InfoWithCompanyId : Info {
+        
+        private int companyIdField;
+        
+        /// <remarks/>
+        public int CompanyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+    }
+    
+}

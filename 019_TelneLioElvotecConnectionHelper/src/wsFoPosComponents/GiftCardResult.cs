@@ -1,0 +1,46 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsFoPosComponents {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebService/PosComponents")]
+    public partial class GiftCardResult {
+        
+        private GiftCardResultStatus statusField;
+        
+        private GiftCardResultExceptionCode exceptionCodeField;
+        
+        private string messageField;
+        
+        /// <remarks/>
+        public GiftCardResultStatus Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GiftCardResultExceptionCode ExceptionCode {
+            get {
+                return this.exceptionCodeField;
+            }
+            set {
+                this.exceptionCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+}
