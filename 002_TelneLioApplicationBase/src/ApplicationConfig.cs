@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using TelneLio.Localization;
 using TelneLio.Sdk;
+using TelneLioEnvironment = TelneLio.Sdk.TelneLioEnvironment;
 
 namespace TelneLio.ApplicationBase
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 using TelneLio.Sdk;
-using TelneLio.Sdk.Debug;
+using static TelneLio.Sdk.Debug;
 
 namespace TelneLio.ApplicationBase
 {
@@ -76,7 +76,7 @@ namespace TelneLio.ApplicationBase
 		[Conditional("DEBUG")]
 		public static void Assert(bool condition, string message)
 		{
-			Debug.Assert(condition, message);
+			System.Diagnostics.Debug.Assert(condition, message);
 		}
 
 		public static void Error(string message)
@@ -97,12 +97,12 @@ namespace TelneLio.ApplicationBase
 		{
 			// Debug.Fail is compiled out of release builds, so Warn writes nothing to the log
 			// files there.
-			Debug.Fail(message);
+			System.Diagnostics.Debug.Fail(message);
 		}
 
 		public static void Warn(string message, string detailMessage)
 		{
-			Debug.Fail(message, detailMessage);
+			System.Diagnostics.Debug.Fail(message, detailMessage);
 		}
 
 		public static void Write(string info)
@@ -147,12 +147,12 @@ namespace TelneLio.ApplicationBase
 
 		public static void WriteAlways(string info)
 		{
-			WriteCore(Reflection.GetCallingMethod(1), info, null, SeverityType.Info);
+			WriteCore(Reflection.GetCallingMethod(1), info, null, SeverityType.Information);
 		}
 
 		public static void WriteAlways(string info, params object[] parameters)
 		{
-			WriteCore(Reflection.GetCallingMethod(1), info, parameters, SeverityType.Info);
+			WriteCore(Reflection.GetCallingMethod(1), info, parameters, SeverityType.Information);
 		}
 
 		public static void WriteLineAlwaysIf(bool condition, string info)
@@ -162,7 +162,7 @@ namespace TelneLio.ApplicationBase
 				return;
 			}
 
-			WriteCore(Reflection.GetCallingMethod(1), info, null, SeverityType.Info);
+			WriteCore(Reflection.GetCallingMethod(1), info, null, SeverityType.Information);
 		}
 
 		public static void WriteMethod(params object[] parameters)
@@ -173,7 +173,7 @@ namespace TelneLio.ApplicationBase
 			}
 
 			// Logged at Info severity but still gated by ShouldLog, unlike the other Info writers.
-			WriteCore(Reflection.GetCallingMethod(1), "Method called", parameters, SeverityType.Info);
+			WriteCore(Reflection.GetCallingMethod(1), "Method called", parameters, SeverityType.Information);
 		}
 
 		public static void WriteError(string info)
@@ -278,7 +278,7 @@ namespace TelneLio.ApplicationBase
 		{
 			switch (severity)
 			{
-				case SeverityType.Info:
+				case SeverityType.Information:
 					return LogRowSeverity.Information;
 
 				case SeverityType.Warning:

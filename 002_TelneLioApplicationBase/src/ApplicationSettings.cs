@@ -370,7 +370,7 @@ namespace TelneLio.ApplicationBase
                     }
                     else
                     {
-                        if (Null.IsNull(settings.SectionName))
+                        if ((Null.IsNull(settings.SectionName)) || (settings.MultipleSectionsEnabled == false))
                             settingsElement = Xml.DocumentElement.SelectSingleNode(settings.Section);
                         else
                         {

@@ -292,7 +292,7 @@ namespace TelneLio.BaseWinControls
                 // Selection is put off by OnFocusTextSelectionTimeout milliseconds, so it happens
                 // after focus handling has finished. The timer fires once: it stops and disposes
                 // itself on the first tick and finds the control through Tag.
-                if (SelectTextOnFocus == ConfigurableBoolean.True || (SelectTextOnFocus == ConfigurableBoolean.Configurable && BaseControlSettings.SelectTextOnFocus))
+                if (SelectTextOnFocus == ConfigurableBoolean.Yes || (SelectTextOnFocus == ConfigurableBoolean.Configurable && BaseControlSettings.SelectTextOnFocus))
                 {
                     Timer _Timer = new Timer();
                     _Timer.Tick += new EventHandler((object sender, EventArgs args) =>

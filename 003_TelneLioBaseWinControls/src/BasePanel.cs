@@ -53,7 +53,11 @@ namespace TelneLio.BaseWinControls
 
         public List<DataBinding.IDataBindable> GetChildDataControls()
         {
-            return DataBindingHelper.GetChildDataControls(this);
+            // The helper asks a container for its children, so it is given the children here.
+            List<DataBinding.IDataBindable> controls = new List<DataBinding.IDataBindable>();
+            foreach (Control child in Controls)
+                controls.AddRange(DataBindingHelper.GetChildDataControls(child));
+            return controls;
         }
 
         #endregion

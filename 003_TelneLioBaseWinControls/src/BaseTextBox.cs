@@ -265,7 +265,7 @@ namespace TelneLio.BaseWinControls
         {
             get
             {
-                return (UseCustomDisabledState == ConfigurableBoolean.True || (UseCustomDisabledState == ConfigurableBoolean.Configurable && BaseControlSettings.UseCustomDisabledState));
+                return (UseCustomDisabledState == ConfigurableBoolean.Yes || (UseCustomDisabledState == ConfigurableBoolean.Configurable && BaseControlSettings.UseCustomDisabledState));
             }
         }
 
@@ -310,7 +310,7 @@ namespace TelneLio.BaseWinControls
                 _OriginalForeColorFocused = this.ForeColor;
                 this.ForeColor = FocusedForeColor.IsEmpty ? BaseControlSettings.FocusedForeColor : FocusedForeColor;
 
-                if (SelectTextOnFocus == OnFocusTextSelectionStyle.True || (SelectTextOnFocus == OnFocusTextSelectionStyle.Configurable && BaseControlSettings.SelectTextOnFocus))
+                if (SelectTextOnFocus == OnFocusTextSelectionStyle.Yes || (SelectTextOnFocus == OnFocusTextSelectionStyle.Configurable && BaseControlSettings.SelectTextOnFocus))
                 {
                     Timer _Timer = new Timer();
                     _Timer.Tick += new EventHandler((object sender, EventArgs args) =>

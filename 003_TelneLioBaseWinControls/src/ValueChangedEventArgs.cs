@@ -1,5 +1,28 @@
+using System;
+
 namespace TelneLio.BaseWinControls
 {
+    /// <summary>
+    /// Event data of the ValueChanged event: tells whether code or another source changed the value.
+    /// </summary>
+    public class ValueChangedEventArgs : EventArgs
+    {
+        private ValueChangedSource _Source;
+
+        public ValueChangedEventArgs(ValueChangedSource source)
+        {
+            _Source = source;
+        }
+
+        /// <summary>
+        /// Source of the change
+        /// </summary>
+        public ValueChangedSource Source
+        {
+            get { return _Source; }
+        }
+    }
+
     /// <summary>
     /// Source of a value change. 
     /// </summary>

@@ -39,11 +39,11 @@ namespace TelneLio.BaseWinControls.DExpress {
         }
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.Editable;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         /// <summary>
         /// Режим работы элемента управления
         /// </summary>
-        [DefaultValue(BaseControlModus.Editable)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus {
             get {
                 return _Modus;
@@ -51,10 +51,10 @@ namespace TelneLio.BaseWinControls.DExpress {
             set {
                 _Modus = value;
                 switch (value) {
-                    case BaseControlModus.Editable:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.ReadOnly_ChangeByUser:
+                    case BaseControlModus.Edit:
                         // The lock is worked out only when Modus is assigned. Changing IsEditable,
                         // IsEditableIfNullOnly or the check state afterwards does not re-lock or
                         // unlock the control until Modus is set again.

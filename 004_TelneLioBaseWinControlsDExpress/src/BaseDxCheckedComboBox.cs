@@ -31,7 +31,7 @@ namespace TelneLio.BaseWinControls.DExpress
         private bool _AllowUserInput = false;
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.Undefined;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         private DataBindingProperties _BindingProperties = null;
         protected int _DataChangedCount = 0;
         protected int _DisableCount = 0;
@@ -255,7 +255,7 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
-        [DefaultValue(BaseControlModus.Undefined)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -264,10 +264,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 _Modus = value;
                 switch (value)
                 {
-                    case BaseControlModus.Undefined:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.EditableIfNull: //Editable if null
+                    case BaseControlModus.Edit: //Editable if null
                         if (!IsEditable || (IsEditableIfNullOnly && !IsNull))
                             SetStatus(false);
                         else SetStatus(true);
@@ -373,8 +373,8 @@ namespace TelneLio.BaseWinControls.DExpress
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
                 if (_DisableCount > 0)
-                        OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Refresh));
-                else OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.User));
+                        OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Code));
+                else OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Unknown));
                 if (_DataChangedCount > 0)
                     OnDataChanged(DataChangedEventArgs.Code);
                 else OnDataChanged(DataChangedEventArgs.Unknown); //Anyway is used only to trigger filter events
@@ -474,7 +474,7 @@ namespace TelneLio.BaseWinControls.DExpress
         }
         /// <summary>
         /// Calls must be paired with EndUpdateValue. While the count is positive, check changes
-        /// report ValueChangedSource.Refresh.
+        /// report ValueChangedSource.Code.
         /// </summary>
         protected void BeginUpdateValue()
         {

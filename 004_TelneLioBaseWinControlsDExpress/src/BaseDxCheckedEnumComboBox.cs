@@ -44,6 +44,19 @@ namespace TelneLio.BaseWinControls.DExpress {
         /// Null counts as an empty array and unchecks every item.
         /// </summary>
         public T[] SelectedEnumValues {
+            get {
+                // The checked items parsed by name into T, as the setter reads them.
+                var valList = new List<T>();
+                foreach (CheckedListBoxItem cbi in Properties.Items) {
+                    if (cbi.CheckState != CheckState.Checked)
+                        continue;
+                    try {
+                        valList.Add((T)Enum.Parse(typeof(T), CheckedComboBoxItem.GetValue(cbi.Value).ToString()));
+                    } catch (Exception) {
+                    }
+                }
+                return valList.ToArray();
+            }
             set {
                 if (value == null) value = new T[] { };
                 var valList = new List<T>();

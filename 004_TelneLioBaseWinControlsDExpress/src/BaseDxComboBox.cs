@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using TelneLio.BaseWinControls.DataBinding;
-using TelneLio.BaseWinControls.Interface;
 using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
 using TelneLio.Sdk;
 using TypeConverter = TelneLio.Sdk.TypeConverter;
@@ -31,7 +30,7 @@ namespace TelneLio.BaseWinControls.DExpress
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
         private bool _IsHasFirstItem = true;
-        private BaseControlModus _Modus = BaseControlModus.ViewOnly;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         private DataBindingProperties _BindingProperties = null;
         private bool _IsDataSourceSet = false;
         private object _TmpSelectedValue = null;
@@ -247,6 +246,20 @@ namespace TelneLio.BaseWinControls.DExpress
                 EndUpdateValue();
             }
         }
+        /// <summary>
+        /// The text shown for an editor value: a list entry shows its own text, a source object
+        /// the text of its entry, anything else its ToString.
+        /// </summary>
+        protected virtual string GetItemDescription(object value)
+        {
+            if (value == null)
+                return string.Empty;
+            if (value is ComboBoxItem)
+                return value.ToString();
+            object item = GetItemCore(value);
+            return item != null ? item.ToString() : value.ToString();
+        }
+
         private object GetItemCore(object obj)
         {
             foreach (object item in Properties.Items)
@@ -303,7 +316,7 @@ namespace TelneLio.BaseWinControls.DExpress
             get { return _IsEditableIfNullOnly; }
             set { _IsEditableIfNullOnly = value; }
         }
-        [DefaultValue(BaseControlModus.ViewOnly)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -313,10 +326,10 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 switch (value)
                 {
-                    case BaseControlModus.ViewOnly:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.EditControl:
+                    case BaseControlModus.Edit:
                         // Lock the control when it is not editable, or when it may only be edited
                         // while empty and already holds a value. This is checked only when Modus
                         // is set; later value changes do not re-evaluate it.
@@ -325,7 +338,7 @@ namespace TelneLio.BaseWinControls.DExpress
                             SetStatus(false);
                         else SetStatus(true);
                         break;
-                    case BaseControlModus.EditDisabled:
+                    case BaseControlModus.ReadOnly:
                         SetStatus(false);
                         break;
                 }
@@ -394,7 +407,7 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             // Source is Code inside a BeginUpdateValue/EndUpdateValue pair, otherwise User.
             if (_DisableCount > 0) OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Code));
-            else OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.User));
+            else OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Unknown));
 
             if (_DataChangedCount > 0) OnDataChanged(DataChangedEventArgs.Code);
             else OnDataChanged(DataChangedEventArgs.Unknown);

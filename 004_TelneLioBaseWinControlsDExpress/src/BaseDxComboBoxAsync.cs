@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using TelneLio.Sdk;
-using BaseControlFunctions = TelneLio.BaseWinControls.Interface.BaseControlFunctions;
+using BaseControlFunctions = TelneLio.BaseWinControls.BaseControlFunctions;
 
 namespace TelneLio.BaseWinControls.DExpress
 {

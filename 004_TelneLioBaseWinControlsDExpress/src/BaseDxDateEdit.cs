@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TelneLio.BaseWinControls.DataBinding;
-using TelneLio.BaseWinControls.Interface;
 using TelneLio.Sdk;
 
 namespace TelneLio.BaseWinControls.DExpress
@@ -17,7 +16,7 @@ namespace TelneLio.BaseWinControls.DExpress
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
         private bool _IsHasFirstItem = true;
-        private BaseControlModus _Modus = BaseControlModus.ViewOnly;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         private DataBindingProperties _BindingProperties = null;
         private int _DataChangedCount = 0;
 
@@ -93,7 +92,7 @@ namespace TelneLio.BaseWinControls.DExpress
             get { return _IsEditableIfNullOnly; }
             set { _IsEditableIfNullOnly = value; }
         }
-        [DefaultValue(BaseControlModus.ViewOnly)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -103,10 +102,10 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 switch (value)
                 {
-                    case BaseControlModus.ViewOnly:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.EditControl:
+                    case BaseControlModus.Edit:
                         // Lock the control when it is not editable, or when it may only be edited
                         // while empty and a date is already set. This is checked only when Modus
                         // is set.
@@ -115,7 +114,7 @@ namespace TelneLio.BaseWinControls.DExpress
                             SetStatus(false);
                         else SetStatus(true);
                         break;
-                    case BaseControlModus.EditDisabled:
+                    case BaseControlModus.ReadOnly:
                         SetStatus(false);
                         break;
                 }

@@ -167,6 +167,21 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
+        /// <summary>
+        /// The values of T in declaration order, without the hidden ones. An object array, so the
+        /// base class makes one item per value.
+        /// </summary>
+        protected virtual object[] GetEnumValues()
+        {
+            var values = new System.Collections.Generic.List<object>();
+            foreach (T value in Enum.GetValues(typeof(T)))
+            {
+                if (_HiddenEnumValues == null || Array.IndexOf(_HiddenEnumValues, value) < 0)
+                    values.Add(value);
+            }
+            return values.ToArray();
+        }
+
         protected override ComboBoxItem[] CreateContent(object dataSource)
         {
             var result = base.CreateContent(dataSource);

@@ -30,7 +30,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
         #region Fields
 
-        private BaseControlModus _Modus = BaseControlModus.Interactive;
+        private BaseControlModus _Modus = BaseControlModus.Add;
 
         #endregion
 
@@ -51,7 +51,7 @@ namespace TelneLio.BaseWinControls.DExpress
         /// <summary>
         /// <see cref="IDataEntryControl.Modus"/>
         /// </summary>
-        [DefaultValue(BaseControlModus.Interactive)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get
@@ -64,16 +64,16 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 switch (value)
                 {
-                    case BaseControlModus.Interactive: SetModus(true); break;
+                    case BaseControlModus.Add: SetModus(true); break;
 
-                    case BaseControlModus.ReadOnly:
+                    case BaseControlModus.Edit:
                         // In ReadOnly mode the grid stays editable only when IsEditable is true.
                         if (!IsEditable)
                             SetModus(false);
                         else
                             SetModus(true);
                         break;
-                    case BaseControlModus.Disabled: SetModus(false); break;
+                    case BaseControlModus.ReadOnly: SetModus(false); break;
                     default: break;
                 }
             }
@@ -336,6 +336,8 @@ namespace TelneLio.BaseWinControls.DExpress
     /// <summary>
     /// Describes the event arguments passed to the RowSelected-event.
     /// </summary>
+    public delegate void RowSelectEventHandler(object sender, RowSelectEventArgs e);
+
     public class RowSelectEventArgs : EventArgs
     {
         public int SelectedItemId { get; set; }

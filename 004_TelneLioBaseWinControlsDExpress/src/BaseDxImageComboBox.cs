@@ -267,9 +267,9 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
-        private BaseControlModus _Modus = BaseControlModus.Create;
+        private BaseControlModus _Modus = BaseControlModus.Add;
 
-        [DefaultValue(BaseControlModus.Create)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -279,16 +279,16 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 switch (value)
                 {
-                    case BaseControlModus.Create:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.Modify:
+                    case BaseControlModus.Edit:
                         if (IsEditable == false || (IsEditableIfNullOnly == true && IsNull == false))
                             SetStatus(false);
                         else
                             SetStatus(true);
                         break;
-                    case BaseControlModus.View:
+                    case BaseControlModus.ReadOnly:
                         SetStatus(false);
                         break;
                 }
@@ -341,9 +341,9 @@ namespace TelneLio.BaseWinControls.DExpress
         protected virtual void BaseDxComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_DisableCount > 0)
-                OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.User));
+                OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Code));
             else
-                OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Program));
+                OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Unknown));
 
             // Selection changes made during SetData or a DataSource re-selection report Code; the
             // rest report Unknown.
@@ -525,6 +525,23 @@ namespace TelneLio.BaseWinControls.DExpress
         /// <summary>
         /// Returns null both when the member is missing and when it holds null.
         /// </summary>
+        /// <summary>
+        /// The text shown for an editor value: the description of the item holding it, else the
+        /// value's own ToString.
+        /// </summary>
+        protected virtual string GetItemDescription(object value)
+        {
+            if (value == null)
+                return string.Empty;
+            foreach (object item in Properties.Items)
+            {
+                ImageComboBoxItem imageItem = item as ImageComboBoxItem;
+                if (imageItem != null && value.Equals(imageItem.Value))
+                    return imageItem.Description;
+            }
+            return value.ToString();
+        }
+
         protected object GetValue(Type type, object objectToGetValue, string name)
         {
             if (type.GetProperty(name) != null)

@@ -60,9 +60,9 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
-        private BaseControlModus _Modus = BaseControlModus.Create;
+        private BaseControlModus _Modus = BaseControlModus.Add;
 
-        [DefaultValue(BaseControlModus.Create)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -74,10 +74,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 // itself stays enabled in every mode.
                 switch (value)
                 {
-                    case BaseControlModus.Create:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.Modify:
+                    case BaseControlModus.Edit:
                         // IsNull is read at the moment Modus is set. An image loaded later does
                         // not re-evaluate this, so with IsEditableIfNullOnly, set Modus after
                         // SetData.
@@ -86,7 +86,7 @@ namespace TelneLio.BaseWinControls.DExpress
                         else
                             SetStatus(true);
                         break;
-                    case BaseControlModus.View:
+                    case BaseControlModus.ReadOnly:
                         SetStatus(false);
                         break;
                 }

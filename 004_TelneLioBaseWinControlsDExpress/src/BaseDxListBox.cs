@@ -48,11 +48,11 @@ namespace TelneLio.BaseWinControls.DExpress
         {
         }
 
-        private BaseControlModus _Modus = BaseControlModus.Editable;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         /// <summary>
         ///  Befaviors dari control, ReadOnlyControllable: TabStop dan ReadOnlyProperty akan disesuaikan sesuai kebutuhan
         /// </summary>
-        [System.ComponentModel.DefaultValue(BaseControlModus.Editable)]
+        [System.ComponentModel.DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get
@@ -66,16 +66,16 @@ namespace TelneLio.BaseWinControls.DExpress
                 // IsEditable later does not update TabStop until Modus is set again.
                 switch (value)
                 {
-                    case BaseControlModus.Editable:
+                    case BaseControlModus.Add:
                         SetModus(true);
                         break;
-                    case BaseControlModus.ReadOnlyControllable:
+                    case BaseControlModus.Edit:
                         if (!IsEditable)
                             SetModus(false);
                         else
                             SetModus(true);
                         break;
-                    case BaseControlModus.ReadOnlyTransient:
+                    case BaseControlModus.ReadOnly:
                         SetModus(false);
                         break;
                 }

@@ -19,7 +19,7 @@ namespace TelneLio.BaseWinControls.DExpress
     private T _Item;
     private bool _IsEditable = true;
     private bool _IsEditableIfNullOnly = false;
-    private BaseControlModus _Modus = BaseControlModus.Search;
+    private BaseControlModus _Modus = BaseControlModus.Add;
     private DataBindingProperties _BindingProperties = null;
     private string _OriginalText;
     private int _DataChangedCount = 0;
@@ -51,7 +51,7 @@ namespace TelneLio.BaseWinControls.DExpress
         // DataChanged is raised only when the reference changes; the source is Manually while a
         // button, Leave or Validating handler is running, otherwise Code.
         if (!ReferenceEquals(tmpItem, _Item))
-          OnDataChanged(new DataChangedEventArgs(_DataChangedCount > 0 ? DataChangedEventArgs.SourceType.Manually : DataChangedEventArgs.SourceType.Code));
+          OnDataChanged(new DataChangedEventArgs(_DataChangedCount > 0 ? DataChangedEventArgs.SourceType.Code : DataChangedEventArgs.SourceType.Unknown));
       }
     }
     [Browsable(false)]
@@ -124,7 +124,7 @@ namespace TelneLio.BaseWinControls.DExpress
       get { return _DisplayMember; }
       set { _DisplayMember = value; }
     }
-    [DefaultValue(BaseControlModus.Search)]
+    [DefaultValue(BaseControlModus.Add)]
     public BaseControlModus Modus
     {
       get { return _Modus; }
@@ -135,10 +135,10 @@ namespace TelneLio.BaseWinControls.DExpress
         // reapply it.
         switch (value)
         {
-          case BaseControlModus.Search:
+          case BaseControlModus.Add:
             SetStatus(true);
             break;
-          case BaseControlModus.Maintenance:
+          case BaseControlModus.Edit:
             // In Maintenance the editor is read-only when editing is switched off, or when edits
             // are allowed only while empty and an item is already selected.
             if (IsEditable == false || (IsEditableIfNullOnly == true && IsNull == false))
@@ -146,7 +146,7 @@ namespace TelneLio.BaseWinControls.DExpress
             else
               SetStatus(true);
             break;
-          case BaseControlModus.Display:
+          case BaseControlModus.ReadOnly:
             SetStatus(false);
             break;
         }

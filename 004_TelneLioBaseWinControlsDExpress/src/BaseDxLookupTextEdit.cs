@@ -67,7 +67,7 @@ namespace TelneLio.BaseWinControls.DExpress
       set { _Presenter.DisplayMember = value; }
     }
 
-    [DefaultValue(BaseControlModus.Search)]
+    [DefaultValue(BaseControlModus.Add)]
     public BaseControlModus Modus
     {
       get { return _Presenter.Modus; }

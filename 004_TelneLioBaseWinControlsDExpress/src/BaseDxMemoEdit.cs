@@ -90,13 +90,13 @@ namespace TelneLio.BaseWinControls.DExpress
 
     public bool IsNull => Null.IsNull(Text);
 
-    private BaseControlModus _Modus = BaseControlModus.Filtering;
+    private BaseControlModus _Modus = BaseControlModus.Add;
 
     /// <summary>
     /// Modus is applied only when set. A later change to Text or IsEditable does not re-lock or
     /// unlock the control until Modus is assigned again.
     /// </summary>
-    [DefaultValue(BaseControlModus.Filtering)]
+    [DefaultValue(BaseControlModus.Add)]
     public BaseControlModus Modus
     {
       get { return _Modus; }
@@ -105,10 +105,10 @@ namespace TelneLio.BaseWinControls.DExpress
         _Modus = value;
         switch (value)
         {
-          case BaseControlModus.Viewing:
+          case BaseControlModus.ReadOnly:
             SetStatus(false);
             break;
-          case BaseControlModus.Editing:
+          case BaseControlModus.Edit:
             // Editing stays locked when the control is not editable, or when it is editable only
             // while empty and already holds text. Filtering always unlocks, even when IsEditable
             // is false.
@@ -117,7 +117,7 @@ namespace TelneLio.BaseWinControls.DExpress
             else
               SetStatus(true);
             break;
-          case BaseControlModus.Filtering:
+          case BaseControlModus.Add:
             SetStatus(true);
             break;
         }
@@ -135,8 +135,8 @@ namespace TelneLio.BaseWinControls.DExpress
       }
     }
 
-    private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.UseDefaultValue;
-    [DefaultValue(OnFocusTextSelectionStyle.UseDefaultValue)]
+    private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.Configurable;
+    [DefaultValue(OnFocusTextSelectionStyle.Configurable)]
     public OnFocusTextSelectionStyle SelectTextOnFocus
     {
       get => _SelectTextOnFocus;
@@ -164,8 +164,8 @@ namespace TelneLio.BaseWinControls.DExpress
       if (Properties.AppearanceFocused.BackColor.IsEmpty) Properties.AppearanceFocused.BackColor = BaseControlSettings.FocusedBackColor;
       // Selects all only when asked to, explicitly or through the global default, and only if
       // there is text and nothing is already selected. This keeps a user's own selection.
-      if ( (  SelectTextOnFocus == OnFocusTextSelectionStyle.SelectAllText
-           || (SelectTextOnFocus == OnFocusTextSelectionStyle.UseDefaultValue && BaseControlSettings.SelectTextOnFocus))
+      if ( (  SelectTextOnFocus == OnFocusTextSelectionStyle.Yes
+           || (SelectTextOnFocus == OnFocusTextSelectionStyle.Configurable && BaseControlSettings.SelectTextOnFocus))
           && !string.IsNullOrEmpty(Text)
           && SelectionLength == 0)
       {

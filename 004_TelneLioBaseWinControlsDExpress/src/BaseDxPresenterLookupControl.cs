@@ -7,11 +7,11 @@ using System.ComponentModel;
 
 namespace TelneLio.BaseWinControls.DExpress
 {
-    public partial class BaseDxPresenterLookupControl : BaseDxUserControl, IDataEntryControl, IFocus, IDataBindable
+    public abstract partial class BaseDxPresenterLookupControl : BaseDxUserControl, IDataEntryControl, IFocus, IDataBindable
     {
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.Bearbeiten;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         private DataBindingProperties _BindingProperties = null;
         private DxLookupTextProperties _TextProperties;
 
@@ -45,6 +45,12 @@ namespace TelneLio.BaseWinControls.DExpress
         #region Properties
         [Browsable(false)]
         protected ILookupPresenter Presenter { get; set; }
+
+        /// <summary>
+        /// Creates the presenter that searches and selects the items; called once by the
+        /// constructor at run time.
+        /// </summary>
+        protected abstract ILookupPresenter CreatePresenter();
         #endregion
 
         #region Events
@@ -101,7 +107,7 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
-        [DefaultValue(BaseControlModus.Bearbeiten)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get => _Modus;
@@ -110,10 +116,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 _Modus = value;
                 switch (value)
                 {
-                    case BaseControlModus.Bearbeiten:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.NullZulassig:
+                    case BaseControlModus.Edit:
                         // The state is worked out only when Modus is assigned; later changes to
                         // IsEditable, IsEditableIfNullOnly or the selection do not reapply it. The
                         // box stays editable only when editing is allowed and, if limited to empty
@@ -123,7 +129,7 @@ namespace TelneLio.BaseWinControls.DExpress
                         else
                             SetStatus(true);
                         break;
-                    case BaseControlModus.Auflisten:
+                    case BaseControlModus.ReadOnly:
                         SetStatus(false);
                         break;
                 }

@@ -16,7 +16,7 @@ namespace TelneLio.BaseWinControls.DExpress
     {
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.Undefined;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         private DataBindingProperties _BindingProperties = null;
         private int _DataChangedCount = 0;
 
@@ -42,7 +42,7 @@ namespace TelneLio.BaseWinControls.DExpress
             get { return BaseControlSettings.CanEdit(this) && !this.ReadOnly && this.Enabled; }
         }
 
-        [DefaultValue(BaseControlModus.Undefined)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -51,10 +51,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 _Modus = value;
                 switch (value)
                 {
-                    case BaseControlModus.Undefined:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.EditableIfNull: //Editable if null
+                    case BaseControlModus.Edit: //Editable if null
                         // Locks the control when it is not editable, or when it is editable only
                         // while empty and already holds a value.
                         if (!IsEditable || (IsEditableIfNullOnly && !IsNull))

@@ -57,13 +57,13 @@ namespace TelneLio.BaseWinControls.DExpress
 
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.Editable;
-        private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.Default;
+        private BaseControlModus _Modus = BaseControlModus.Add;
+        private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.Configurable;
         private DataBindingProperties _BindingProperties = null;
 
         public bool HtmlMode { get; set; } = false;
 
-        [DefaultValue(BaseControlModus.Editable)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get { return _Modus; }
@@ -74,9 +74,9 @@ namespace TelneLio.BaseWinControls.DExpress
                 _Modus = value;
                 switch (value)
                 {
-                    case BaseControlModus.Editable:
+                    case BaseControlModus.Add:
                         this.SetStatus(true); break;
-                    case BaseControlModus.SuitableForDataEntry:
+                    case BaseControlModus.Edit:
                         // The control becomes read-only when editing is off, or when editing is
                         // allowed only for empty values and text is present. For example,
                         // IsEditableIfNullOnly with text "abc" gives read-only.
@@ -117,7 +117,7 @@ namespace TelneLio.BaseWinControls.DExpress
             set { _IsEditableIfNullOnly = value; }
         }
 
-        [DefaultValue(OnFocusTextSelectionStyle.Default)]
+        [DefaultValue(OnFocusTextSelectionStyle.Configurable)]
         public OnFocusTextSelectionStyle SelectTextOnFocus
         {
             get { return _SelectTextOnFocus; }
@@ -172,8 +172,8 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 // Select-all applies when the control asks for it, or when it is left at Default
                 // and the global setting asks for it.
-                if (this.SelectTextOnFocus == OnFocusTextSelectionStyle.SelectAllText
-                    || (this.SelectTextOnFocus == OnFocusTextSelectionStyle.Default && BaseControlSettings.SelectTextOnFocus))
+                if (this.SelectTextOnFocus == OnFocusTextSelectionStyle.Yes
+                    || (this.SelectTextOnFocus == OnFocusTextSelectionStyle.Configurable && BaseControlSettings.SelectTextOnFocus))
                 {
                     // The "if" below cannot be applied after a timer is used. So we record the current content in a variable.
                     string initialText = this.Text;

@@ -12,8 +12,8 @@ namespace TelneLio.BaseWinControls.DExpress
     {
         private bool _IsEditable = true;
         private bool _IsEditableIfNullOnly = false;
-        private BaseControlModus _Modus = BaseControlModus.EditAllowed;
-        OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.AsDefaultForControl;
+        private BaseControlModus _Modus = BaseControlModus.Add;
+        OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.Configurable;
 
         private DataBindingProperties _BindingProperties = null;
 
@@ -46,8 +46,8 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 // && binds tighter than ||. Selection happens only if the style allows it, the
                 // text is non-empty and nothing is already selected.
-                if ((SelectTextOnFocus == OnFocusTextSelectionStyle.SelectTextOnFocus ||
-                     SelectTextOnFocus == OnFocusTextSelectionStyle.AsDefaultForControl && BaseControlSettings.SelectTextOnFocus) &&
+                if ((SelectTextOnFocus == OnFocusTextSelectionStyle.Yes ||
+                     SelectTextOnFocus == OnFocusTextSelectionStyle.Configurable && BaseControlSettings.SelectTextOnFocus) &&
                      !string.IsNullOrEmpty(Text) && SelectionLength == 0)
                 {
                     // Selection is deferred by a one-shot timer so it runs after the focus change
@@ -163,7 +163,7 @@ namespace TelneLio.BaseWinControls.DExpress
             _DataChangedCount--;
         }
 
-        [DefaultValue(BaseControlModus.EditAllowed)]
+        [DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get
@@ -178,10 +178,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 // re-evaluate it.
                 switch (value)
                 {
-                    case BaseControlModus.EditAllowed:
+                    case BaseControlModus.Add:
                         SetStatus(true);
                         break;
-                    case BaseControlModus.EditAllowedIfNull:
+                    case BaseControlModus.Edit:
                         // Read-only if not editable at all, or if editable only while empty and
                         // the text already holds a value.
                         if (!IsEditable || (IsEditableIfNullOnly && !IsNull))
@@ -346,7 +346,7 @@ namespace TelneLio.BaseWinControls.DExpress
             }
         }
 
-        [DefaultValue(OnFocusTextSelectionStyle.AsDefaultForControl)]
+        [DefaultValue(OnFocusTextSelectionStyle.Configurable)]
         public OnFocusTextSelectionStyle SelectTextOnFocus
         {
             get

@@ -18,7 +18,7 @@ namespace TelneLio.BaseWinControls.DExpress
 		private bool _IsEditable = true;
 		private bool _IsEditableIfNullOnly = false;
 		private bool _IsHasFirstItem = true;
-		private BaseControlModus _Modus = BaseControlModus.Update;
+		private BaseControlModus _Modus = BaseControlModus.Add;
 		private DataBindingProperties _BindingProperties = null;
 		private int _DataChangedCount = 0;
 		#endregion //Properties
@@ -167,7 +167,7 @@ namespace TelneLio.BaseWinControls.DExpress
 				_IsEditableIfNullOnly = value; 
 			}
 		}
-		[DefaultValue(BaseControlModus.Update)]
+		[DefaultValue(BaseControlModus.Add)]
 		public BaseControlModus Modus {
 			get {
 				return _Modus;
@@ -175,7 +175,7 @@ namespace TelneLio.BaseWinControls.DExpress
 			set {
 				_Modus = value;
 				switch(value) {
-					case BaseControlModus.Update:
+					case BaseControlModus.Add:
 						SetStatus(true);
 						break;
 					case BaseControlModus.Edit:
@@ -187,7 +187,7 @@ namespace TelneLio.BaseWinControls.DExpress
 							SetStatus(false);
 						}
 						break;
-					case BaseControlModus.Read:
+					case BaseControlModus.ReadOnly:
 						SetStatus(false);
 						break;
 				}

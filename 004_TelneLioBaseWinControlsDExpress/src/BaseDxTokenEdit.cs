@@ -13,8 +13,8 @@ namespace TelneLio.BaseWinControls.DExpress
 		#region Properties
 		private bool _IsEditable = true;
 		private bool _IsEditableIfNullOnly = false;
-		private BaseControlModus _Modus = BaseControlModus.Update;
-		private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.SelectNextWord;
+		private BaseControlModus _Modus = BaseControlModus.Add;
+		private OnFocusTextSelectionStyle _SelectTextOnFocus = OnFocusTextSelectionStyle.Configurable;
 		private DataBindingProperties _BindingProperties = null;
 		/// <summary>
 		/// Above zero during SetData, so changes made there are reported as Code.
@@ -143,7 +143,7 @@ namespace TelneLio.BaseWinControls.DExpress
 				_IsEditableIfNullOnly = value; 
 			}
 		}
-		[DefaultValue(OnFocusTextSelectionStyle.SelectAll)]
+		[DefaultValue(OnFocusTextSelectionStyle.Yes)]
 		public OnFocusTextSelectionStyle SelectTextOnFocus {
 			get {
 				return _SelectTextOnFocus;
@@ -156,7 +156,7 @@ namespace TelneLio.BaseWinControls.DExpress
 		/// Status is applied only when Modus is set; later data changes do not re-evaluate it. E.g.
 		/// Edit with IsEditableIfNullOnly: editable if empty at that moment, read-only otherwise.
 		/// </summary>
-		[DefaultValue(BaseControlModus.Update)]
+		[DefaultValue(BaseControlModus.Add)]
 		public BaseControlModus Modus {
 			get {
 				return _Modus;
@@ -164,7 +164,7 @@ namespace TelneLio.BaseWinControls.DExpress
 			set {
 				_Modus = value;
 				switch(value) {
-					case BaseControlModus.Update:
+					case BaseControlModus.Add:
 						SetStatus(true);
 						break;
 					case BaseControlModus.Edit:
@@ -174,7 +174,7 @@ namespace TelneLio.BaseWinControls.DExpress
 							SetStatus(false);
 						}
 						break;
-					case BaseControlModus.Read:
+					case BaseControlModus.ReadOnly:
 						SetStatus(false);
 						break;
 				}

@@ -101,11 +101,11 @@ namespace TelneLio.BaseWinControls.DExpress
         {
         }
 
-        private BaseControlModus _Modus = BaseControlModus.Editable;
+        private BaseControlModus _Modus = BaseControlModus.Add;
         /// <summary>
         ///  Befaviors dari control, ReadOnlyControllable: TabStop dan ReadOnlyProperty akan disesuaikan sesuai kebutuhan
         /// </summary>
-        [System.ComponentModel.DefaultValue(BaseControlModus.Editable)]
+        [System.ComponentModel.DefaultValue(BaseControlModus.Add)]
         public BaseControlModus Modus
         {
             get
@@ -117,18 +117,18 @@ namespace TelneLio.BaseWinControls.DExpress
                 _Modus = value;
                 switch (value)
                 {
-                    case BaseControlModus.Editable:
+                    case BaseControlModus.Add:
                         SetModus(true);
                         break;
                     // ReadOnlyControllable reads IsEditable only when Modus is assigned. Changing
                     // IsEditable later has no effect until Modus is set again.
-                    case BaseControlModus.ReadOnlyControllable:
+                    case BaseControlModus.Edit:
                         if (!IsEditable)
                             SetModus(false);
                         else
                             SetModus(true);
                         break;
-                    case BaseControlModus.ReadOnlyTransient:
+                    case BaseControlModus.ReadOnly:
                         SetModus(false);
                         break;
                 }

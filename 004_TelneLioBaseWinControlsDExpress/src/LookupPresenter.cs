@@ -83,7 +83,7 @@ namespace TelneLio.BaseWinControls.DExpress
                 // searching, so those changes are reported as Databinding. Assignments made
                 // directly from code report UserInteraction.
                 if (olditem != _Item)
-                    _LookupCtl.OnDataChanged(new TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs(_DataChangedCount > 0 ? TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.Databinding : TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.UserInteraction));
+                    _LookupCtl.OnDataChanged(new TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs(_DataChangedCount > 0 ? TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.Code : TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.Unknown));
             }
         }
 

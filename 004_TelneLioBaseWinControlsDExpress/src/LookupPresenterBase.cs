@@ -127,8 +127,8 @@ namespace TelneLio.BaseWinControls.DExpress
         SetLabelText(displayInfo.Description);
         if (oldItem != _Item)
           OnDataChanged(new DataChangedEventArgs(_DataChangedCount > 0
-                          ? DataChangedEventArgs.SourceType.Data
-                          : DataChangedEventArgs.SourceType.Code));
+                          ? DataChangedEventArgs.SourceType.Code
+                          : DataChangedEventArgs.SourceType.Unknown));
       }
     } // SelectedItem 
 
@@ -212,9 +212,9 @@ namespace TelneLio.BaseWinControls.DExpress
     /// <summary>
     /// Gets or Sets the current (BaseControlModus)
     /// </summary>
-    private BaseControlModus _Modus = BaseControlModus.Filtering;
+    private BaseControlModus _Modus = BaseControlModus.Add;
 
-    [DefaultValue(BaseControlModus.Filtering)]
+    [DefaultValue(BaseControlModus.Add)]
     public BaseControlModus Modus
     {
       get { return _Modus; }
@@ -223,16 +223,16 @@ namespace TelneLio.BaseWinControls.DExpress
         _Modus = value;
         switch (value)
         {
-          case BaseControlModus.Viewing:
+          case BaseControlModus.ReadOnly:
             SetStatus(false);
             break;
-          case BaseControlModus.Editing:
+          case BaseControlModus.Edit:
             if (!IsEditable || (IsEditableIfNullOnly && !IsNull))
               SetStatus(false);
             else
               SetStatus(true);
             break;
-          case BaseControlModus.Filtering:
+          case BaseControlModus.Add:
             SetStatus(true);
             break;
         }

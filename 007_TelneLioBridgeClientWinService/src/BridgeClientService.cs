@@ -333,7 +333,7 @@ namespace TelneLio.Bridge.Client.WinService
             else
                 _Logging.Log(Logging.Severity.Debug, "client_OnPrinterDataReceived: Windows printer '{0}' does exist".FormatWith(windowsPrinterName));
 
-            if (contentType == ContentType.PDF)
+            if (contentType == ContentType.Pdf)
             {
                 _Logging.Log(Logging.Severity.Debug, "client_OnPrinterDataReceived: Starting to prepare PDF content");
                 // The viewer control is created for each job and disposed once the job has printed

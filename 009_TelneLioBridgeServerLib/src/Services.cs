@@ -93,7 +93,7 @@ namespace TelneLio.Bridge.Server.Lib
             ConsoleWriteLine(Logging.Severity.Debug, $"TestConnection: Request received from computername {computerName}, store {credentials?.StoreNumber}...");
             if (credentials == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: No credentials received, aborting request");
+                ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: No credentials received, aborting request");
                 return;
             }
 
@@ -105,7 +105,7 @@ namespace TelneLio.Bridge.Server.Lib
             ConsoleWriteLine(Logging.Severity.Info, $"WriteToPrinter: Request received for bridgePrinterId {printerId}, printJobId {printJobId}...");
             if (credentials == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: No credentials received, aborting request");
+                ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: No credentials received, aborting request");
                 return new PrintResponse()
                 {
                     Success = false,
@@ -114,7 +114,7 @@ namespace TelneLio.Bridge.Server.Lib
             }
             if (printerData == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: No printer data received (empty byte array), aborting print job");
+                ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: No printer data received (empty byte array), aborting print job");
                 return new PrintResponse()
                 {
                     Success = false,
@@ -136,7 +136,7 @@ namespace TelneLio.Bridge.Server.Lib
                 if (printerInfo == null)
                 {
                     // Printer was not found, so we can not print it
-                    ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: Printer Id {printerId} not found");
+                    ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: Printer Id {printerId} not found");
                     return new PrintResponse()
                     {
                         Success = false,
@@ -154,7 +154,7 @@ namespace TelneLio.Bridge.Server.Lib
 
             if (callbackChannel == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: BridgeId {printerInfo.ClientBridgeId} seems not to be subscribed at this moment");
+                ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: BridgeId {printerInfo.ClientBridgeId} seems not to be subscribed at this moment");
                 if (printerInfo.ClientBridgeId.IsNull())
                 {
                     return new PrintResponse()
@@ -184,7 +184,7 @@ namespace TelneLio.Bridge.Server.Lib
                 if (response.Success)
                     ConsoleWriteLine(Logging.Severity.Info, $"WriteToPrinter: Data has been written succesfully!");
                 else
-                    ConsoleWriteLine(Logging.Severity.Warn, $"WriteToPrinter: Data has not been written succesfully! ({response.ResultText})");
+                    ConsoleWriteLine(Logging.Severity.Warning, $"WriteToPrinter: Data has not been written succesfully! ({response.ResultText})");
             }
             catch (System.Exception ex)
             {
@@ -220,7 +220,7 @@ namespace TelneLio.Bridge.Server.Lib
             if (credentials == null)
             {
                 resultText = $"UpdateBridgePrinter: No credentials received, aborting request";
-                ConsoleWriteLine(Logging.Severity.Warn, resultText);
+                ConsoleWriteLine(Logging.Severity.Warning, resultText);
                 return new GenericResponse()
                 {
                     Success = false,
@@ -282,7 +282,7 @@ namespace TelneLio.Bridge.Server.Lib
             if (credentials == null)
             {
                 resultText = $"AddBridgePrinter: No credentials received, aborting request";
-                ConsoleWriteLine(Logging.Severity.Warn, resultText);
+                ConsoleWriteLine(Logging.Severity.Warning, resultText);
                 return new GenericResponse()
                 {
                     Success = false,
@@ -332,7 +332,7 @@ namespace TelneLio.Bridge.Server.Lib
             ConsoleWriteLine(Logging.Severity.Debug, $"SubscribeListener: Request received from computername {computerName}, store {credentials?.StoreNumber}...");
             if (credentials == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"SubscribeListener: No credentials received, aborting request");
+                ConsoleWriteLine(Logging.Severity.Warning, $"SubscribeListener: No credentials received, aborting request");
                 return false;
             }
 
@@ -346,7 +346,7 @@ namespace TelneLio.Bridge.Server.Lib
                 var oldConnection = this.GetCallbackChannel(bridgeId);
                 if (oldConnection != null && oldConnection.GetHashCode() != callback.GetHashCode())
                 {
-                    ConsoleWriteLine(Logging.Severity.Warn, $"SubscribeListener: This client seems to have lost earlier connection, killing old connection (Store {credentials.StoreNumber}, computer '{computerName}')");
+                    ConsoleWriteLine(Logging.Severity.Warning, $"SubscribeListener: This client seems to have lost earlier connection, killing old connection (Store {credentials.StoreNumber}, computer '{computerName}')");
                     ConsoleWriteLine(Logging.Severity.Debug, $"SubscribeListener: Caller callback channel hashcode {callback.GetHashCode()}, old connection hashcode {oldConnection.GetHashCode()}");
                     _CallbackChannels.Remove(oldConnection);
                 }
@@ -396,7 +396,7 @@ namespace TelneLio.Bridge.Server.Lib
             ConsoleWriteLine(Logging.Severity.Debug, $"UnsubscribeListener: Request received from client");
             if (credentials == null)
             {
-                ConsoleWriteLine(Logging.Severity.Warn, $"UnsubscribeListener: No credentials received, aborting request");
+                ConsoleWriteLine(Logging.Severity.Warning, $"UnsubscribeListener: No credentials received, aborting request");
                 return false;
             }
 

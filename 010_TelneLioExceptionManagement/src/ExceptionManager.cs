@@ -11,6 +11,7 @@ namespace TelneLio.ExceptionManagement
 
    using TelneLio.Sdk;
    using TelneLio.Sdk.Cryptography;
+   using TelneLioEnvironment = TelneLio.Sdk.TelneLioEnvironment;
    using TelneLio.ExceptionManagement.wsMessagesComponents;
 
    /// <summary>

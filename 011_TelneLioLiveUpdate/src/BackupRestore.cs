@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using TelneLio.Sdk;
 using TelneLio.Sdk.Compression;
-using TelneLio.Sdk.Debug;
+using static TelneLio.Sdk.Debug;
 
 namespace TelneLio.LiveUpdate
 {

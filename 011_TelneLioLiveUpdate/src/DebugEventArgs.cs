@@ -1,5 +1,5 @@
 using System;
-using TelneLio.Sdk.Debug;
+using static TelneLio.Sdk.Debug;
 
 namespace TelneLio.LiveUpdate
 {

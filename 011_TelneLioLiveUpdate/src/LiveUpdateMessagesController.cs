@@ -50,6 +50,9 @@ namespace TelneLio.LiveUpdate
             SetMessage(LiveUpdateMessageCode.ApplicationUpdate, Messages, "Application Update");
             SetMessage(LiveUpdateMessageCode.InstallationCompletedRestartApplication, Messages, "Installation completed, do you want to restart the application?");
             SetMessage(LiveUpdateMessageCode.CheckingForApplicationUpdate, Messages, "Checking for application update...");
+            SetMessage(LiveUpdateMessageCode.Start, Messages, "Starting...");
+            SetMessage(LiveUpdateMessageCode.CheckingForUpdate, Messages, "Checking for update...");
+            SetMessage(LiveUpdateMessageCode.CheckingInstallationDetails, Messages, "Checking installation details...");
             SetMessage(LiveUpdateMessageCode.UserDeclinedUpdate, Messages, "User declined update to version {0}.");
             // The title and description templates each take a single value in {0}.
             SetMessage(LiveUpdateMessageCode.LiveUpdateFormTitle, Messages, "{0} Application update");

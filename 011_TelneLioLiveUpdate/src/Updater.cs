@@ -269,7 +269,7 @@ namespace TelneLio.LiveUpdate {
         /// Called to log debug information.
         /// </summary>
         protected void Log(string description) {
-            LogCore(description, SeverityType.Low);
+            LogCore(description, SeverityType.Information);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace TelneLio.LiveUpdate {
         /// Called to log debug information.
         /// </summary>
         protected void Log(Exception exception) {
-            LogCore(exception.Message, SeverityType.High);
+            LogCore(exception.Message, SeverityType.Error);
         }
 
         private void LogCore(string description, SeverityType severity) {
@@ -336,7 +336,7 @@ namespace TelneLio.LiveUpdate {
             foreach (string filename in fileList) {
                 // Check whether the file is in a directory. If so, those directories should be created in the target path too.
                 string relativePath = filename.Replace(updateSourceFolder, ""); //This does not account for the special case where the original path exists twice in this path.
-                if (relativePath.StartsWith("\\")) relativePath = relativePath.Substring(1);
+                if (relativePath.StartsWith("\\") || relativePath.StartsWith("/")) relativePath = relativePath.Substring(1);
 
                 string targetFile = Path.Combine(targetPath, relativePath);
 
@@ -358,6 +358,7 @@ namespace TelneLio.LiveUpdate {
                         }
                     }
 
+                    Directory.CreateDirectory(Path.GetDirectoryName(targetFile));
                     File.Move(filename, targetFile);
                     SetWorkingACL2(targetFile);
                     current++;
@@ -428,7 +429,7 @@ namespace TelneLio.LiveUpdate {
                     return usageExpiry;
             }
             catch (System.Exception exc) {
-                Log("Unable to get usage expiry date info from eServices. Error: " + exc.Message, SeverityType.Medium);
+                Log("Unable to get usage expiry date info from eServices. Error: " + exc.Message, SeverityType.Warning);
                 return null;
             }
         }
@@ -442,7 +443,7 @@ namespace TelneLio.LiveUpdate {
                 return true;
             }
             catch (System.Exception exc) {
-                Log("Unable to publish the new version number to eServices. Error: " + exc.Message, SeverityType.Medium);
+                Log("Unable to publish the new version number to eServices. Error: " + exc.Message, SeverityType.Warning);
                 return false;
             }
         }
@@ -492,15 +493,15 @@ namespace TelneLio.LiveUpdate {
             string installerHostPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), InstallerWrapperExe);
 
             string arguments = " /RootProcess=" + Process.GetCurrentProcess().Id.ToString()
-                + " /RootExePath=\"" + Process.GetCurrentProcess().MainModule.FileName + "\""
+                + " /RootExePath=\"" + Assembly.GetEntryAssembly().Location + "\""
                 + " /InstallerClass=\"" + this.GetType().AssemblyQualifiedName + "\""
                 + " /InstallerHost=\"" + installerHost.AssemblyQualifiedName + "\""
                 + " /CustomerNumber=\"" + CustomerNumber.ToString() + "\""
                 + " /ApplicationCode=\"" + EscapeArgumentValue(ApplicationCode) + "\""
                 + " /ApplicationName=\"" + EscapeArgumentValue(ApplicationName) + "\"";
 
-            Log("Filename: " + installerHostPath, SeverityType.ObjectDump);
-            Log("Arguments: " + arguments, SeverityType.ObjectDump);
+            Log("Filename: " + installerHostPath, SeverityType.Debug);
+            Log("Arguments: " + arguments, SeverityType.Debug);
 
             Process updateProcess = new Process();
             updateProcess.StartInfo.FileName = installerHostPath;
@@ -607,7 +608,7 @@ namespace TelneLio.LiveUpdate {
                 downloadUrl = WebserviceController.WseServicesAnonymousComponents.GetApplicationVersionUrl(ApplicationCode, CustomerNumber, versionToDownload, TestMode);
             }
             catch (Exception exc) {
-                Log("Determining download URL failed: " + exc.ToString(), SeverityType.High);
+                Log("Determining download URL failed: " + exc.ToString(), SeverityType.Error);
                 throw new LiveUpdateException(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.CouldNotDetermineDownloadLocation), exc);
             }
 
@@ -630,7 +631,7 @@ namespace TelneLio.LiveUpdate {
                 Status = UpdateStatus.Downloading;
             }
             catch (Exception exc) {
-                Log("Webclient.downloadfileasync failed: " + exc.ToString(), SeverityType.High);
+                Log("Webclient.downloadfileasync failed: " + exc.ToString(), SeverityType.Error);
                 throw new LiveUpdateException(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.StartDownloadingUpdateFailed), exc);
             }
 
@@ -648,7 +649,7 @@ namespace TelneLio.LiveUpdate {
                 OnDownloadProgressChanged(e);
             }
             catch (Exception exc) {
-                Log("Error in WebClient_DownloadProgressChanged: " + exc.ToString(), SeverityType.High);
+                Log("Error in WebClient_DownloadProgressChanged: " + exc.ToString(), SeverityType.Error);
                 throw;
             }
         }
@@ -671,7 +672,7 @@ namespace TelneLio.LiveUpdate {
                     OnInstallCompleted(new InstallCompletedEventArgs(false));
             }
             catch (Exception exc) {
-                Log("Error in Webclient_downloadfilescompleted: " + exc.ToString(), SeverityType.High);
+                Log("Error in Webclient_downloadfilescompleted: " + exc.ToString(), SeverityType.Error);
                 throw;
             }
         }
@@ -696,7 +697,7 @@ namespace TelneLio.LiveUpdate {
             }
             //This exception can occur when the root process is already closed.
             catch (ArgumentException exc) {
-                Log("Process might be already closed. " + exc.Message, SeverityType.Medium);
+                Log("Process might be already closed. " + exc.Message, SeverityType.Warning);
             }
 
             Log("Root process ended");
@@ -792,7 +793,7 @@ namespace TelneLio.LiveUpdate {
             Log("BackedUp=" + backedUp);
 
             if (!backedUp) {
-                Log("Backup failed, aborting...", SeverityType.Medium);
+                Log("Backup failed, aborting...", SeverityType.Warning);
                 error = true;
             }
             OnBackupCompleted(EventArgs.Empty);
@@ -839,7 +840,7 @@ namespace TelneLio.LiveUpdate {
                     OnInstallProgressChanged(new ProgressChangedEventArgs("Completing installation...", 90));
                 }
                 catch (Exception exc) {
-                    Log("Error during installation: " + exc.ToString(), SeverityType.High);
+                    Log("Error during installation: " + exc.ToString(), SeverityType.Error);
                     OnErrorOccurred(new ErrorEventArgs("Install", exc));
                     error = true;
 

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Web;
 using System.Web.Configuration;
@@ -178,7 +179,7 @@ namespace TelneLio.Localization
 			bool isWebEnvironment,
 			string cultureCode)
 		{
-			Debug.WriteLine ("AddLanguage (isWebEnvironment: " + isWebEnvironment.ToString () + ")", Debug.SeverityType.Information, Debug.DebugMode.Console);
+			Debug.WriteLine ("AddLanguage (isWebEnvironment: " + isWebEnvironment.ToString () + ")", Debug.SeverityType.Information, Debug.DebugMode.Verbose);
 			// After one failed save every later call is skipped, so no further attempts are made
 			// to write the file.
 			if (ExceptionFlags.CannotWriteConfigurationFile)
@@ -238,7 +239,7 @@ namespace TelneLio.Localization
 				TelneLioEventLog.WriteEntry ("TelneLio", "Localization",
 					"Impossible to handle a call of LocalizationConfiguration.AddLanguage." + Environment.NewLine + Environment.NewLine +
 					"Message: No localization section found in config file.", TelneLioEventLog.EntryType.Error, true,
-					TelneLioEventLog.OverrideAction.All, 60);
+					TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 
 				return;
 			}
@@ -255,7 +256,7 @@ namespace TelneLio.Localization
 				TelneLioEventLog.WriteEntry ("TelneLio", "Localization", "LocalizationConfiguration.AddLanguage: cannot add language '" + cultureCode + "'." + Environment.NewLine + Environment.NewLine +
 					"Message: " + argex.Message + Environment.NewLine + Environment.NewLine +
 					"StackTrace: " + argex.StackTrace, TelneLioEventLog.EntryType.Error, true,
-					TelneLioEventLog.OverrideAction.All, 60);
+					TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 				return;
 			}
 			// The collection is keyed by CultureCode, so adding a code that is already present
@@ -384,7 +385,7 @@ namespace TelneLio.Localization
 					TelneLioEventLog.WriteEntry ("TelneLio", "Localization", "LocalizationConfiguration.GetXmlFiles:" +
 						Environment.NewLine + Environment.NewLine +
 						"Unable to find localization directory '" + files.FullName + "'.",
-						TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.All, 60);
+						TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 				}
 
 				return null;
@@ -461,23 +462,10 @@ namespace TelneLio.Localization
 					if (!_IsWebEnvironment && IsUseCallingAssemblyName)
 					{
 						//Find the name of the localization assembly - the first assembly in the stackframe NOT starting with TelneLio.Localization or System.
-						StackFrame[] stackframes = new StackTrace ().GetFrames ();
 						// The assembly name and remainingPart are worked out here but not used
 						// further in this method.
-						string assemblyName = null;
-						// The search walks the current call stack and skips frames whose declaring
-						// namespace starts with "TelneLio.Localization" or "System".
-						for (int i = 0; i < stackframes.Length; i++)
-						{
-							if (stackframes[i].GetMethod ().DeclaringType.Namespace.StartsWith ("TelneLio.Localization"))
-								continue;
-
-							if (stackframes[i].GetMethod ().DeclaringType.Namespace.StartsWith ("System"))
-								continue;
-
-							assemblyName = stackframes[i].GetMethod ().DeclaringType.Assembly.GetName ().Name;
-							break;
-						}
+						Assembly creatingAssembly = IOManager.FindCreatingAssembly (true);
+						string assemblyName = creatingAssembly == null ? null : creatingAssembly.GetName ().Name;
 
 						string filenameWithoutExtension =
 						fi.Name.Remove (fi.Name.Length - fi.Extension.Length, fi.Extension.Length);
@@ -506,7 +494,7 @@ namespace TelneLio.Localization
 						"Failed to load xml file '" + fi.FullName + "'. Most probably there is " +
 						"an error with the file's XML content. " +
 						"Message: " + ex.Message,
-						TelneLioEventLog.EntryType.Warning, true, TelneLioEventLog.OverrideAction.All, 60);
+						TelneLioEventLog.EntryType.Warning, true, TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 				}
 			}
 
@@ -649,7 +637,7 @@ namespace TelneLio.Localization
 					Exceptions = new List<TelneLioConfigurationException> ();
 
 				Exceptions.Add (new TelneLioConfigurationException (
-					TelneLioConfigurationExceptionCode.TelneLioConfigBaseFxError, ex.Message, ex));
+					TelneLioConfigurationExceptionCode.Unknown, ex.Message, ex));
 			}
 			if (Exceptions != null)
 			{

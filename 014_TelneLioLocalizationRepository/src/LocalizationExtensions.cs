@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 
 using TelneLio.Sdk;
-using TelneLio.Sdk.Xml;
 
 namespace TelneLio.Localization.Repository
 {

@@ -8,7 +8,7 @@ using System.Globalization;
 using System.Web;
 
 using TelneLio.Sdk;
-using TelneLio.Sdk.Xml;
+using TelneLioEnvironment = TelneLio.Sdk.TelneLioEnvironment;
 
 namespace TelneLio.Localization.Repository
 {
@@ -518,8 +518,8 @@ namespace TelneLio.Localization.Repository
             }
             catch (ResourceException rEx)
             {
-                Debug.WriteLine("ResourceManager.LoadConfigValues - Localization is corrupt (" + rEx.Message + ")", Debug.SeverityType.Critical);
-                TelneLioEventLog.WriteEntry("TelneLio", "Localization", "ResourceManager.GetString:" + Environment.NewLine + Environment.NewLine + rEx.Message, TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.True, 60);
+                Debug.WriteLine("ResourceManager.LoadConfigValues - Localization is corrupt (" + rEx.Message + ")", Debug.SeverityType.Error);
+                TelneLioEventLog.WriteEntry("TelneLio", "Localization", "ResourceManager.GetString:" + Environment.NewLine + Environment.NewLine + rEx.Message, TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
                 _LocalizationCorrupt = true;
                 value = defaultValue;
 
@@ -588,8 +588,8 @@ namespace TelneLio.Localization.Repository
 			}
 			catch (ResourceException rEx)
 			{
-				Debug.WriteLine("ResourceManager.LoadConfigValues - Localization is corrupt (" + rEx.Message + ")", Debug.SeverityType.Critical);
-				TelneLioEventLog.WriteEntry("TelneLio", "Localization", "ResourceManager.GetString:" + Environment.NewLine + Environment.NewLine + rEx.Message, TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.True, 60);
+				Debug.WriteLine("ResourceManager.LoadConfigValues - Localization is corrupt (" + rEx.Message + ")", Debug.SeverityType.Error);
+				TelneLioEventLog.WriteEntry("TelneLio", "Localization", "ResourceManager.GetString:" + Environment.NewLine + Environment.NewLine + rEx.Message, TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 				_LocalizationCorrupt = true;
 				valueFromResource = value;
 

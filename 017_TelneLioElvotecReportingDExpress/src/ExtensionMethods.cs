@@ -37,7 +37,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 			return (T)Convert.ChangeType(param.Value, typeof(T), new CultureInfo("en-US"));
 		}
 
-		public static void Add(this List<ElvotecParameter> parameters, String name, String value)
+		public static void Add(this List<ElvotecParameter> parameters, String name, Object value)
 		{
 			parameters.Add(new ElvotecParameter() { Name = name, Value = value });
 		}

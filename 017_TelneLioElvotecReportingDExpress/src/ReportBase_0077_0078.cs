@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using DevExpress.XtraReports.Localization;
 using DevExpress.XtraPrinting;
-using DevExpress.Data.Filtering;
 using System.Collections.Generic;
 using System.Data;
 using TelneLio.Localization.Reporting.DExpress;

@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
     using System.Drawing.Printing;
     using DevExpress.XtraReports.UI;
     using TelneLio.Elvotec.Reporting.DExpress.Datasets;
-    using TelneLio.Elvotec.Reporting.DExpress.wsBoProductBaseComponents;
+    using TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents;
 
     /// <summary>
     /// Report 10 prints one block per mixed match, grouped on ItemId, and lists that mixed match's

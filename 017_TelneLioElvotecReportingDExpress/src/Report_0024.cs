@@ -1,6 +1,4 @@
-using TelneLio.Localization.Json.Attributes;
 using System.Data.SqlClient;
-using TelneLioService.Reporting;
 using TelneLio.Elvotec.Reporting.DExpress;
 
 namespace TelneLio.Elvotec.Reporting.DExpress

@@ -1,10 +1,6 @@
 using DevExpress.XtraReports.UI;
 using TelneLio.Localization.Reporting.DExpress;
 using TelneLio.Elvotec.Reporting.DExpress.Datasets;
-using TelneLio.Sdk.Common;
-using TelneLio.Sdk.Common.Enums;
-using TelneLio.Sdk.Common.Interfaces;
-using TelneLio.Sdk.Reporting.DevExpress.Extensions;
 using static TelneLio.Elvotec.Reporting.DExpress.Datasets._0030;
 using TelneLio.Elvotec.Reporting.DExpress.Datasets._0030TableAdapters;
 

@@ -1,10 +1,6 @@
 using DevExpress.XtraReports.UI;
 using TelneLio.Localization.Reporting.DExpress;
 using TelneLio.Elvotec.Reporting.DExpress.Datasets;
-using TelneLio.Sdk.Common;
-using TelneLio.Sdk.Common.Enums;
-using TelneLio.Sdk.Common.Interfaces;
-using TelneLio.Sdk.Reporting.DevExpress.Extensions;
 using static TelneLio.Elvotec.Reporting.DExpress.Datasets._0034;
 using TelneLio.Elvotec.Reporting.DExpress.Datasets._0034TableAdapters;
 
@@ -41,7 +37,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
         {
             // The scanner type cell has no data binding, so its text is set here for each detail
             // row. The row's ScannerType is read as an int and shown as translated enum text.
-            celDataScannerType.Text = MessagesController.TranslateEnum<wsBoLocalComponents.ScannerType>(GetCurrentColumnValue<int>(nameof(_0034Row.ScannerType)));
+            celDataScannerType.Text = MessagesController.TranslateEnum<ConnectionHelper.wsBoLocalComponents.ScannerType>(GetCurrentColumnValue<int>(nameof(_0034Row.ScannerType)));
         }
 
         protected override void Dispose(bool disposing)

@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using TelneLio.Localization;
 using TelneLio.Localization.Reporting.DExpress;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 
 using DevExpress.XtraReports.UI;
-using TelneLio.Elvotec.Reporting.DExpress.Repository;
 
 namespace TelneLio.Elvotec.Reporting.DExpress {
     /// <summary>

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using TelneLio.Localization.Reporting.DExpress;
-using TelneLio.Elvotec.Reporting.DExpress.wsBoProductBaseComponents;
+using TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents;
 using TelneLio.Sdk;
 
 namespace TelneLio.Elvotec.Reporting.DExpress

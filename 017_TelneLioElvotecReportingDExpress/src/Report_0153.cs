@@ -4,7 +4,6 @@ using System.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.BarCode;
 using TelneLio.Localization;
-using TelneLio.Localization.Reporting.DevExpress;
 using System.Drawing.Printing;
 
 namespace TelneLio.Elvotec.Reporting.DExpress
@@ -22,6 +21,8 @@ namespace TelneLio.Elvotec.Reporting.DExpress
         private XRLabel xrLabel5;
         private XRLabel xrLabel6;
         private XRLabel xrLabel7;
+        private TopMarginBand topMarginBand1;
+        private BottomMarginBand bottomMarginBand1;
         private IContainer components = null;
 
         public Report_0153()
@@ -68,6 +69,8 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             this.xrLabel5 = new XRLabel();
             this.xrLabel6 = new XRLabel();
             this.xrLabel7 = new XRLabel();
+            this.topMarginBand1 = new TopMarginBand();
+            this.bottomMarginBand1 = new BottomMarginBand();
             ((ISupportInitialize)(this)).BeginInit();
             // 
             // topMarginBand1

@@ -576,7 +576,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             // 
             // calculatedField1
             // 
-            this.calculatedField1.DataMember = "0067";
+            this.calculatedField1.DataMember = "0156";
             this.calculatedField1.Name = "calculatedField1";
             // 
             // _0156TableAdapter

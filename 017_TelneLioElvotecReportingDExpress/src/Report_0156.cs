@@ -2,15 +2,11 @@ using System;
 using System.Runtime.Serialization;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Parameters;
 using TelneLio.Localization;
 using TelneLio.Localization.Reporting.DExpress;
 using TelneLio.Localization.Repository;
 using System.Data.Common;
 using System.Data.SqlClient;
-using DevExpress.DataAccess;
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
 
 namespace TelneLio.Elvotec.Reporting.DExpress
 {

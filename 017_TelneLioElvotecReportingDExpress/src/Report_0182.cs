@@ -490,7 +490,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             this.xrTableRow3,
             this.rowReferenceCode,
             this.xrTableRow7});
-            this.xrTable3.Section = "Report_00182";
+            this.xrTable3.Section = "Report_0182";
             this.xrTable3.SizeF = new SizeF(408F, 58F);
             this.xrTable3.StylePriority.UseFont = false;
             // 

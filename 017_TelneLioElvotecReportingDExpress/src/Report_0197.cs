@@ -1,7 +1,5 @@
 using TelneLio.Localization.Reporting;
 using TelneLio.Localization.Reporting.DExpress;
-using TelneLio.Sdk.Reporting;
-using TelneLio.Sdk.Reporting.Datasource;
 using TelneLio.Elvotec.Reporting.DExpress.Datasets;
 using System;
 using System.Collections.Generic;

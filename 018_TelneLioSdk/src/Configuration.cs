@@ -375,7 +375,9 @@ namespace TelneLio.Sdk
             // Save self cannot be used in (web)applications without server permission to write
             // web.config or corresponding configuration file
 
-            string[] sections = Section.SectionInformation.Type.Split(',');
+            // Mono leaves SectionInformation.Type null for a section read from the file; the
+            // section's own type name is used then.
+            string[] sections = (Section.SectionInformation.Type ?? typeof(T).AssemblyQualifiedName).Split(',');
             StringBuilder type = new StringBuilder();
             for (int i = 0, sectionCount = sections.Length; i < sectionCount; i++)
             {
@@ -397,9 +399,10 @@ namespace TelneLio.Sdk
             Section.IsReloadConfiguration = true;
 
             // Refreshing drops the cached copy, so the next Get reads the saved file; Section is
-            // then replaced with a new instance.
-            ConfigurationManager.RefreshSection(Section.SectionInformation.Name);
-            Section = _Configuration.Sections.Get(Section.SectionInformation.Name) as T;
+            // then replaced with a new instance. The section is looked up by _SectionName: Mono
+            // leaves SectionInformation.Name empty for a section added in this session.
+            ConfigurationManager.RefreshSection(_SectionName);
+            Section = _Configuration.Sections.Get(_SectionName) as T;
 
             return true;
         }

@@ -117,4 +117,53 @@ namespace TelneLio.Sdk
 
             #endregion ---[ Constructors ]---------------------------------------------------------------------------------
         }
+
+        /// <summary>
+        /// The check digit of a barcode does not match its data; Checksum holds the expected one.
+        /// </summary>
+        public class BadBarcodeChecksumException : Exception
+        {
+            #region ---[ Constructors ]------------------------------------------------------------------------------------
+
+            public BadBarcodeChecksumException()
+            { }
+
+            public BadBarcodeChecksumException(string checksum)
+                : base("The barcode checksum is not valid, the expected checksum is '" + checksum + "'.")
+            {
+                Checksum = checksum;
+            }
+
+            public BadBarcodeChecksumException(string checksum, Exception innerException)
+                : base("The barcode checksum is not valid, the expected checksum is '" + checksum + "'.", innerException)
+            {
+                Checksum = checksum;
+            }
+
+            #endregion ---[ Constructors ]---------------------------------------------------------------------------------
+
+            public string Checksum { get; private set; }
+        }
+
+        /// <summary>
+        /// A barcode is required but none (null or empty) was given.
+        /// </summary>
+        public class RequiredBarcodeNotFoundException : Exception
+        {
+            #region ---[ Constructors ]------------------------------------------------------------------------------------
+
+            public RequiredBarcodeNotFoundException()
+                : base("A barcode is required.")
+            { }
+
+            public RequiredBarcodeNotFoundException(string message)
+                : base(message)
+            { }
+
+            public RequiredBarcodeNotFoundException(string message, Exception innerException)
+                : base(message, innerException)
+            { }
+
+            #endregion ---[ Constructors ]---------------------------------------------------------------------------------
+        }
 }

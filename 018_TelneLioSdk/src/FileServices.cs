@@ -295,7 +295,7 @@ namespace TelneLio.Sdk
             // Decimal division keeps the fraction until the rounding step. For example,
             // 1,573,388,288 bytes is 1500.5 MB and rounds away from zero to 1501. The explicit
             // cast to int throws OverflowException if the result is above int.MaxValue MB.
-            return (int)Math.Round(
+            return (int)System.Math.Round(
 
                 (decimal)lpFreeBytesAvailable / 1024m / 1024m,
 

@@ -8,7 +8,6 @@ using System.Net.Mail;
 using System.Text;
 using System.Web;
 using TelneLio.Sdk;
-using Xceed.Ftp;
 
 namespace TelneLio.Sdk
 {

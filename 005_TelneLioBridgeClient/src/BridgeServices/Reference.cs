@@ -39,11 +39,13 @@ namespace TelneLio.Bridge.Client.BridgeServices {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private string CompanyIDField;
+        private int CompanyNumberField;
         
         private string LanguageCodeField;
         
         private string PasswordField;
+        
+        private short StoreNumberField;
         
         private string UserNameField;
         
@@ -62,12 +64,12 @@ namespace TelneLio.Bridge.Client.BridgeServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CompanyID {
+        public int CompanyNumber {
             get {
-                return this.CompanyIDField;
+                return this.CompanyNumberField;
             }
             set {
-                this.CompanyIDField = value;
+                this.CompanyNumberField = value;
             }
         }
         
@@ -90,6 +92,17 @@ namespace TelneLio.Bridge.Client.BridgeServices {
             }
             set {
                 this.PasswordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public short StoreNumber {
+            get {
+                return this.StoreNumberField;
+            }
+            set {
+                this.StoreNumberField = value;
             }
         }
         
@@ -202,7 +215,9 @@ namespace TelneLio.Bridge.Client.BridgeServices {
         
         private string DescriptionField;
         
-        private int IDField;
+        private int ItemIdField;
+        
+        private PrinterOutputType OutputTypeField;
         
         private string UpdateInProgressField;
         
@@ -254,12 +269,23 @@ namespace TelneLio.Bridge.Client.BridgeServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID {
+        public int ItemId {
             get {
-                return this.IDField;
+                return this.ItemIdField;
             }
             set {
-                this.IDField = value;
+                this.ItemIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PrinterOutputType OutputType {
+            get {
+                return this.OutputTypeField;
+            }
+            set {
+                this.OutputTypeField = value;
             }
         }
         

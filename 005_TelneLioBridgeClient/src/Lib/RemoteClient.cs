@@ -61,7 +61,7 @@ namespace TelneLio.Bridge.Client.Lib
             if (e.IsAvailable)
                 _Logging.Log(Logging.Severity.Info, "Windows PC says: Network is available!");
             else
-                _Logging.Log(Logging.Severity.Critical, "Windows PC says: Network is not available, check connections, cabling etc!");
+                _Logging.Log(Logging.Severity.Error, "Windows PC says: Network is not available, check connections, cabling etc!");
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace TelneLio.Bridge.Client.Lib
             if (response.Success)
                 DisplayLastPrintJobStatusText(Logging.Severity.Info, "Added job to print queue with success");
             else
-                DisplayLastPrintJobStatusText(Logging.Severity.Critical, response.ResultText);
+                DisplayLastPrintJobStatusText(Logging.Severity.Error, response.ResultText);
 
             StatusController.UpdateLastPrintjobStatus(windowsPrinterName, response.Success, printJobId, response.ResultText, printerData.Length);
 
@@ -256,10 +256,11 @@ namespace TelneLio.Bridge.Client.Lib
             _Logging.Log(Logging.Severity.Info, "Trying to ping few nodes for diagnose as part of connection preparation...");
             try
             {
-                PingTest("8.8.8.8");
+                PingTest(ConfigurationManager.AppSettings.Get("PingTestIpAddress") ?? "8.8.8.8");
 
-                _Logging.Log(Logging.Severity.Info, "Resolving host bridge.printservice.example to IP address...");
-                IPAddress[] addresstype = Dns.GetHostAddresses("bridge.printservice.example");
+                string hostName = ConfigurationManager.AppSettings.Get("PingTestHostName") ?? "bridge.printservice.example";
+                _Logging.Log(Logging.Severity.Info, String.Format("Resolving host {0} to IP address...", hostName));
+                IPAddress[] addresstype = Dns.GetHostAddresses(hostName);
 
                 PingTest(addresstype[0].ToString());
 

@@ -9,7 +9,7 @@ using TelneLio.Elvotec.Reporting.DExpress.Datasets;
 
 namespace TelneLio.Elvotec.Reporting.DExpress.Reports
 {
-    [Report(Repository.Report._0107)]
+    [Report(107)]
     public class Report_0107 : ReportTemplate
     {
         private DetailBand Detail;

@@ -22,7 +22,7 @@ namespace TelneLio.Sdk.Barcodes
             string bVal = barcode.ToString();
             if (bVal.Length == 13)
                 bVal = bVal.Substring(0, 12);
-            bVal += Barcode.CalculateChecksum(bVal, Barcode.BarcodeType.EAN13);
+            bVal += Barcode.CalculateChecksum(bVal, Barcode.BarcodeType.Ean13);
 
             // The leading digit is written as plain text. It selects the set pattern for digits 2
             // to 7.

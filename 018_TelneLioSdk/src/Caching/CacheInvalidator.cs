@@ -71,7 +71,8 @@ namespace TelneLio.Sdk.Caching
                 if (Null.IsNull<string>(cacheInvalidationFilePath))
                     throw new Exception("CacheInvalidator path cannot be empty (check the TelneLio.Sdk section of your configuration file).");
 
-                _Watcher = new FileSystemWatcher(cacheInvalidationFilePath);
+                // Separators are made native: Mono's watcher raises no events for a path with '\'.
+                _Watcher = new FileSystemWatcher(Path.GetFullPath(cacheInvalidationFilePath.Replace('\\', Path.DirectorySeparatorChar)));
                 _Watcher.EnableRaisingEvents = true;
                 // Only content writes raise Changed. Every process that writes a line triggers the
                 // watchers in all processes.

@@ -91,7 +91,7 @@ namespace TelneLio.Sdk.Financials
 
             decimal rekeningComplete = (decimal)iAccu / 11;
             // The quotient is whole exactly when it equals its own rounding.
-            return rekeningComplete == Math.Round(rekeningComplete, 0, System.MidpointRounding.AwayFromZero);
+            return rekeningComplete == System.Math.Round(rekeningComplete, 0, System.MidpointRounding.AwayFromZero);
 
         }
     }

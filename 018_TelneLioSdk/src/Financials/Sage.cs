@@ -47,7 +47,7 @@ namespace TelneLio.Sdk.Financials {
 					sage += "\"" + detailRegel.LedgerDescription + "\",";
 					// The en-US culture forces a dot as decimal separator, e.g. -12.5 is written
 					// as 12.50.
-					sage += Math.Abs(detailRegel.LedgerAmount).ToString("0.00", new System.Globalization.CultureInfo("en-US")) + ",";
+					sage += System.Math.Abs(detailRegel.LedgerAmount).ToString("0.00", new System.Globalization.CultureInfo("en-US")) + ",";
 					sage += "\"" + detailRegel.VatCode + "\",";
 					//Tax Amount (Zero) is altijd 0
 					sage += "0.00,";

@@ -474,7 +474,7 @@ namespace TelneLio.Sdk.MelraTra
 
             //Get CodeValue (31,32,33,34) if needed.
             if (aid.CodeAttributePosition > 0)
-                codeAttributeValue = input.Substring(Math.Max(0, (int)aid.CodeAttributePosition - 1), 1);
+                codeAttributeValue = input.Substring(System.Math.Max(0, (int)aid.CodeAttributePosition - 1), 1);
 
             //Remove the code from the value   
 

@@ -82,7 +82,7 @@ namespace TelneLio.Sdk.Printing
 						Decimal amountIterationRemainder = 
 							(Decimal)(parsingInfo.AmountToPrint - amountIteration) / 
 							(Decimal)horizontalLabels;
-						int nonremainderAmountIterations = (int)Math.Floor(amountIterationRemainder);
+						int nonremainderAmountIterations = (int)System.Math.Floor(amountIterationRemainder);
 					
 						if(xLabels == horizontalLabels & nonremainderAmountIterations*horizontalLabels >= horizontalLabels )
 						{
@@ -98,7 +98,7 @@ namespace TelneLio.Sdk.Printing
 						}
 						else
 						{
-							nonremainderAmountIterations = Math.Min(xLabels, parsingInfo.AmountToPrint - amountIteration);
+							nonremainderAmountIterations = System.Math.Min(xLabels, parsingInfo.AmountToPrint - amountIteration);
 							for(int i = 0; i < nonremainderAmountIterations; i++)
 							{
 								returnArr = ParsingController.ResizeParsingInfoArray(returnArr);

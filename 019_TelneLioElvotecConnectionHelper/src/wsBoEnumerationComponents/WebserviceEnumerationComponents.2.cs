@@ -9,10 +9,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoEnumerationComponents {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceEnumerationComponentsSoap", Namespace="http://backoffice.example/ElvotecWebservice/WebserviceEnumerationComponents")]
 
     public partial class WebserviceEnumerationComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
 

@@ -7,14 +7,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceFinancialComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceFinancialComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfCashSalesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceFinancialComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -28,9 +28,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents
         private System.Threading.SendOrPostCallback DeleteTaskOperationCompleted;
         private System.Threading.SendOrPostCallback GetSingleTaskOperationCompleted;
         private System.Threading.SendOrPostCallback GetTasksOperationCompleted;
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get; set;
-        }
         public void UpdateScheduleLogAsync(ScheduleLogInfo scheduleLog, bool isForceUpdate, object userState) {
             if ((this.UpdateScheduleLogOperationCompleted == null)) {
                 this.UpdateScheduleLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateScheduleLogOperationCompleted);

@@ -5,16 +5,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceGeneralComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfTasksFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfScheduleLogsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOutboundFilesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfInboundFilesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceGeneralComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback GetRequiredFieldSetsOperationCompleted;
@@ -46,12 +36,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents {
         private System.Threading.SendOrPostCallback AddTableOperationCompleted;
         
         private System.Threading.SendOrPostCallback DeleteTableOperationCompleted;
-        
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get;
-            set;
-        }
         
         private void OnDeleteRequiredFieldSetOperationCompleted(object arg) {
             if ((this.DeleteRequiredFieldSetCompleted != null)) {

@@ -8,16 +8,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceGeneralComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfTasksFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfScheduleLogsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOutboundFilesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfInboundFilesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceGeneralComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback TestModeOperationCompleted;
@@ -115,36 +105,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents {
         private System.Threading.SendOrPostCallback AddRequiredFieldSetOperationCompleted;
         
         private System.Threading.SendOrPostCallback DeleteRequiredFieldSetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetRequiredFieldSetsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleRequiredFieldSetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateRequiredFieldSetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyRequiredFieldSetInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewRequiredTableColumnInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewRequiredTableColumnsFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddRequiredTableColumnOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteRequiredTableColumnOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetRequiredTableColumnsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleRequiredTableColumnOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateRequiredTableColumnOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyRequiredTableColumnInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewTableInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddTableOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteTableOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetSingleTableOperationCompleted;
         
@@ -435,40 +395,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents {
         private System.Threading.SendOrPostCallback GetScheduleLogsCountOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetSingleScheduleLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateScheduleLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyScheduleLogInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewStaffManagementProviderInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewStaffManagementProvidersFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddStaffManagementProviderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteStaffManagementProviderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleStaffManagementProviderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetStaffManagementProvidersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateStaffManagementProviderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyStaffManagementProviderInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewTaskInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewTasksFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewGetTasksRequestOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddTaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteTaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleTaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTasksOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetTasksCountOperationCompleted;
         

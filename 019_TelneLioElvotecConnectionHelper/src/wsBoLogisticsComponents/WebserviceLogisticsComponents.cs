@@ -6,15 +6,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceLogisticsComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOrderPickingLocationAttributesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOrderPickingInstructionsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImportFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceLogisticsComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private ElvotecAuthenticateToken elvotecAuthenticateTokenValueField;

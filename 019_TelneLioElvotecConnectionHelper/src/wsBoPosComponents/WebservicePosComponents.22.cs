@@ -50,12 +50,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents {
         private System.Threading.SendOrPostCallback UpdateCashDeclarationSafeTransactionOperationCompleted;
         
         /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
         public void GetCashDeclarationsAsync(CashDeclarationsFilter filter, int offset, int maxRecords, string orderBy, object userState) {
             if ((this.GetCashDeclarationsOperationCompleted == null)) {
                 this.GetCashDeclarationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashDeclarationsOperationCompleted);

@@ -9,13 +9,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents {
 
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebservicePosComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/PosComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfCustomerCountingsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebservicePosComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

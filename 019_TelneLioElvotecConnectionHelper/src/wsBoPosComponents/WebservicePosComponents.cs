@@ -7,13 +7,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebservicePosComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/PosComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfCustomerCountingsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebservicePosComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private ElvotecAuthenticateToken elvotecAuthenticateTokenValueField;
@@ -755,38 +748,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents {
         private System.Threading.SendOrPostCallback AddCashDeclarationOperationCompleted;
         
         private System.Threading.SendOrPostCallback DeleteCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCashDeclarationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCashDeclarationsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyCashDeclarationInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GenerateCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InitializeCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ReOpenCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetLastCashDeclarationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewCashDeclarationSafeTransactionInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewCashDeclarationSafeTransactionsFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddCashDeclarationSafeTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteCashDeclarationSafeTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCashDeclarationSafeTransactionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleCashDeclarationSafeTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateCashDeclarationSafeTransactionOperationCompleted;
         
         private System.Threading.SendOrPostCallback VerifyCashDeclarationSafeTransactionInfoOperationCompleted;
         

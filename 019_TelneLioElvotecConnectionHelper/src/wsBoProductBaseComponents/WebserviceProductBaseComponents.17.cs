@@ -46,11 +46,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback ChangeStockAmountOperationCompleted;
 
         private System.Threading.SendOrPostCallback ChangeStockAmountForStoreOperationCompleted;
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get;
-            set;
-        }
 
         /// <remarks/>
         private void OnDeleteStackTypeOperationCompleted(object arg) {

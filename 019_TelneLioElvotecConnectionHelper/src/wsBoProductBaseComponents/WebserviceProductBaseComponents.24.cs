@@ -7,16 +7,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="http://backoffice.example/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOrderAdvicesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfWarehouseCountsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback NewSaleClassesFilterOperationCompleted;
@@ -50,12 +40,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback VerifySaleOrderClassInfoOperationCompleted;
         
         private System.Threading.SendOrPostCallback LockSaleOrderOperationCompleted;
-        
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get;
-            set;
-        }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backoffice.example/ElvotecWebservice/WebserviceProductBaseComponents/NewSaleC" +

@@ -6,16 +6,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOrderAdvicesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfWarehouseCountsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event UpdateReservationRowCompletedEventHandler UpdateReservationRowCompleted;
         

@@ -39,19 +39,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         
         private System.Threading.SendOrPostCallback UpdateReceivedProductRowOperationCompleted;
         
-
-
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            // Each operation marked with SoapHeaderAttribute("ElvotecAuthenticateTokenValue")
-            // copies this property's current value into the SOAP header of every request, so set
-            // it before the first call. Changing it later affects only calls started afterwards.
-            // The attributes name the property by string, so renaming it means changing every
-            // attribute that names it as well.
-            get;
-            set;
-        }
-        
         /// <remarks/>
         public void GetSingleQueueBustingSaleAsync(int itemId, object userState) {
             // Same lazy setup as the other operations: the delegate is made once and then reused.

@@ -5,16 +5,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOrderAdvicesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfWarehouseCountsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private ElvotecAuthenticateToken elvotecAuthenticateTokenValueField;
@@ -203,20 +193,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback NewStackTypesFilterOperationCompleted;
         private System.Threading.SendOrPostCallback AddStackTypeOperationCompleted;
         private System.Threading.SendOrPostCallback DeleteStackTypeOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleStackTypeOperationCompleted;
-        private System.Threading.SendOrPostCallback GetStackTypesOperationCompleted;
-        private System.Threading.SendOrPostCallback UpdateStackTypeOperationCompleted;
-        private System.Threading.SendOrPostCallback VerifyStackTypeInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewStockAdjustmentInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewStockAdjustmentsFilterOperationCompleted;
-        private System.Threading.SendOrPostCallback NewProductsFilterOperationCompleted;
-        private System.Threading.SendOrPostCallback DeleteStockAdjustmentOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleStockAdjustmentOperationCompleted;
-        private System.Threading.SendOrPostCallback GetStockAdjustmentsOperationCompleted;
-        private System.Threading.SendOrPostCallback GetStockAdjustmentsCountOperationCompleted;
-        private System.Threading.SendOrPostCallback SmartUpdateStockAdjustmentOperationCompleted;
-        private System.Threading.SendOrPostCallback ChangeStockAmountOperationCompleted;
-        private System.Threading.SendOrPostCallback ChangeStockAmountForStoreOperationCompleted;
         private System.Threading.SendOrPostCallback ChangeFashionStockOperationCompleted;
         private System.Threading.SendOrPostCallback NewChangeFashionStockOperationCompleted;
         private System.Threading.SendOrPostCallback VerifyStockAdjustmentOperationCompleted;
@@ -328,22 +304,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback NewOrderPickingProductsExportFilterOperationCompleted;
         private System.Threading.SendOrPostCallback GetOrderPickingProductsExportOperationCompleted;
         private System.Threading.SendOrPostCallback NewSaleClassInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewSaleClassesFilterOperationCompleted;
-        private System.Threading.SendOrPostCallback AddSaleClassOperationCompleted;
-        private System.Threading.SendOrPostCallback DeleteSaleClassOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSaleClassesOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleSaleClassOperationCompleted;
-        private System.Threading.SendOrPostCallback UpdateSaleClasseOperationCompleted;
-        private System.Threading.SendOrPostCallback VerifySaleClassInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewSaleOrderClassInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewSaleOrderClassesFilterOperationCompleted;
-        private System.Threading.SendOrPostCallback AddSaleOrderClassOperationCompleted;
-        private System.Threading.SendOrPostCallback DeleteSaleOrderClassOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSaleOrderClassesOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleSaleOrderClassOperationCompleted;
-        private System.Threading.SendOrPostCallback UpdateSaleOrderClassOperationCompleted;
-        private System.Threading.SendOrPostCallback VerifySaleOrderClassInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback LockSaleOrderOperationCompleted;
         private System.Threading.SendOrPostCallback PrintSaleOrderReportsOperationCompleted;
         private System.Threading.SendOrPostCallback NewSaleOrderApprovalRowInfoOperationCompleted;
         private System.Threading.SendOrPostCallback NewSaleOrderApprovalRowsFilterOperationCompleted;
@@ -503,21 +463,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback AddQueueBustingSaleOperationCompleted;
         private System.Threading.SendOrPostCallback DeleteQueueBustingSaleOperationCompleted;
         private System.Threading.SendOrPostCallback GetQueueBustingSalesOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleQueueBustingSaleOperationCompleted;
-        private System.Threading.SendOrPostCallback UpdateQueueBustingSaleOperationCompleted;
-        private System.Threading.SendOrPostCallback VerifyQueueBustingSaleInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback GetUniqueQueueBustingSaleNumberOperationCompleted;
-        private System.Threading.SendOrPostCallback PrintQueueBustingPosReceiptOperationCompleted;
-        private System.Threading.SendOrPostCallback NewReceivedProductRowInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback NewGetReceivedProductRowsRequestOperationCompleted;
-        private System.Threading.SendOrPostCallback AddReceivedProductRowOperationCompleted;
-        private System.Threading.SendOrPostCallback DeleteReceivedProductRowOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleReceivedProductRowOperationCompleted;
-        private System.Threading.SendOrPostCallback GetSingleViewReceivedProductRowOperationCompleted;
-        private System.Threading.SendOrPostCallback GetReceivedProductRowsOperationCompleted;
-        private System.Threading.SendOrPostCallback GetReceivedProductRowsCountOperationCompleted;
-        private System.Threading.SendOrPostCallback GetReceivedProductRowsForWarehouseCountOperationCompleted;
-        private System.Threading.SendOrPostCallback UpdateReceivedProductRowOperationCompleted;
         private System.Threading.SendOrPostCallback SmartUpdateReceivedProductRowOperationCompleted;
         private System.Threading.SendOrPostCallback VerifyReceivedProductRowOperationCompleted;
         private System.Threading.SendOrPostCallback GetReceivedProductUniqueBookMarksOperationCompleted;
@@ -743,7 +688,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
         private System.Threading.SendOrPostCallback GetModifiedMixedMatchProductsCountOperationCompleted;
         private System.Threading.SendOrPostCallback NewOrderAdviceInfoOperationCompleted;
         private System.Threading.SendOrPostCallback NewOrderAdvicesFilterOperationCompleted;
-        private System.Threading.SendOrPostCallback NewOrderAdvicesRequestOperationCompleted;
         private System.Threading.SendOrPostCallback AddOrderAdviceOperationCompleted;
         private System.Threading.SendOrPostCallback DeleteOrderAdviceOperationCompleted;
         private System.Threading.SendOrPostCallback GetOrderAdvicesOperationCompleted;

@@ -42,9 +42,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
         private System.Threading.SendOrPostCallback CalculateGrossProfitOperationCompleted;
         
         /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue { get; set; }
-        
-        /// <remarks/>
         public void GetProductsOverloadAsync(ProductsFilter filter, int offset, int recordCount, string orderBy, ProductsFieldsToReturnType returnFieldsType, object userState) {
             if ((this.GetProductsOverloadOperationCompleted == null)) {
                 this.GetProductsOverloadOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProductsOverloadOperationCompleted);

@@ -6,18 +6,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPrintQueueRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreProductLocationsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSupplierStocksFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback NewAdditionalProductPropertyInfoOperationCompleted;
@@ -47,8 +35,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
         private System.Threading.SendOrPostCallback AddAllocatedStockPositionOperationCompleted;
         
         private System.Threading.SendOrPostCallback DeleteAllocatedStockPositionOperationCompleted;
-
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue { get; set; }
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvotec.net/ElvotecWebservice/WebserviceProductComponents/NewAdditionalProdu" +

@@ -5,18 +5,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
     using System.Web.Services;
     using System.ComponentModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductComponentsSoap", Namespace="http://retail-service.example/ElvotecWebservice/WebserviceProductComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPrintQueueRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreProductLocationsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSupplierStocksFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private ElvotecAuthenticateToken elvotecAuthenticateTokenValueField;
@@ -313,34 +301,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
         
         private System.Threading.SendOrPostCallback NewGetProductsRequestOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetProductsOverloadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProductsWithCollectionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProductsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProductsForZeroStockOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProductsForZeroStockCountOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetProductsForZeroStockOnLocationCountOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateProductOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateProductToExchangeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateProductExtendedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SmartDeriveProductOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGrossProfitPercentageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGrossProfitPriceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGrossProfitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculateGrossProfitOperationCompleted;
-        
         private System.Threading.SendOrPostCallback GetUniqueProductNumberOperationCompleted;
         
         private System.Threading.SendOrPostCallback AddProductsOperationCompleted;
@@ -480,34 +440,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductComponents {
         private System.Threading.SendOrPostCallback GetRelatedProductsOperationCompleted;
         
         private System.Threading.SendOrPostCallback UpdateRelatedProductOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewAdditionalProductPropertyInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewAdditionalProductPropertiesFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddAdditionalProductPropertyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteAdditionalProductPropertyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAdditionalProductPropertiesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleAdditionalProductPropertyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateAdditionalProductPropertyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyAdditionalProductPropertyInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SmartUpdateAdditionalProductPropertyInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateActiveProductAssortmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewAllocatedStockPositionInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewAllocatedStockPositionsFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddAllocatedStockPositionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteAllocatedStockPositionOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetAllocatedStockPositionsOperationCompleted;
         

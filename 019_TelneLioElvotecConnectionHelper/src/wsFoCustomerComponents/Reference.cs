@@ -8,29 +8,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoCustomerComponents {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceCustomerComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewSalutationInfo[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceCustomerComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback UpdateDiscountCardTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VerifyDiscountCardTransactionInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllProviderIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedProvidersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedProvidersCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSingleSalutationOperationCompleted;
-        
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue { get; set; }
         
         /// <remarks/>
         private void OnGetSingleDiscountCardTransactionOperationCompleted(object arg) {

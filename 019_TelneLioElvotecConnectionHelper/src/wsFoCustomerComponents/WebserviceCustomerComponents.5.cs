@@ -2,50 +2,7 @@
 
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoCustomerComponents {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceCustomerComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewSalutationInfo[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceCustomerComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetAllCustomerIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomersCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomerStatisticsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDeletedCustomerIdsPagedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewCustomerInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewCustomersFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetUniqueCustomerNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AssignRfidCodeToCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllCustomerGroupIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomerGroupsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomerGroupsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllCustomerTypeIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomerTypesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedCustomerTypesCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewDebtorInfoOperationCompleted;
-        
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue { get; set; }
 
         /// <remarks/>
         public void GetAllCustomerIdsAsync(object userState) {

@@ -7,48 +7,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPurchaseStatusRowInfo[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountAgreementClassificationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountAgreementClassificationsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllDiscountAgreementIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountAgreementsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountAgreementsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllDisposalFeeIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDisposalFeesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDisposalFeesCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllDiscountArticleRequirementRowIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountArticleRequirementRowsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountArticleRequirementRowsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllDiscountArticleRequirementIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountArticleRequirementsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountArticleRequirementsCountOperationCompleted;
-        
-        /// <remarks/>
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue {
-            get;
-            set;
-        }
         
         /// <remarks/>
         private void OnGetAllDiscountAgreementClassificationIdsOperationCompleted(object arg) {

@@ -9,44 +9,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPurchaseStatusRowInfo[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetAllDiscountSaleValueRequirementIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountSaleValueRequirementsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedDiscountSaleValueRequirementsCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetClassificationLevel1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllClassificationLevel1IdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedClassificationLevel1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedClassificationLevel1CountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetClassificationLevel2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllClassificationLevel2IdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedClassificationLevel2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedClassificationLevel2CountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetClassificationLevel3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAllClassificationLevel3IdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetModifiedClassificationLevel3OperationCompleted;
-
-        public ElvotecAuthenticateToken ElvotecAuthenticateTokenValue { get; set; }
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents/GetAllDiscount" +

@@ -1,11 +1,4 @@
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceProductBaseComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPurchaseStatusRowInfo[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceProductBaseComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public event GetAllDiscountAgreementClassificationIdsCompletedEventHandler GetAllDiscountAgreementClassificationIdsCompleted;

@@ -1,9 +1,10 @@
 #region
 
+using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using TelneLio.Sdk;
-using TelneLio.Elvotec.Reporting.DExpress.wsBoPosComponents;
+using TelneLio.Elvotec.ConnectionHelper.wsBoPosComponents;
 
 #endregion
 

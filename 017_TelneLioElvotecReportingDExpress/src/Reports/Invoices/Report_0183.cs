@@ -247,7 +247,7 @@ public class Report_0183 : ReportTemplateLandscape
 		((DevExpress.XtraReports.UI.XRLabel)xrTableCell17).Summary = xrSummary1;
 		((DevExpress.XtraReports.UI.XRControl)xrTableCell17).TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 		xrTableCell17.Weight = 0.3886545927831525;
-		((DevExpress.XtraReports.UI.DataContainerComponent)calcTotalReportValue).DataMember = "0135";
+		((DevExpress.XtraReports.UI.DataContainerComponent)calcTotalReportValue).DataMember = "0183";
 		calcTotalReportValue.Expression = "[TotalValue]";
 		calcTotalReportValue.Name = "calcTotalReportValue";
 		((DevExpress.XtraReports.UI.XRControl)GroupHeader1).Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { tblHeader });

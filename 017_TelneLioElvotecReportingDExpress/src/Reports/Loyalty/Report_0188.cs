@@ -5,11 +5,9 @@ using System.Drawing;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 
 using TelneLio.Elvotec.Reporting.DExpress.Datasets;
 using TelneLio.Localization.Repository;
-using DevExpress.Data.Filtering;
 
 namespace TelneLio.Elvotec.Reporting.DExpress.Reports.Loyalty
 {

@@ -4,13 +4,12 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports.Planograms
     using TelneLio.Localization.Reporting.DExpress;
     using TelneLio.Elvotec.Reporting.DExpress.Datasets;
     using TelneLio.Elvotec.Reporting.DExpress.Datasets._0172TableAdapters;
-    using TelneLio.Sdk.ServiceCore.Models.Reports;
     using System;
     using System.Drawing;
     using System.ComponentModel;
     using System.Collections.Generic;
 
-    [Report(Reports._0172)]
+    [Report(172)]
     public class Report_0172 : ReportTemplate
     {
         private DetailBand Detail;

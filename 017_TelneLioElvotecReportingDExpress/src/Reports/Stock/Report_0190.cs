@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using TelneLio.Localization.Sdk.Enums;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,0 +1,58 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace TelneLio.Localization.WinControls
+{
+    /// <summary>
+    /// Button whose text comes from the language files (section, then the control's name as key),
+    /// editable in place in runtime localization mode.
+    /// </summary>
+    public class LocalizedButton : Button, IRuntimeLocalizable
+    {
+        private LocalizedControlBehaviour _Localization;
+
+        public LocalizedButton()
+        {
+            _Localization = new LocalizedControlBehaviour(this);
+        }
+
+        [DefaultValue(null)]
+        public LocalizationProvider LocalizationProvider
+        {
+            get { return _Localization.LocalizationProvider; }
+            set { _Localization.LocalizationProvider = value; }
+        }
+
+        [DefaultValue(null)]
+        public string Section
+        {
+            get { return _Localization.Section; }
+            set { _Localization.Section = value; }
+        }
+
+        [Browsable(false)]
+        public string Key
+        {
+            get { return Name; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool IsRuntimeLocalizationMode
+        {
+            get { return _Localization.IsRuntimeLocalizationMode; }
+            set { _Localization.IsRuntimeLocalizationMode = value; }
+        }
+
+        public void PositionLocalizableEditor(Control editor)
+        {
+            _Localization.PositionLocalizableEditor(editor);
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            _Localization.Localize();
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
+    
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum PrintThermalLabelSortOrder {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        BrandDescription,
+        
+        /// <remarks/>
+        SupplierName,
+        
+        /// <remarks/>
+        ClassificationCode,
+        
+        /// <remarks/>
+        ReferenceNumber,
+        
+        /// <remarks/>
+        ProductNumber,
+        
+        /// <remarks/>
+        ProductDescription,
+        
+        /// <remarks/>
+        OrderCode,
+        
+        /// <remarks/>
+        InputOrder,
+        
+        /// <remarks/>
+        MainBarcode,
+    }
+}

@@ -1,0 +1,40 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
+    
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum ProductType {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Giftcard,
+        
+        /// <remarks/>
+        Kitchen,
+        
+        /// <remarks/>
+        ProductGroup,
+        
+        /// <remarks/>
+        Consignation,
+        
+        /// <remarks/>
+        FreeEntry,
+        
+        /// <remarks/>
+        Collection,
+        
+        /// <remarks/>
+        ShippingCosts,
+        
+        /// <remarks/>
+        CashOnDelivery,
+    }
+}

@@ -1,0 +1,25 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
+    
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum PurchaseOrderRowConfirmationStatus {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        Changes,
+        
+        /// <remarks/>
+        Pending,
+        
+        /// <remarks/>
+        NotAccepted,
+        
+        /// <remarks/>
+        Accepted,
+    }
+}

@@ -1,0 +1,37 @@
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
+    
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum SaleOrderSupplierApprovalStatus {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        Pending,
+        
+        /// <remarks/>
+        AcceptedWithOrWithoutChange,
+        
+        /// <remarks/>
+        AcceptedWithAmountChange,
+        
+        /// <remarks/>
+        AcceptedWithDeliveryChange,
+        
+        /// <remarks/>
+        AcceptedWithNotes,
+        
+        /// <remarks/>
+        AcceptedWithAnyChange,
+        
+        /// <remarks/>
+        AcceptedWithoutChange,
+        
+        /// <remarks/>
+        Rejected,
+    }
+}

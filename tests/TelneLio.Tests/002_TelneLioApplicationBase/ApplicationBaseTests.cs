@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using TelneLio.ApplicationBase;
+using TelneLio.Sdk;
+using Xunit;
+
+namespace TelneLio.Tests.ApplicationBase
+{
+    public class ApplicationBaseTests
+    {
+        /// <summary>
+        /// ApplicationDebug and ApplicationSettings read the process-wide ApplicationConfig; it is
+        /// initialized here unless a program or test already did.
+        /// </summary>
+        internal static void EnsureInitialized()
+        {
+            if (ApplicationConfig.Instance.ApplicationCode == null)
+                ApplicationConfig.Instance.Initialize("TelneLio Tests", "TelneLioTests");
+        }
+
+        [Fact]
+        public void Initialize_PlacesDataLogAndSettingsUnderCommonApplicationData()
+        {
+            var config = new ApplicationConfig();
+            config.Initialize("Test App", "Tests002", "Second", "Old Test App");
+
+            string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "TelneLio", "Tests002", "Second");
+            Assert.Equal(data, config.ApplicationDataDirectory);
+            Assert.Equal(Path.Combine(data, "Log"), config.ApplicationLogDirectory);
+            Assert.Equal(Path.Combine(data, "Settings.xml"), config.CommonSettingsFilePath);
+            Assert.Equal("TelneLio", config.Manufacturer);
+
+            config.Initialize("Test App", "Tests002");
+            Assert.Equal(Path.GetDirectoryName(data), config.ApplicationDataDirectory);
+        }
+
+        [Fact]
+        public void ApplicationDebug_WritesErrorsToTheLogAndTheErrorLog()
+        {
+            EnsureInitialized();
+            string logDirectory = ApplicationConfig.Instance.ApplicationLogDirectory;
+            string marker = "ApplicationDebug test " + Guid.NewGuid();
+
+            ApplicationDebug.WriteError(marker);
+
+            var logs = Directory.GetFiles(logDirectory, "*.log").Where(f => ReadShared(f).Contains(marker)).Select(Path.GetFileName).ToList();
+            Assert.Contains(logs, f => f.StartsWith("ERROR_"));
+            Assert.Contains(logs, f => !f.StartsWith("ERROR_"));
+        }
+
+        [Fact]
+        public void Settings_AreSavedWithEncryptedValuesAndReadBack()
+        {
+            EnsureInitialized();
+            string directory = Path.Combine(Path.GetTempPath(), "Tests002_" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(directory, "Settings.xml");
+            Directory.CreateDirectory(directory);
+            try
+            {
+                // [Encrypt] values need the Sdk encryption settings (App.config of a program).
+                var sdk = SdkConfiguration.GetInstance(false);
+                if (string.IsNullOrEmpty(sdk.EncryptionKey))
+                {
+                    sdk.EncryptionKey = "Tests002 key";
+                    sdk.EncryptionIV = "Tests002-IV-0016";
+                    sdk.EncryptionSalt = "Tests002 salt";
+                }
+
+                var settings = ApplicationSettings.GetInstance(file);
+                settings.ReadOnly = false;
+                var proxy = settings.GetSettings<ProxySettings>();
+                proxy.Server = "proxy.test";
+                proxy.Port = 3128;
+                proxy.Password = "Secret-Password-1";
+
+                string xml = ReadShared(file);
+                Assert.Contains("proxy.test", xml);
+                Assert.DoesNotContain("Secret-Password-1", xml);
+
+                var reread = new SettingsReader(file).GetSettings<ProxySettings>();
+                Assert.Equal("proxy.test", reread.Server);
+                Assert.Equal(3128, reread.Port);
+                Assert.Equal("Secret-Password-1", reread.Password);
+            }
+            finally
+            {
+                Directory.Delete(directory, true);
+            }
+        }
+
+        internal static string ReadShared(string file)
+        {
+            using (var stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+            using (var reader = new StreamReader(stream))
+                return reader.ReadToEnd();
+        }
+
+        /// <summary>
+        /// A second instance on the same file, so the values are read from disk.
+        /// </summary>
+        private class SettingsReader : ApplicationSettings
+        {
+            public SettingsReader(string filePath) : base(filePath)
+            {
+            }
+        }
+    }
+}
