@@ -9,89 +9,38 @@ namespace TelneLio.BaseWinControls
     /// </summary>
     public static class BaseControlSettings
     {
-        private static Color _FocusedBackColor = Color.LightYellow;
-        private static Color _FocusedForeColor = SystemColors.WindowText;
-        private static Color _DisabledBackColor = SystemColors.Control;
-        private static Color _DisabledForeColor = SystemColors.GrayText;
-        private static Color _ReadOnlyBackColor = SystemColors.Control;
-        private static Color _InvalidInputBorderColor = Color.Red;
-        private static bool _SelectTextOnFocus = true;
-        private static bool _UseCustomDisabledState = false;
-        private static bool _EnableClearType = false;
-        private static int _OnFocusTextSelectionTimeout = 50;
+        public static Color FocusedBackColor { get; set; } = Color.LightYellow;
 
-        public static Color FocusedBackColor
-        {
-            get { return _FocusedBackColor; }
-            set { _FocusedBackColor = value; }
-        }
+        public static Color FocusedForeColor { get; set; } = SystemColors.WindowText;
 
-        public static Color FocusedForeColor
-        {
-            get { return _FocusedForeColor; }
-            set { _FocusedForeColor = value; }
-        }
+        public static Color DisabledBackColor { get; set; } = SystemColors.Control;
 
-        public static Color DisabledBackColor
-        {
-            get { return _DisabledBackColor; }
-            set { _DisabledBackColor = value; }
-        }
+        public static Color DisabledForeColor { get; set; } = SystemColors.GrayText;
 
-        public static Color DisabledForeColor
-        {
-            get { return _DisabledForeColor; }
-            set { _DisabledForeColor = value; }
-        }
+        public static Color ReadOnlyBackColor { get; set; } = SystemColors.Control;
 
-        public static Color ReadOnlyBackColor
-        {
-            get { return _ReadOnlyBackColor; }
-            set { _ReadOnlyBackColor = value; }
-        }
-
-        public static Color InvalidInputBorderColor
-        {
-            get { return _InvalidInputBorderColor; }
-            set { _InvalidInputBorderColor = value; }
-        }
+        public static Color InvalidInputBorderColor { get; set; } = Color.Red;
 
         /// <summary>
         /// Select the text when a control gets focus (for controls set to Configurable).
         /// </summary>
-        public static bool SelectTextOnFocus
-        {
-            get { return _SelectTextOnFocus; }
-            set { _SelectTextOnFocus = value; }
-        }
+        public static bool SelectTextOnFocus { get; set; } = true;
 
         /// <summary>
         /// Delay in milliseconds before the text is selected on focus.
         /// </summary>
-        public static int OnFocusTextSelectionTimeout
-        {
-            get { return _OnFocusTextSelectionTimeout; }
-            set { _OnFocusTextSelectionTimeout = value; }
-        }
+        public static int OnFocusTextSelectionTimeout { get; set; } = 50;
 
         /// <summary>
         /// Disabled controls keep focus handling and show the disabled colours instead of the
         /// system look (for controls set to Configurable).
         /// </summary>
-        public static bool UseCustomDisabledState
-        {
-            get { return _UseCustomDisabledState; }
-            set { _UseCustomDisabledState = value; }
-        }
+        public static bool UseCustomDisabledState { get; set; } = false;
 
         /// <summary>
         /// Draw text with ClearType where the system does not do it already.
         /// </summary>
-        public static bool EnableClearType
-        {
-            get { return _EnableClearType; }
-            set { _EnableClearType = value; }
-        }
+        public static bool EnableClearType { get; set; } = false;
 
         /// <summary>
         /// True when the system smooths fonts with ClearType.

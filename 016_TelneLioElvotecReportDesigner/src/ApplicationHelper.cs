@@ -1,5 +1,6 @@
 using System;
 using System.Deployment.Application;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using TelneLio.ApplicationBase;
 using TelneLio.Localization;
@@ -10,8 +11,6 @@ using TelneLio.Elvotec.ConnectionHelper.wsBoSecurityComponents;
 using TelneLio.Elvotec.ReportDesigner.Properties;
 using TelneLio.Sdk;
 using TelneLio.Sdk.Deployment;
-using TelneLio.Sdk.Logs;
-using TelneLio.Sdk.Web;
 
 namespace TelneLio.Elvotec.ReportDesigner
 {
@@ -29,7 +28,7 @@ namespace TelneLio.Elvotec.ReportDesigner
         /// </summary>
         public void RemoveClickOnceDeployment()
         {
-            if (!ApplicationDeployment.IsNetworkDeployed)
+            if (!IsNetworkDeployed())
             {
                 UninstallInfo oldInstall = UninstallInfo.Find(Config.Instance.Application.PreviousApplicationName);
                 // Find returns null when no older version is registered; nothing is uninstalled
@@ -40,6 +39,28 @@ namespace TelneLio.Elvotec.ReportDesigner
                     un.Uninstall(oldInstall); //Uninstall the oldversion entry
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono's System.Deployment has no types: the TypeLoadException of the ClickOnce check
+        /// means the program was not deployed by ClickOnce.
+        /// </summary>
+        private static bool IsNetworkDeployed()
+        {
+            try
+            {
+                return IsClickOnceNetworkDeployed();
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool IsClickOnceNetworkDeployed()
+        {
+            return ApplicationDeployment.IsNetworkDeployed;
         }
 
         #endregion

@@ -71,9 +71,9 @@ namespace TelneLio.Elvotec.ReportDesigner
             writer.WriteAttributeString("ReportNumber", _Report.ReportNumber.ToString());
             writer.WriteAttributeString("OriginalSubReportNumber", _Report.SubReportNumber.ToString());
             writer.WriteAttributeString("OriginalDescription", _Report.Description);
-            // The definition goes in as CDATA so its own markup is stored verbatim inside the
-            // Report element.
-            writer.WriteCData(_Report.ReportDefinition);
+            // The definition goes in as escaped text: a saved definition holds a CDATA section of
+            // its own, which cannot be nested in another one.
+            writer.WriteString(_Report.ReportDefinition);
             writer.WriteEndElement();
             writer.Close();
 

@@ -47,7 +47,7 @@ namespace TelneLio.Elvotec.ReportDesigner
 	        // Looks up reports under this report number to see whether the original sub-number is
 	        // already used.
 	        var reportInfos = WebserviceController.Instance.WsBoReportingComponents.GetReports(-1, "", boReportingComponents.ReportType.ALL, _ReportNumber, -1,
-                    boReportingComponents.BooleanFilter.ALL, false, -1);
+                    boReportingComponents.BooleanFilter.All, false, -1);
 	        if (reportInfos != null)
 	        {
 	            var reports =

@@ -10,6 +10,7 @@ using TelneLio.Elvotec.Reporting.DExpress;
 using TelneLio.Sdk;
 using TelneLio.Sdk.Cryptography;
 using DXReport=DevExpress.XtraReports.UI.XtraReport;
+using ReportInfo = TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo;
 
 namespace TelneLio.Elvotec.ReportDesigner
 {

@@ -5,6 +5,7 @@ using TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents;
 using TelneLio.Elvotec.Reporting.DExpress;
 using TelneLio.Sdk;
 using DevExpress.XtraReports.UI;
+using ReportInfo = TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo;
 
 namespace TelneLio.Elvotec.ReportDesigner
 {

@@ -4,7 +4,6 @@ using TelneLio.Localization.Reporting.DExpress;
 using TelneLio.Elvotec.Reporting.DExpress.ReportHelpers;
 using TelneLio.Sdk;
 using TelneLio.Sdk.Barcodes;
-using System;
 using System.Collections.Generic;
 using System.Data;
 

@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLocalComponents
     [Serializable]
     [GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [XmlTypeAttribute(Namespace = "http://services.example/ElvotecWebservice/WebserviceLocalComponents")]
-    public enum ThermalPrinterDestinationType
+    public enum PrinterDestinationType
     {
         /// <remarks/>
         NotSpecified,
@@ -22,6 +22,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLocalComponents
 
         /// <remarks/>
         Bluetooth,
+
+        /// <remarks/>
+        BridgeClient,
     }
 }
 
@@ -225,7 +228,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoLocalComponents
     [Serializable]
     [GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [XmlTypeAttribute(Namespace = "http://services.example/ElvotecWebService/WebserviceLocalComponents")]
-    public enum ThermalPrinterDestinationType
+    public enum PrinterDestinationType
     {
         /// <remarks/>
         NotSpecified,
@@ -238,6 +241,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoLocalComponents
 
         /// <remarks/>
         Bluetooth,
+
+        /// <remarks/>
+        BridgeClient,
     }
 
     [GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]

@@ -224,7 +224,7 @@ namespace DevExpress.XtraEditors
 
         public TextEdit()
         {
-            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
+            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Multiline = IsMultiline };
             textBox.TextChanged += TextBox_TextChanged;
             textBox.Validating += TextBox_Validating;
             SetInnerControl(textBox);
@@ -234,6 +234,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         protected TextBox TextBox { get { return textBox; } }
+
+        /// <summary>Whether the text box is created multi-line (set before it is docked).</summary>
+        protected virtual bool IsMultiline { get { return false; } }
 
         public override string Text
         {
@@ -327,7 +330,6 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit()
         {
-            TextBox.Multiline = true;
             TextBox.AcceptsReturn = true;
             TextBox.ScrollBars = ScrollBars.Vertical;
             Size = new Size(100, 96);
@@ -335,6 +337,8 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+
+        protected override bool IsMultiline { get { return true; } }
 
         protected override RepositoryItem CreateRepositoryItem()
         {

@@ -99,8 +99,14 @@ namespace TelneLio.Tests.BridgeClientWinService
             }
         }
 
-        [Fact]
-        public void PdfSentToTheServerIsPrintedOnTheClientsPrinter()
+        /// <summary>
+        /// A PDF goes through the PDF viewer (stubs/Syncfusion, lp), raw bytes through RawPrinterDriver
+        /// (stubs/Winspool); both end in the queue's file unchanged.
+        /// </summary>
+        [Theory]
+        [InlineData(ContentType.Pdf, "%PDF-1.4\n% job {0}\ntrailer\n<<>>\n%%EOF\n")]
+        [InlineData(ContentType.Raw, "\u001b@receipt {0}\n")]
+        public void JobSentToTheServerIsPrintedOnTheClientsPrinter(ContentType contentType, string content)
         {
             using (BridgeProcess service = BridgeProcess.StartClientService(_InstanceName))
             {
@@ -112,10 +118,10 @@ namespace TelneLio.Tests.BridgeClientWinService
                 int printerId = sender.GetBridgePrinters(-1, Environment.MachineName).Single(p => p.WindowsPrinterName == PrinterName).ItemId;
 
                 string jobId = Guid.NewGuid().ToString("N");
-                byte[] document = Encoding.ASCII.GetBytes("%PDF-1.4\n% job " + jobId + "\ntrailer\n<<>>\n%%EOF\n");
+                byte[] document = Encoding.ASCII.GetBytes(string.Format(content, jobId));
                 // Under a Mono-hosted server the client's reply never comes back (the server's
                 // callback times out), so the answer is not checked here: the printer output is.
-                sender.WriteToPrinter(printerId, document, ContentType.Pdf, jobId);
+                sender.WriteToPrinter(printerId, document, contentType, jobId);
 
                 Assert.True(BridgeProcess.WaitFor(() => File.Exists(PrinterOutput) && File.ReadAllText(PrinterOutput).Contains(jobId), 30), "document not printed, service output: " + service.Output);
                 Assert.Equal(document, File.ReadAllBytes(PrinterOutput));

@@ -1,7 +1,10 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using EServices;
 using TelneLio.ApplicationBase;
@@ -90,6 +93,63 @@ namespace TelneLio.Tests.LiveUpdate
             Assert.Equal("42", notification.Elements().Single(e => e.Name.LocalName == "customerNumber").Value);
             Assert.Equal(version, notification.Elements().Single(e => e.Name.LocalName == "version").Value);
             Assert.Equal(version, ApplicationSettings.Instance.GetSettings<LiveUpdateSettings>().LastNotifiedVersion);
+        }
+
+        /// <summary>
+        /// A small program in a throw-away folder starts the update as 006 and 016 do after the user
+        /// accepted it: Updater starts the installer (012) and ends the program; the installer
+        /// downloads the package, backs up and installs. Under Mono the ACL reset of the first
+        /// installed file throws, so the installation is rolled back from the backup.
+        /// </summary>
+        [Fact]
+        public void Update_DownloadsBacksUpAndInstallsThroughTheInstaller()
+        {
+            AddPackage("Tests011Update", "1.0.0.0", "new.txt", "new version");
+            string application = Path.Combine(_Directory, "application");
+            Directory.CreateDirectory(application);
+            foreach (string file in new[] { "TelneLio.LiveUpdate.dll", "TelneLio.ApplicationBase.dll", "TelneLio.ExceptionManagement.dll", "TelneLio.Localization.dll",
+                "TelneLio.Sdk.dll", "Xceed.dll", "ICSharpCode.SharpZipLib.dll", "TelneLio.LiveUpdate.Installer.exe" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(application, file));
+            File.WriteAllText(Path.Combine(application, "data.txt"), "old version");
+            string program = Path.Combine(application, "UpdateTest.exe");
+            File.WriteAllText(program + ".config", string.Format(
+                "<configuration><configSections><sectionGroup name=\"applicationSettings\" type=\"{0}\"><section name=\"TelneLio.LiveUpdate.Properties.Settings\" type=\"{1}\" /></sectionGroup></configSections>"
+                + "<applicationSettings><TelneLio.LiveUpdate.Properties.Settings><setting name=\"TelneLio_LiveUpdate_wseServicesAnonymousComponents_WebserviceeServicesAnonymousComponents\" serializeAs=\"String\">"
+                + "<value>{2}eservicesanonymouscomponents.asmx</value></setting></TelneLio.LiveUpdate.Properties.Settings></applicationSettings></configuration>",
+                typeof(System.Configuration.ApplicationSettingsGroup).AssemblyQualifiedName, typeof(System.Configuration.ClientSettingsSection).AssemblyQualifiedName, _Server.BaseUrl));
+
+            var parameters = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(application, "TelneLio.LiveUpdate.dll") }, program) { GenerateExecutable = true };
+            CompilerResults compiled = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(parameters,
+                "static class Program { [System.STAThread] static void Main() { var updater = TelneLio.LiveUpdate.ApplicationUpdater.Instance;"
+                + " updater.Initialize(\"Tests011Update\", \"Update Test\", -1, false); updater.Update(typeof(TelneLio.LiveUpdate.LiveUpdateForm)); } }");
+            Assert.Empty(compiled.Errors);
+
+            try
+            {
+                using (Process started = Process.Start(new ProcessStartInfo(program) { UseShellExecute = false, WorkingDirectory = application }))
+                    Assert.True(started.WaitForExit(60000));
+
+                string data = Path.Combine(application, "data.txt");
+                for (int i = 0; i < 120 && !(File.Exists(Path.Combine(application, "new.txt")) && File.Exists(data) && !Directory.Exists(Path.Combine(application, "~restore"))); i++)
+                    Thread.Sleep(500);
+
+                Assert.Single(Received("Download"));
+                Assert.Single(Directory.GetFiles(Path.Combine(application, "Backups"), "*.bak"));
+                Assert.Equal("new version", File.ReadAllText(Path.Combine(application, "new.txt")));
+                Assert.Equal("old version", File.ReadAllText(data));
+                Assert.True(File.Exists(Path.Combine(application, "TelneLio.LiveUpdate.dll")));
+            }
+            finally
+            {
+                // The installer window stays open after a failed installation.
+                foreach (string process in Directory.GetDirectories("/proc").Where(d => File.Exists(Path.Combine(d, "cmdline"))))
+                {
+                    string commandLine;
+                    try { commandLine = File.ReadAllText(Path.Combine(process, "cmdline")); } catch (IOException) { continue; }
+                    if (commandLine.Contains(Path.Combine(application, "TelneLio.LiveUpdate.Installer.exe")))
+                        Process.GetProcessById(int.Parse(Path.GetFileName(process))).Kill();
+                }
+            }
         }
     }
 }

@@ -58,12 +58,14 @@ namespace TelneLio.Tests.LocalizationWinControls
             // As the designer writes it: an empty own section takes the provider's.
             var button = new LocalizedButton { Name = "btnExport", Text = "Export report", Section = "", Top = 60 };
             button.LocalizationProvider = provider;
+            var dxButton = new TelneLio.Localization.WinControls.DExpress.LocalizedDxSimpleButton { Name = "btnExport", Text = "Export report", Section = "ExportReport", Top = 90 };
 
-            using (Form form = Show(label, missing, button))
+            using (Form form = Show(label, missing, button, dxButton))
             {
                 Assert.Equal("Rapport exporteren:", label.Text);
                 Assert.Equal("Designer default", missing.Text);
                 Assert.Equal("Exporteren", button.Text);
+                Assert.Equal("Exporteren", dxButton.Text);
                 Assert.Contains(button, provider.RuntimeLocalizableControls);
             }
         }

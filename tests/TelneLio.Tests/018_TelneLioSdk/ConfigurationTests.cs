@@ -4,6 +4,8 @@ using Xunit;
 
 namespace TelneLio.Tests.Sdk
 {
+    // Shares the application configuration file with the localization tests, which save it too.
+    [Collection("TelneLio.Localization files")]
     public class ConfigurationTests
     {
         [Fact]

@@ -1,6 +1,5 @@
 #region
 
-using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using TelneLio.Sdk;

@@ -1,10 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using TelneLio.Sdk;
 
-// Callers use these without importing a TelneLio namespace.
-namespace System
+// Callers in any TelneLio namespace use these without a using line.
+namespace TelneLio
 {
     /// <summary>
     /// Extension methods over the Sdk's string and null-value functions.
