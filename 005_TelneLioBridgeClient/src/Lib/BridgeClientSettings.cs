@@ -49,7 +49,6 @@ namespace TelneLio.Bridge.Client.Lib
             }
         }
 
-        [Encrypt(true)]
         public string Password
         {
             get { return _Password; }

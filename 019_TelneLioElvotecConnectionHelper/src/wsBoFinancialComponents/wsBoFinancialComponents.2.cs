@@ -14,7 +14,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceFinancialComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewInboundInvoiceRowSurchargeInfo))]
     public class InboundInvoiceRowSurchargeInfo : Info {
         
         private int companyIdField;
@@ -100,7 +99,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceFinancialComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewInboundInvoiceRowVatInfo))]
     public class InboundInvoiceRowVatInfo : Info {
         
         private int companyIdField;
@@ -291,7 +289,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceFinancialComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewImportedPaymentInfo))]
     public class ImportedPaymentInfo : Info {
         
         private int companyIdField;

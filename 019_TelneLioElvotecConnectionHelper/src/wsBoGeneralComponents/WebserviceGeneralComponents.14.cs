@@ -4,7 +4,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoGeneralComponents
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceGeneralComponentsSoap", Namespace="http://elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfTasksFilter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfScheduleLogsFilter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfOutboundFilesFilter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfInboundFilesFilter))]

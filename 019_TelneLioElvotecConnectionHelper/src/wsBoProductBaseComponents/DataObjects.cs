@@ -83,7 +83,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseProductPropertyTableInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBaseProductPropertyTableInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseProductPropertyValueInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBaseProductPropertyValueInfo))]
     public partial class InfoWithOrganizationIdAndCompanyId : InfoWithCompanyId {
         
         private int organizationIdField;

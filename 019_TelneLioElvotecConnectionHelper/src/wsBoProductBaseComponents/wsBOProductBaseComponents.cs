@@ -365,7 +365,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseProductPropertyTableInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBaseProductPropertyTableInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseProductPropertyValueInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBaseProductPropertyValueInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReturnOfGoodsInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewReturnOfGoodsInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StockAdjustmentInfo))]

@@ -4,7 +4,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoLocalComponents
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewReceiptPrinterInfo))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://pos-backend.example/ElvotecWebService/WebserviceLocalComponents")]
     public class ReceiptPrinterInfo : InfoWithOrganizationIdAndCompanyId {
         

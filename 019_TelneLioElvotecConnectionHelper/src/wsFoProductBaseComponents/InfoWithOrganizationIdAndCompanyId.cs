@@ -25,7 +25,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewClassificationLevel1Info))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassificationLevel2345Info))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewClassificationLevel2345Info))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PurchaseStatusRowInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewPurchaseStatusRowInfo))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
     public partial class InfoWithOrganizationIdAndCompanyId : InfoWithCompanyId {

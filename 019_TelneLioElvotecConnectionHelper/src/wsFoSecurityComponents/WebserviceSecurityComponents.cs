@@ -3,7 +3,6 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoSecurityComponents {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceSecurityComponentsSoap", Namespace="elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TableRightInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
     public class WebserviceSecurityComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

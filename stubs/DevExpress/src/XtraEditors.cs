@@ -149,6 +149,12 @@ namespace DevExpress.XtraEditors
             UpdateAppearance();
         }
 
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            PerformLayout();
+        }
+
         protected override void OnForeColorChanged(EventArgs e)
         {
             base.OnForeColorChanged(e);
@@ -224,7 +230,7 @@ namespace DevExpress.XtraEditors
 
         public TextEdit()
         {
-            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Multiline = IsMultiline };
+            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Multiline = IsMultiline, AutoSize = !IsMultiline };
             textBox.TextChanged += TextBox_TextChanged;
             textBox.Validating += TextBox_Validating;
             SetInnerControl(textBox);

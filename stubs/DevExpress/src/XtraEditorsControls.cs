@@ -414,7 +414,7 @@ namespace DevExpress.XtraEditors.Drawing
         }
     }
 
-    /// <summary>Draws the background and display text of an editor cell.</summary>
+    /// <summary>Draws the background of an editor cell, and the display text for text editors.</summary>
     public class BaseEditPainter : BaseControlPainter
     {
         public override void Draw(ControlGraphicsInfoArgs info)
@@ -425,6 +425,8 @@ namespace DevExpress.XtraEditors.Drawing
             AppearanceObject appearance = vi.Item.Appearance;
             if (appearance.Options.UseBackColor)
                 info.Cache.FillRectangle(appearance.BackColor, vi.Bounds);
+            if (!(vi.Item is RepositoryItemTextEdit))
+                return;
             using (SolidBrush brush = new SolidBrush(appearance.Options.UseForeColor ? appearance.ForeColor : SystemColors.WindowText))
                 info.Cache.DrawString(vi.DisplayText, appearance.Font ?? Control.DefaultFont, brush, vi.Bounds, new StringFormat());
         }

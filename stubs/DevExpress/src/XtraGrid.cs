@@ -237,12 +237,26 @@ namespace DevExpress.XtraGrid
                 return;
             AppearanceObject appearance = new AppearanceObject { Font = e.CellStyle.Font ?? Font, BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor };
             GraphicsCache cache = new GraphicsCache(e.Graphics);
+            GridColumn column = dataGrid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (e.RowIndex < 0)
                 view.RaiseCustomDrawColumnHeader(new ColumnHeaderCustomDrawEventArgs(cache, appearance));
             else
-                view.RaiseCustomDrawCell(new RowCellCustomDrawEventArgs(cache, appearance, e.RowIndex, dataGrid.Columns[e.ColumnIndex].Tag as GridColumn));
+                view.RaiseCustomDrawCell(new RowCellCustomDrawEventArgs(cache, appearance, e.RowIndex, column));
             if (appearance.Font != null)
                 e.CellStyle.Font = appearance.Font;
+
+            // A cell whose column has a non-text repository item is drawn by that item's painter;
+            // text items keep the grid's formatted text.
+            RepositoryItem edit = column?.ColumnEdit;
+            if (e.RowIndex >= 0 && edit != null && !(edit is RepositoryItemTextEdit))
+            {
+                e.PaintBackground(e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                XtraEditors.ViewInfo.BaseEditViewInfo viewInfo = edit.CreateViewInfo();
+                viewInfo.EditValue = view.GetRowCellValue(e.RowIndex, column);
+                viewInfo.CalcViewInfo(e.Graphics, MouseButtons.None, Point.Empty, e.CellBounds);
+                edit.CreatePainter().Draw(new XtraEditors.Drawing.ControlGraphicsInfoArgs(viewInfo, cache, e.CellBounds));
+                e.Handled = true;
+            }
         }
 
         private MouseEventArgs ToGrid(MouseEventArgs e)

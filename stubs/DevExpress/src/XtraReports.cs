@@ -612,6 +612,7 @@ namespace DevExpress.XtraReports.UI
         [Browsable(false)]
         public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
 
+        public bool Landscape { get; set; }
         public ReportUnit ReportUnit { get; set; }
         public float SnapGridSize { get; set; }
         public int PageHeight { get; set; } = 1100;
@@ -696,7 +697,10 @@ namespace DevExpress.XtraReports.UI
             XElement root = ToElement(this, LayoutRoot);
             foreach (Band band in Bands)
                 root.Add(ToElement(band, LayoutControl));
-            new XDocument(root).Save(stream);
+            // No byte order mark: callers keep the layout as text inside their own XML.
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true, CloseOutput = false };
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings))
+                new XDocument(root).Save(writer);
         }
 
         public void SaveLayout(string fileName)

@@ -105,6 +105,43 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
         }
 
         [Fact]
+        public void MemoTokenRichTextAndLabelHoldTheirText()
+        {
+            var memo = new BaseDxMemoEdit { Height = 60 };
+            var token = new BaseDxTokenEdit { Top = 70 };
+            var rich = new BaseDxRichTextEdit { Top = 100 };
+            var label = new BaseDxLabelControl { Top = 210 };
+            OnForm(memo, form =>
+            {
+                form.Controls.AddRange(new Control[] { token, rich, label });
+                var sources = Record(memo);
+                memo.SetData("one\ntwo");
+                Assert.Equal("one" + Environment.NewLine + "two", memo.GetData(typeof(string)));
+                Assert.Equal(DataChangedEventArgs.SourceType.Code, sources[sources.Count - 1]);
+                memo.Modus = BaseControlModus.ReadOnly;
+                Assert.True(memo.ReadOnly);
+
+                token.SetData("red,green");
+                Assert.Equal("red,green", token.GetData(typeof(string)));
+
+                rich.SetData("plain words");
+                Assert.Equal("plain words", rich.GetData(typeof(string)));
+                var copy = new BaseDxRichTextEdit { Top = 150 };
+                form.Controls.Add(copy);
+                copy.SetData((byte[])rich.GetData(typeof(byte[])));
+                Assert.Equal("plain words", copy.Text.TrimEnd()); // Mono's RTF reader ends the document with a paragraph mark
+                rich.Modus = BaseControlModus.ReadOnly;
+                Assert.True(rich.ReadOnly);
+
+                label.FormatProperties.FormatString = "0.00";
+                label.SetData(2.5m);
+                Assert.Equal(2.5m.ToString("0.00"), label.Text);
+                label.SetData(null);
+                Assert.Equal("", label.Text);
+            });
+        }
+
+        [Fact]
         public void DateAndTimeEditsReturnTheirDateAndLockInReadOnlyModus()
         {
             var date = new BaseDxDateEdit();

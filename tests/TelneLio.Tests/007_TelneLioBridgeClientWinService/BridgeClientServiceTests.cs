@@ -53,6 +53,9 @@ namespace TelneLio.Tests.BridgeClientWinService
 
         private void WriteSettings(short storeNumber)
         {
+            // Saving logs through ApplicationDebug, which needs an initialized application.
+            if (ApplicationConfig.Instance.ApplicationCode == null)
+                ApplicationConfig.Instance.Initialize("TelneLio Tests", "Tests007");
             ApplicationSettings settingsFile = ApplicationSettings.GetInstance(SettingsFile);
             settingsFile.ReadOnly = false;
             BridgeClientSettings settings = settingsFile.GetSettings<BridgeClientSettings>();

@@ -126,8 +126,11 @@ namespace TelneLio.Tests.LiveUpdate
 
             try
             {
-                using (Process started = Process.Start(new ProcessStartInfo(program) { UseShellExecute = false, WorkingDirectory = application }))
+                using (Process started = Process.Start(new ProcessStartInfo(program) { UseShellExecute = false, WorkingDirectory = application, RedirectStandardError = true, RedirectStandardOutput = true }))
+                {
                     Assert.True(started.WaitForExit(60000));
+                    File.WriteAllText("/tmp/upd/debug.txt", started.ExitCode + " " + started.StandardError.ReadToEnd() + started.StandardOutput.ReadToEnd());
+                }
 
                 string data = Path.Combine(application, "data.txt");
                 for (int i = 0; i < 120 && !(File.Exists(Path.Combine(application, "new.txt")) && File.Exists(data) && !Directory.Exists(Path.Combine(application, "~restore"))); i++)

@@ -1,0 +1,287 @@
+// Data types that this proxy's operations and classes name and that were missing from its namespace:
+// copies of the same types from the other services (without their XmlInclude lists), and, for types
+// found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
+namespace TelneLio.Elvotec.ConnectionHelper.wsBoSecurityComponents {
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class AccessResult {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("sgen", "12.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public enum BooleanFilter {
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        No,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents", IsNullable=false)]
+    public partial class ElvotecAuthenticateToken : SoapHeader {
+        
+        private string usernameField;
+        
+        private string passwordField;
+        
+        private int companyNumberField;
+        
+        private short storeNumberField;
+        
+        private string clientIpField;
+        
+        private string languageCodeField;
+        
+        private int scannerNumberField;
+        
+        private string clientApplicationCodeField;
+        
+        private string clientAppVersionField;
+        
+        private int mobileDeviceNumberField;
+        
+        private System.Xml.XmlAttribute[] anyAttrField;
+        
+        /// <remarks/>
+        public string Username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CompanyNumber {
+            get {
+                return this.companyNumberField;
+            }
+            set {
+                this.companyNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public short StoreNumber {
+            get {
+                return this.storeNumberField;
+            }
+            set {
+                this.storeNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientIp {
+            get {
+                return this.clientIpField;
+            }
+            set {
+                this.clientIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LanguageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ScannerNumber {
+            get {
+                return this.scannerNumberField;
+            }
+            set {
+                this.scannerNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientApplicationCode {
+            get {
+                return this.clientApplicationCodeField;
+            }
+            set {
+                this.clientApplicationCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientAppVersion {
+            get {
+                return this.clientAppVersionField;
+            }
+            set {
+                this.clientAppVersionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int MobileDeviceNumber {
+            get {
+                return this.mobileDeviceNumberField;
+            }
+            set {
+                this.mobileDeviceNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
+            set {
+                this.anyAttrField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public enum PasswordFormat {
+        
+        /// <remarks/>
+        ClearText,
+        
+        /// <remarks/>
+        TripleDES,
+        
+        /// <remarks/>
+        MD5,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public enum PermissionLevel {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        Global,
+        
+        /// <remarks/>
+        Organization,
+        
+        /// <remarks/>
+        Company,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class PermissionsFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class SecurityGroupUsersFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class SecurityGroupsFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class SecurityRoleGroupsFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class SecurityRolesFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class TableRightInfo {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class UserProfilesFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class UserStoresFilter {
+    }
+}

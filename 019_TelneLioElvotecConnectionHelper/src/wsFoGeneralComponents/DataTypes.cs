@@ -1,0 +1,109 @@
+// Data types that this proxy's operations and classes name and that were missing from its namespace:
+// copies of the same types from the other services (without their XmlInclude lists), and, for types
+// found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
+namespace TelneLio.Elvotec.ConnectionHelper.wsFoGeneralComponents {
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
+    public enum CorrectionType {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
+    public enum FreeBinaryType {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
+    public partial class Info : BaseInfo {
+        
+        private int createdByUserIdField;
+        
+        private System.DateTime createdDateTimeField;
+        
+        private int lastModifiedByUserIdField;
+        
+        private System.DateTime lastModifiedDateTimeField;
+        
+        /// <remarks/>
+        public int CreatedByUserId {
+            get {
+                return this.createdByUserIdField;
+            }
+            set {
+                this.createdByUserIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreatedDateTime {
+            get {
+                return this.createdDateTimeField;
+            }
+            set {
+                this.createdDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int LastModifiedByUserId {
+            get {
+                return this.lastModifiedByUserIdField;
+            }
+            set {
+                this.lastModifiedByUserIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime LastModifiedDateTime {
+            get {
+                return this.lastModifiedDateTimeField;
+            }
+            set {
+                this.lastModifiedDateTimeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
+    public enum ReportSelectionForm {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceGeneralComponents")]
+    public enum ReportType {
+        
+        /// <remarks/>
+        ALL = 0,
+    }
+}

@@ -1,0 +1,218 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using TelneLio.ApplicationBase;
+using TelneLio.Elvotec.ConnectionHelper;
+using TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents;
+using TelneLio.Elvotec.ReportDesigner;
+using Xunit;
+using Settings = TelneLio.Elvotec.ReportDesigner.Settings;
+
+namespace TelneLio.Tests.ReportDesigner
+{
+    /// <summary>
+    /// The report designer's jobs against the back-office stand-in, through its controller and
+    /// forms; the dialogs they open are answered by a timer on the dialog's own message loop.
+    /// </summary>
+    public class ReportDesignerTests : IDisposable
+    {
+        private readonly BackOfficeServer _BackOffice;
+        private readonly string _Folder = Path.Combine(Path.GetTempPath(), "tests016-" + Guid.NewGuid().ToString("N"));
+        private readonly string _InstanceName = Guid.NewGuid().ToString("N");
+        private readonly string[] _OldConfig;
+
+        public ReportDesignerTests()
+        {
+            Directory.CreateDirectory(_Folder);
+            _BackOffice = new BackOfficeServer(0);
+            ApplicationConfig config = ApplicationConfig.Instance;
+            _OldConfig = new[] { config.ApplicationName, config.ApplicationCode, config.InstanceName, config.PreviousApplicationName };
+            // A settings file of its own: CommonApplicationData/TelneLio/Tests016/<instance>/Settings.xml.
+            config.Initialize("Report Designer Tests", "Tests016", _InstanceName, "Report Designer Tests");
+            ApplicationSettings.Instance.ReadOnly = false;
+        }
+
+        public void Dispose()
+        {
+            string dataDirectory = ApplicationConfig.Instance.ApplicationDataDirectory;
+            WebserviceController.Instance.ResetBoAuthenticateTokens();
+            if (_OldConfig[1] != null)
+                ApplicationConfig.Instance.Initialize(_OldConfig[0], _OldConfig[1], _OldConfig[2], _OldConfig[3]);
+            _BackOffice.Dispose();
+            Directory.Delete(_Folder, true);
+            if (Directory.Exists(dataDirectory))
+                Directory.Delete(dataDirectory, true);
+        }
+
+        private void LogIn()
+        {
+            CommonSettings settings = ApplicationSettings.Instance.GetSettings<CommonSettings>();
+            settings.WebserviceUrl = _BackOffice.BaseUrl;
+            settings.CompanyNumber = BackOfficeServer.CompanyNumber;
+            settings.UserName = BackOfficeServer.UserName;
+            settings.Password = BackOfficeServer.Password;
+            Assert.True(ApplicationHelper.Instance.InitializeWebservices(false));
+        }
+
+        private static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Answers the dialogs that open while it runs: the handler gets each open form of the
+        /// given type; message boxes are closed.
+        /// </summary>
+        private sealed class DialogDriver<T> : IDisposable where T : Form
+        {
+            private readonly Timer _Timer = new Timer { Interval = 50 };
+
+            public DialogDriver(Action<T> handle)
+            {
+                _Timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+                        if (form.GetType().Name == "MessageBoxForm")
+                            form.Close();
+                        else if (form is T)
+                            handle((T)form);
+                };
+                _Timer.Start();
+            }
+
+            public void Dispose()
+            {
+                _Timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Settings_LogsInWithTheStandInUser_AndAWrongPasswordIsRefused()
+        {
+            using (Settings form = new Settings())
+            {
+                form.Show();
+                Find(form, "txtWebserviceUrl").Text = _BackOffice.BaseUrl;
+                Find(form, "txtCompanyNumber").Text = BackOfficeServer.CompanyNumber.ToString();
+                Find(form, "txtUserName").Text = BackOfficeServer.UserName;
+                Find(form, "txtPassword").Text = BackOfficeServer.Password;
+                ((Button)Find(form, "btnOk")).PerformClick();
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.True(WebserviceController.Instance.IsBoAuthenticationSet);
+            }
+            CommonSettings settings = ApplicationSettings.Instance.GetSettings<CommonSettings>();
+            Assert.Equal(BackOfficeServer.UserName, settings.UserName);
+
+            settings.Password = "wrong";
+            Assert.False(ApplicationHelper.Instance.InitializeWebservices(false));
+        }
+
+        [Fact]
+        public void RefreshReports_MergesStoreAndParentReports_StoreCopiesFirstSortedByNumber()
+        {
+            LogIn();
+            ReportController controller = new ReportController();
+            controller.RefreshReports();
+
+            ViewReportInfo[] store = ReportController.WsHelper.GetReports(-1, true);
+            ViewReportInfo[] parents = ReportController.WsHelper.GetReports(-1, false);
+            int[] expected = store.Select(r => r.ItemId).Union(parents.Select(r => r.ItemId)).ToArray();
+            Assert.Equal(expected.OrderBy(i => i), controller.Reports.Select(r => r.ItemId).OrderBy(i => i));
+            Assert.Equal(controller.Reports.OrderBy(r => r.ReportNumber).ThenBy(r => r.SubReportNumber).Select(r => r.ItemId), controller.Reports.Select(r => r.ItemId));
+        }
+
+        [Fact]
+        public void CopyEditDelete_ACopyOfAStandardReport()
+        {
+            LogIn();
+            ReportController controller = new ReportController();
+            controller.RefreshReports();
+            ViewReportInfo standard = controller.Reports.First(r => r.CompanyId == -1 && r.ReportNumber == BackOfficeServer.DesignableReportNumber);
+
+            ViewReportInfo copy;
+            using (new DialogDriver<EditReport>(form => { Find(form, "txtDescription").Text = "My copy"; ((Button)Find(form, "btnOk")).PerformClick(); }))
+                copy = (ViewReportInfo)controller.CloneReport(standard, -1);
+
+            Assert.Equal(standard.ItemId, copy.ParentReportId);
+            Assert.Equal("My copy", copy.Description);
+            Assert.Equal(WebserviceController.Instance.BoUser.IsHeadOfficeUser ? 100 : 1, copy.SubReportNumber);
+
+            using (new DialogDriver<EditReport>(form => { Find(form, "txtSort1Description").Text = "By name"; ((Button)Find(form, "btnOk")).PerformClick(); }))
+                Assert.True(controller.EditReport(copy));
+            Assert.Equal("By name", ReportController.WsHelper.GetSingleReport(copy.ItemId).Sort1Description);
+
+            Assert.True(controller.DeleteReport(copy));
+            Assert.DoesNotContain(controller.Reports, r => r.ItemId == copy.ItemId);
+        }
+
+        private ReportInfo AddCopy(int subReportNumber)
+        {
+            ViewReportInfo standard = ReportController.WsHelper.GetReports(-1, false, BackOfficeServer.DesignableReportNumber, -1).First(r => r.CompanyId == -1);
+            ReportInfo copy = new ReportInfo
+            {
+                ReportNumber = standard.ReportNumber, ActualReportNumber = standard.ReportNumber, SubReportNumber = subReportNumber,
+                ParentReportId = standard.ItemId, StoreId = standard.StoreId, Description = "Designed copy"
+            };
+            copy.ItemId = ReportController.WsHelper.AddReportCopy(copy);
+            return ReportController.WsHelper.GetSingleReport(copy.ItemId);
+        }
+
+        [Fact]
+        public void Design_ATextChangedAndSavedComesBackFromTheServer()
+        {
+            LogIn();
+            ReportInfo copy = AddCopy(7);
+            int companyNumber = WebserviceController.Instance.Company.CompanyNumber;
+
+            ReportDefinition definition = new ReportDefinition(copy, companyNumber);
+            XRControl title = definition.XrReport.Bands.SelectMany(b => b.Controls.Cast<XRControl>()).First(c => c.Name == "lblReportTitle");
+            title.Text = "Designed title";
+            using (Designer designer = new Designer(definition))
+            {
+                designer.Show();
+                ((ToolStrip)Find(designer, "toolStrip")).Items["btnSave"].PerformClick();
+            }
+
+            ReportInfo stored = ReportController.WsHelper.GetSingleReport(copy.ItemId);
+            ReportDefinition reloaded = new ReportDefinition(stored, companyNumber);
+            Assert.Equal("Designed title", reloaded.XrReport.Bands.SelectMany(b => b.Controls.Cast<XRControl>()).First(c => c.Name == "lblReportTitle").Text);
+        }
+
+        [Fact]
+        public void ExportThenImport_GivesANewCopyWithTheSuggestedSubReportNumber()
+        {
+            LogIn();
+            ReportInfo copy = AddCopy(7);
+            copy.ReportDefinition = Elvotec.Reporting.DExpress.ReportFactory.Instance.CreateReportDefinition(new MemoryStream(System.Text.Encoding.UTF8.GetBytes("<Report Name=\"x\" />"))).OuterXml;
+            ReportController.WsHelper.UpdateReportCopy(copy, true);
+            string file = Path.Combine(_Folder, "Report.xml");
+
+            using (new DialogDriver<ImportReport>(form => { }))
+            using (ExportReport export = new ExportReport(copy))
+            {
+                export.Show();
+                Find(export, "txtExportFileName").Text = file;
+                ((Button)Find(export, "btnExport")).PerformClick();
+            }
+
+            using (new DialogDriver<ImportReportProperties>(form => ((Button)Find(form, "btnOk")).PerformClick()))
+            using (ImportReport import = new ImportReport())
+            {
+                import.Show();
+                Find(import, "txtImportFileName").Text = file;
+                ((Button)Find(import, "btnImport")).PerformClick();
+            }
+
+            // Sub-report 7 is taken by the exported copy: the import suggests the highest + 1.
+            ViewReportInfo[] reports = ReportController.WsHelper.GetReports(-1, true, BackOfficeServer.DesignableReportNumber, -1);
+            int expectedSubReportNumber = reports.Where(r => r.ItemId != reports.Max(m => m.ItemId)).Max(r => r.SubReportNumber) + 1;
+            ViewReportInfo imported = reports.Single(r => r.ItemId == reports.Max(m => m.ItemId));
+            Assert.Equal(expectedSubReportNumber, imported.SubReportNumber);
+            Assert.Equal(copy.ReportDefinition, imported.ReportDefinition);
+            Assert.Equal("Designed copy", imported.Description);
+        }
+    }
+}
