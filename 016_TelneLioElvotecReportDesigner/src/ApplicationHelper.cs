@@ -86,9 +86,10 @@ namespace TelneLio.Elvotec.ReportDesigner
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged; the result below still reports whether
-                // authentication was set.
+                // A refused log-in (e.g. a wrong password) leaves no tokens behind, so the result
+                // below reports false.
                 ApplicationDebug.WriteException(ex, false);
+                WebserviceController.Instance.ResetBoAuthenticateTokens();
             }
 
             return WebserviceController.Instance.IsBoAuthenticationSet;

@@ -29,12 +29,15 @@ namespace TelneLio.Bridge.Client.WInGui.Forms
         {
             ShowInTaskbar = false;
             WindowState = FormWindowState.Minimized;
-            Text = Config.Instance.Application.ApplicationName;
 
             _NotifyIcon = new NotifyIcon(components);
             _NotifyIcon.ContextMenuStrip = new ContextMenuStrip(components);
             // Application.Exit raises ApplicationExit, where the program decides about the service.
-            _NotifyIcon.ContextMenuStrip.Items.Add(Localization.ResourceManager.GetString("SysTrayForm", "Exit", "Exit"), null, (sender, e) => Application.Exit());
+            _NotifyIcon.ContextMenuStrip.Items.Add(Localization.ResourceManager.GetString("SysTrayForm", "Exit", "Exit"), null, (sender, e) =>
+            {
+                RemoveTrayIcon();
+                Application.Exit();
+            });
 
             _StatusTimer = new Timer(components) { Interval = StatusRefreshInterval };
             _StatusTimer.Tick += (sender, e) => ShowConnectionStatus();
@@ -100,10 +103,22 @@ namespace TelneLio.Bridge.Client.WInGui.Forms
             Hide();
         }
 
+        /// <summary>
+        /// Under Mono a tray icon still shown at the end of the process is removed by its finalizer,
+        /// after the display connection is closed, and the process crashes or hangs.
+        /// </summary>
+        private void RemoveTrayIcon()
+        {
+            _NotifyIcon.Visible = false;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                RemoveTrayIcon();
                 components.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -260,6 +261,26 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
         NotSpecified = 0,
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public partial class DiscountCardReference {
+        
+        private int transactionIdField;
+        
+        /// <remarks/>
+        public int TransactionId {
+            get {
+                return this.transactionIdField;
+            }
+            set {
+                this.transactionIdField = value;
+            }
+        }
+    }
+    
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -356,6 +377,174 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
             }
             set {
                 this.referenceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public partial class DiscountCardResult {
+        
+        private DiscountCardResultStatus statusField;
+        
+        private DiscountCardResultExceptionCode exceptionCodeField;
+        
+        private string messageField;
+        
+        /// <remarks/>
+        public DiscountCardResultStatus Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DiscountCardResultExceptionCode ExceptionCode {
+            get {
+                return this.exceptionCodeField;
+            }
+            set {
+                this.exceptionCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public enum DiscountCardResultExceptionCode {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public enum DiscountCardResultStatus {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public partial class DiscountCardServiceObjectInfo {
+        
+        private int discountCardTypeIdField;
+        
+        private int discountCardDefinitionIdField;
+        
+        private int customerIdField;
+        
+        private string cardCodeField;
+        
+        private decimal initialBalanceField;
+        
+        private decimal balanceField;
+        
+        private System.DateTime expiryDateField;
+        
+        private bool blockedField;
+        
+        /// <remarks/>
+        public int DiscountCardTypeId {
+            get {
+                return this.discountCardTypeIdField;
+            }
+            set {
+                this.discountCardTypeIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int DiscountCardDefinitionId {
+            get {
+                return this.discountCardDefinitionIdField;
+            }
+            set {
+                this.discountCardDefinitionIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CustomerId {
+            get {
+                return this.customerIdField;
+            }
+            set {
+                this.customerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CardCode {
+            get {
+                return this.cardCodeField;
+            }
+            set {
+                this.cardCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal InitialBalance {
+            get {
+                return this.initialBalanceField;
+            }
+            set {
+                this.initialBalanceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime ExpiryDate {
+            get {
+                return this.expiryDateField;
+            }
+            set {
+                this.expiryDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Blocked {
+            get {
+                return this.blockedField;
+            }
+            set {
+                this.blockedField = value;
             }
         }
     }
@@ -1071,6 +1260,16 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoCustomerComponents {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
     public partial class TransferLoyaltyToDiscountCardParams {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceCustomerComponents")]
+    public enum TransportType {
+        
+        /// <remarks/>
+        NotSpecified = 0,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

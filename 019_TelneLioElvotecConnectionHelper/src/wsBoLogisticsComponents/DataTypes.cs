@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -33,6 +34,94 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
         
         /// <remarks/>
         No,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public partial class ConvertColumns
+    {
+
+        private int indexField;
+
+        private ExchangeImportColumns convertToField;
+
+        private CustomKeyValuePairOfInt32String[] propertiesField;
+
+        public int Index
+        {
+            get
+            {
+                return this.indexField;
+            }
+            set
+            {
+                this.indexField = value;
+            }
+        }
+
+        public ExchangeImportColumns ConvertTo
+        {
+            get
+            {
+                return this.convertToField;
+            }
+            set
+            {
+                this.convertToField = value;
+            }
+        }
+
+        public CustomKeyValuePairOfInt32String[] Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public partial class CustomKeyValuePairOfInt32String
+    {
+
+        private string valueField;
+
+        private int keyField;
+
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+
+        public int Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -350,6 +439,16 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    public enum ExchangeImportColumns {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
@@ -549,6 +648,31 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoLogisticsComponents {
         
         /// <remarks/>
         MainBarcode,
+    }
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceLogisticsComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum PrinterResponse {
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        PrinterNotFound,
+        
+        /// <remarks/>
+        InvalidPrinterCommand,
+        
+        /// <remarks/>
+        Error,
+        
+        /// <remarks/>
+        Timeout,
+        
+        /// <remarks/>
+        NothingToPrint,
     }
     
     /// <remarks/>

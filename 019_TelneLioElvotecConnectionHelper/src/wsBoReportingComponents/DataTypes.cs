@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -30,10 +31,85 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    public enum ComparisonType {
+        
+        /// <remarks/>
+        NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    public partial class DiscountFilter {
+    }
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum OrderMethod {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        ByStock,
+        
+        /// <remarks/>
+        ByPeriodSale,
+        
+        /// <remarks/>
+        NoAutoOrder,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
     public enum PrintLabelSource {
         
         /// <remarks/>
         NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("sgen", "12.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    public enum ProductType {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Giftcard,
+        
+        /// <remarks/>
+        Kitchen,
+        
+        /// <remarks/>
+        ProductGroup,
+        
+        /// <remarks/>
+        Consignation,
+        
+        /// <remarks/>
+        FreeEntry,
+        
+        /// <remarks/>
+        Collection,
+        
+        /// <remarks/>
+        ShippingCosts,
+        
+        /// <remarks/>
+        CashOnDelivery,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -1092,6 +1168,28 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("sgen", "12.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    public enum RelatedProductsType {
+        
+        /// <remarks/>
+        NoRelatedProducts,
+        
+        /// <remarks/>
+        SaleOnRelatedProducts,
+        
+        /// <remarks/>
+        ReplaceWithRelatedProducts,
+        
+        /// <remarks/>
+        AddRelatedProducts,
+        
+        /// <remarks/>
+        ArticleComposition,
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
@@ -1099,6 +1197,28 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents {
         
         /// <remarks/>
         NotSpecified = 0,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("sgen", "12.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceReportingComponents")]
+    public enum SearchProductState {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        OrganizationOnly,
+        
+        /// <remarks/>
+        DerivedOnly,
+        
+        /// <remarks/>
+        LocalOnly,
+        
+        /// <remarks/>
+        LocalAndDerivedOnly,
     }
     
     /// <remarks/>

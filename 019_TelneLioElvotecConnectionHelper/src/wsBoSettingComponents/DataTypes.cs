@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoSettingComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -158,6 +159,96 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoSettingComponents {
             }
             set {
                 this.anyAttrField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
+    public class Info : BaseInfo {
+        
+        private int createdByUserIdField;
+        
+        private System.DateTime createdDateTimeField;
+        
+        private int lastModifiedByUserIdField;
+        
+        private System.DateTime lastModifiedDateTimeField;
+        
+        public int CreatedByUserId {
+            get {
+                return this.createdByUserIdField;
+            }
+            set {
+                this.createdByUserIdField = value;
+            }
+        }
+        
+        public System.DateTime CreatedDateTime {
+            get {
+                return this.createdDateTimeField;
+            }
+            set {
+                this.createdDateTimeField = value;
+            }
+        }
+        
+        public int LastModifiedByUserId {
+            get {
+                return this.lastModifiedByUserIdField;
+            }
+            set {
+                this.lastModifiedByUserIdField = value;
+            }
+        }
+        
+        public System.DateTime LastModifiedDateTime {
+            get {
+                return this.lastModifiedDateTimeField;
+            }
+            set {
+                this.lastModifiedDateTimeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
+    public class InfoWithCompanyId : Info {
+        
+        private int companyIdField;
+        
+        public int CompanyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
+    public class InfoWithOrganizationIdAndCompanyId : InfoWithCompanyId {
+        
+        private int organizationIdField;
+        
+        public int OrganizationId {
+            get {
+                return this.organizationIdField;
+            }
+            set {
+                this.organizationIdField = value;
             }
         }
     }

@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -1839,6 +1840,22 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
         
         /// <remarks/>
         CashOnDelivery,
+    }
+    
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceProductBaseComponents")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    public enum PromotionVoucherType {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        OneTimeOnly,
+        
+        /// <remarks/>
+        MultipleTimes,
     }
     
     /// <remarks/>

@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoSecurityComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -27,6 +28,118 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoSecurityComponents {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
     public partial class AccessResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public class BaseInfo : CBOInfo {
+        
+        private int itemIdField;
+        
+        /// <remarks/>
+        public int ItemId {
+            get {
+                return this.itemIdField;
+            }
+            set {
+                this.itemIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public partial class BaseUserInfo : Info {
+        private int companyIdField;
+
+        private int salutationIdField;
+
+        private string initialsField;
+
+        private string firstNameField;
+
+        private string middleNameField;
+
+        private string lastNameField;
+
+        private string fullNameField;
+
+        /// <remarks/>
+        public int CompanyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int SalutationId {
+            get {
+                return this.salutationIdField;
+            }
+            set {
+                this.salutationIdField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string Initials {
+            get {
+                return this.initialsField;
+            }
+            set {
+                this.initialsField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string MiddleName {
+            get {
+                return this.middleNameField;
+            }
+            set {
+                this.middleNameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string FullName {
+            get {
+                return this.fullNameField;
+            }
+            set {
+                this.fullNameField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -192,6 +305,62 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoSecurityComponents {
             }
             set {
                 this.anyAttrField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSecurityComponents")]
+    public class Info : BaseInfo {
+        
+        private int createdByUserIdField;
+        
+        private System.DateTime createdDateTimeField;
+        
+        private int lastModifiedByUserIdField;
+        
+        private System.DateTime lastModifiedDateTimeField;
+        
+        /// <remarks/>
+        public int CreatedByUserId {
+            get {
+                return this.createdByUserIdField;
+            }
+            set {
+                this.createdByUserIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreatedDateTime {
+            get {
+                return this.createdDateTimeField;
+            }
+            set {
+                this.createdDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int LastModifiedByUserId {
+            get {
+                return this.lastModifiedByUserIdField;
+            }
+            set {
+                this.lastModifiedByUserIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime LastModifiedDateTime {
+            get {
+                return this.lastModifiedDateTimeField;
+            }
+            set {
+                this.lastModifiedDateTimeField = value;
             }
         }
     }

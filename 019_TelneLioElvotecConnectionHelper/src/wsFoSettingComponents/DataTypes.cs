@@ -3,6 +3,7 @@
 // found nowhere, their plainest form (enums with a member of value 0, as XmlSerializer needs).
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoSettingComponents {
     using System;
+    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Web.Services;
@@ -29,6 +30,15 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoSettingComponents {
                 this.itemIdField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
+    public partial class CBOInfo {
     }
     
     /// <remarks/>

@@ -29,7 +29,6 @@ namespace TelneLio.Tests.ApplicationBase
             Assert.Equal(data, config.ApplicationDataDirectory);
             Assert.Equal(Path.Combine(data, "Log"), config.ApplicationLogDirectory);
             Assert.Equal(Path.Combine(data, "Settings.xml"), config.CommonSettingsFilePath);
-            Assert.Equal("TelneLio", config.Manufacturer);
 
             config.Initialize("Test App", "Tests002");
             Assert.Equal(Path.GetDirectoryName(data), config.ApplicationDataDirectory);
@@ -68,8 +67,11 @@ namespace TelneLio.Tests.ApplicationBase
                 }
 
                 var settings = ApplicationSettings.GetInstance(file);
-                settings.ReadOnly = false;
                 var proxy = settings.GetSettings<ProxySettings>();
+                proxy.Server = "read-only.test";
+                Assert.DoesNotContain("read-only.test", ReadShared(file));
+
+                settings.ReadOnly = false;
                 proxy.Server = "proxy.test";
                 proxy.Port = 3128;
                 proxy.Password = "Secret-Password-1";

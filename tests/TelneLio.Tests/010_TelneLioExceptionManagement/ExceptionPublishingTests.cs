@@ -55,6 +55,10 @@ namespace TelneLio.Tests.ExceptionManagement
                     Assert.Contains(nameof(ProcessUnhandledException_PublishesEachExceptionOfTheChainToEMessages), details[0].Element(ns + "stacktrace").Value);
                     Assert.Equal("Extra test info", details[0].Descendants(ns + "value").Single().Value);
                     Assert.Equal("Inner cause", details[1].Element(ns + "message").Value);
+
+                    // An exception that was never thrown has no stack frames: nothing is sent.
+                    ExceptionManager.Publish(-1, new InvalidOperationException("Never thrown"));
+                    Assert.Equal(2, Directory.GetFiles(server.ReceivedDirectory, "*-AddMessageFromXml.xml").Length);
                 }
             }
             finally

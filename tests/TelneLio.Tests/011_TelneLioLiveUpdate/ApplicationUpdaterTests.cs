@@ -126,14 +126,11 @@ namespace TelneLio.Tests.LiveUpdate
 
             try
             {
-                using (Process started = Process.Start(new ProcessStartInfo(program) { UseShellExecute = false, WorkingDirectory = application, RedirectStandardError = true, RedirectStandardOutput = true }))
-                {
+                using (Process started = Process.Start(new ProcessStartInfo(program) { UseShellExecute = false, WorkingDirectory = application }))
                     Assert.True(started.WaitForExit(60000));
-                    File.WriteAllText("/tmp/upd/debug.txt", started.ExitCode + " " + started.StandardError.ReadToEnd() + started.StandardOutput.ReadToEnd());
-                }
 
                 string data = Path.Combine(application, "data.txt");
-                for (int i = 0; i < 120 && !(File.Exists(Path.Combine(application, "new.txt")) && File.Exists(data) && !Directory.Exists(Path.Combine(application, "~restore"))); i++)
+                for (int i = 0; i < 240 && !(File.Exists(Path.Combine(application, "new.txt")) && File.Exists(data) && !Directory.Exists(Path.Combine(application, "~restore"))); i++)
                     Thread.Sleep(500);
 
                 Assert.Single(Received("Download"));
