@@ -37,6 +37,9 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            // The printer type cell has no data binding: the row's PrinterOutputType is shown as
+            // translated enum text.
+            celDataDetailPrinterType.Text = MessagesController.TranslateEnum<ConnectionHelper.wsBoLocalComponents.PrinterOutputType>(GetCurrentColumnValue<int>(nameof(_0030Row.PrinterOutputType)));
         }
 
         protected override void Dispose(bool disposing)

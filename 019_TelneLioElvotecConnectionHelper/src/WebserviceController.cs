@@ -1182,7 +1182,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
             // Username and password are trimmed. The trimmed username also feeds the daily
             // password derivation.
             _Username = username.Trim();
-            _Password = password.Trim();
+            _Password = password?.Trim();
             _StoreNumber = storeNumber;
             _BoUseDailyPassword = isUseDailyPassword;
             _LanguageCode = languageCode;
@@ -1197,7 +1197,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
                 // For company 12 and user " Anna " the input is "12|<today's Date.Ticks>|anna".
                 // The value changes only when the local date changes, so the server has to derive
                 // the same string on the same day.
-                this._Password = (TelneLio.Sdk.Cryptography.MD5.Encrypt(companyNumber.ToString() + "|" + DateTime.Now.Date.Ticks.ToString() + "|" + username.Trim().ToLower(), "<daily-password-key>", TelneLio.Sdk.Cryptography.ReturnBaseType.Hex)).Substring(0, 8);
+                this._Password = (TelneLio.Sdk.Cryptography.MD5.Encrypt(companyNumber.ToString() + "|" + DateTime.Now.Date.Ticks.ToString() + "|" + username.Trim().ToLower(), "<daily-password-key>", TelneLio.Sdk.Cryptography.ReturnBaseType.Base16)).Substring(0, 8);
 
                 StartDailyPasswordRefresh();
             }
@@ -1295,7 +1295,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
             {
                 // Same derivation as the back-office daily password, using the front-office
                 // company and username.
-                this._FoPassword = (TelneLio.Sdk.Cryptography.MD5.Encrypt(companyNumber.ToString() + "|" + DateTime.Now.Date.Ticks.ToString() + "|" + username.Trim().ToLower(), "<daily-password-key>", TelneLio.Sdk.Cryptography.ReturnBaseType.Hex)).Substring(0, 8);
+                this._FoPassword = (TelneLio.Sdk.Cryptography.MD5.Encrypt(companyNumber.ToString() + "|" + DateTime.Now.Date.Ticks.ToString() + "|" + username.Trim().ToLower(), "<daily-password-key>", TelneLio.Sdk.Cryptography.ReturnBaseType.Base16)).Substring(0, 8);
 
                 StartFoDailyPasswordRefresh();
             }
@@ -1398,7 +1398,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
 
         private void _BoDailyPasswordRefreshTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            TelneLio.Sdk.Debug.WriteLine("Refresh backoffice authenticate tokens timer elapsed", TelneLio.Sdk.Debug.SeverityType.Info);
+            TelneLio.Sdk.Debug.WriteLine("Refresh backoffice authenticate tokens timer elapsed", TelneLio.Sdk.Debug.SeverityType.Information);
             // The first run fires at the next local midnight. From then on the timer repeats every
             // 24 hours. AutoReset is already true, so only the interval needs changing here.
             _DailyPasswordRefreshTimer.Interval = new TimeSpan(24,0,0).TotalMilliseconds; // Elapsed last run, so set interval to 24 hours again
@@ -1409,7 +1409,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
 
         private void _FoDailyPasswordRefreshTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            TelneLio.Sdk.Debug.WriteLine("Refresh authenticate tokens timer elapsed", TelneLio.Sdk.Debug.SeverityType.Info);
+            TelneLio.Sdk.Debug.WriteLine("Refresh authenticate tokens timer elapsed", TelneLio.Sdk.Debug.SeverityType.Information);
             _FoDailyPasswordRefreshTimer.Interval = new TimeSpan(24, 0, 0).TotalMilliseconds; // Elapsed last run, so set interval to 24 hours again
 
             if (_FoUseDailyPassword)

@@ -135,8 +135,20 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Datasets
 		public _0030()
 			: base("0030", "0030",
 				new DataColumn("Description", typeof(string)),
+				new DataColumn("PrinterOutputType", typeof(int)),
 				new DataColumn("IsCancelled", typeof(bool)))
 		{
+		}
+
+		public class _0030Row : DataRow
+		{
+			protected internal _0030Row(DataRowBuilder builder) : base(builder) { }
+
+			public int PrinterOutputType
+			{
+				get { return (int)this["PrinterOutputType"]; }
+				set { this["PrinterOutputType"] = value; }
+			}
 		}
 	}
 }

@@ -3,6 +3,9 @@
 namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void AddAndBindInvoiceJournalCompletedEventHandler(object sender, AddAndBindInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void AddCashSaleCompletedEventHandler(object sender, AddCashSaleCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
@@ -282,6 +285,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     public delegate void AddInboundInvoiceVatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void AddInvoiceCompletedEventHandler(object sender, AddInvoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -300,6 +306,12 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void AddInvoiceJournalCompletedEventHandler(object sender, AddInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void AddInvoiceJournalRowCompletedEventHandler(object sender, AddInvoiceJournalRowCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void AddInvoicePaymentCompletedEventHandler(object sender, AddInvoicePaymentCompletedEventArgs e);
@@ -369,6 +381,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void AddInvoiceSaleCompletedEventHandler(object sender, AddInvoiceSaleCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -952,6 +967,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     public delegate void DeleteInboundInvoiceVatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void DeleteInvoiceCompletedEventHandler(object sender, DeleteInvoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DeleteInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -970,6 +988,12 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void DeleteInvoiceJournalCompletedEventHandler(object sender, DeleteInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void DeleteInvoiceJournalRowCompletedEventHandler(object sender, DeleteInvoiceJournalRowCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void DeleteInvoicePaymentCompletedEventHandler(object sender, DeleteInvoicePaymentCompletedEventArgs e);
@@ -1277,6 +1301,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void ExportPayableInvoiceJournalAsyncCompletedEventHandler(object sender, ExportPayableInvoiceJournalAsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ExportPayableInvoiceJournalAsyncCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1318,6 +1345,12 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GenerateInvoiceJournalsCompletedEventHandler(object sender, GenerateInvoiceJournalsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GenerateInvoicesCompletedEventHandler(object sender, GenerateInvoicesCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1881,6 +1914,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoiceIdsForNewInvoiceJournalCompletedEventHandler(object sender, GetInvoiceIdsForNewInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetInvoiceIdsForNewInvoiceJournalCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1901,6 +1937,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoiceJournalCompletedEventHandler(object sender, GetInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetInvoiceJournalCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1919,6 +1958,15 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoiceJournalRowsCompletedEventHandler(object sender, GetInvoiceJournalRowsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoiceJournalsCompletedEventHandler(object sender, GetInvoiceJournalsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoiceJournalsCountCompletedEventHandler(object sender, GetInvoiceJournalsCountCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void GetInvoicePaymentConditionsCompletedEventHandler(object sender, GetInvoicePaymentConditionsCompletedEventArgs e);
@@ -2128,6 +2176,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoicesCompletedEventHandler(object sender, GetInvoicesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetInvoicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -2146,6 +2197,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetInvoicesCountCompletedEventHandler(object sender, GetInvoicesCountCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2698,6 +2752,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     public delegate void GetSingleInboundInvoiceVatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetSingleInvoiceCompletedEventHandler(object sender, GetSingleInvoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetSingleInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -2716,6 +2773,12 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetSingleInvoiceJournalCompletedEventHandler(object sender, GetSingleInvoiceJournalCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetSingleInvoiceJournalRowCompletedEventHandler(object sender, GetSingleInvoiceJournalRowCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void GetSingleInvoicePaymentCompletedEventHandler(object sender, GetSingleInvoicePaymentCompletedEventArgs e);
@@ -3092,6 +3155,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void GetUniqueConceptInvoiceNumberCompletedEventHandler(object sender, GetUniqueConceptInvoiceNumberCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUniqueConceptInvoiceNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3225,6 +3291,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void ImportInvoiceCompletedEventHandler(object sender, ImportInvoiceCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3969,6 +4038,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoiceInfoCompletedEventHandler(object sender, NewInvoiceInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class NewInvoiceInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3989,10 +4061,16 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoiceJournalInfoCompletedEventHandler(object sender, NewInvoiceJournalInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void NewInvoiceJournalRowInfoCompletedEventHandler(object sender, NewInvoiceJournalRowInfoCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void NewInvoiceJournalRowsFilterCompletedEventHandler(object sender, NewInvoiceJournalRowsFilterCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoiceJournalsFilterCompletedEventHandler(object sender, NewInvoiceJournalsFilterCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void NewInvoicePaymentConditionInfoCompletedEventHandler(object sender, NewInvoicePaymentConditionInfoCompletedEventArgs e);
@@ -4110,6 +4188,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoiceSaleFilterCompletedEventHandler(object sender, NewInvoiceSaleFilterCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class NewInvoiceSaleFilterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -4128,6 +4209,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoiceSaleInfoCompletedEventHandler(object sender, NewInvoiceSaleInfoCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -4217,6 +4301,9 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoFinancialComponents {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void NewInvoicesFilterCompletedEventHandler(object sender, NewInvoicesFilterCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -168,32 +168,5 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
                 this.GetSingleSaleClasseCompleted(this, new GetSingleSaleClasseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/ElvotecWebservice/WebserviceProductBaseComponents/Updat" +
-            "eSaleClasse", RequestNamespace="http://webservice.example/ElvotecWebservice/WebserviceProductBaseComponents", ResponseNamespace="http://webservice.example/ElvotecWebservice/WebserviceProductBaseComponents", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int UpdateSaleClasse(SaleClasseInfo saleClasse, bool isForceUpdate) {
-            object[] results = this.Invoke("UpdateSaleClasse", new object[] {
-                        saleClasse,
-                        isForceUpdate});
-            return ((int)(results[0]));
-        }
-        
-        public void UpdateSaleClasseAsync(SaleClasseInfo saleClasse, bool isForceUpdate) {
-            this.UpdateSaleClasseAsync(saleClasse, isForceUpdate, null);
-        }
-        
-        /// <summary>
-        /// The callback delegate is created once and reused, and userState is returned in the
-        /// completed args and keys CancelAsync for this call.
-        /// </summary>
-        public void UpdateSaleClasseAsync(SaleClasseInfo saleClasse, bool isForceUpdate, object userState) {
-            if ((this.UpdateSaleClasseOperationCompleted == null)) {
-                this.UpdateSaleClasseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateSaleClasseOperationCompleted);
-            }
-            this.InvokeAsync("UpdateSaleClasse", new object[] {
-                        saleClasse,
-                        isForceUpdate}, this.UpdateSaleClasseOperationCompleted, userState);
-        }
     }
 }

@@ -58,28 +58,5 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsBoProductBaseComponents {
                 this.VerifySaleClasseInfoCompleted(this, new VerifySaleClasseInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ElvotecWebservice/WebserviceProductBaseComponents/Get" +
-            "SaleOrderClasses", RequestNamespace="http://services.example/ElvotecWebservice/WebserviceProductBaseComponents", ResponseNamespace="http://services.example/ElvotecWebservice/WebserviceProductBaseComponents", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ViewSaleOrderClassInfo[] GetSaleOrderClasses(SaleOrderClassesFilter filter) {
-            object[] results = this.Invoke("GetSaleOrderClasses", new object[] {
-                        filter});
-            // Each filter field is serialized as an element inside the filter child, so the
-            // service sees only the values set on the object passed here.
-            return ((ViewSaleOrderClassInfo[])(results[0]));
-        }
-        
-        public void GetSaleOrderClassesAsync(SaleOrderClassesFilter filter) {
-            this.GetSaleOrderClassesAsync(filter, null);
-        }
-        
-        public void GetSaleOrderClassesAsync(SaleOrderClassesFilter filter, object userState) {
-            if ((this.GetSaleOrderClassesOperationCompleted == null)) {
-                this.GetSaleOrderClassesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSaleOrderClassesOperationCompleted);
-            }
-            this.InvokeAsync("GetSaleOrderClasses", new object[] {
-                        filter}, this.GetSaleOrderClassesOperationCompleted, userState);
-        }
     }
 }

@@ -1,5 +1,4 @@
 namespace TelneLio.Elvotec.ConnectionHelper.wsFoProductBaseComponents {
-    using TelneLio.Sdk.wsProject.BaseEnums;
     
     
     /// <remarks/>

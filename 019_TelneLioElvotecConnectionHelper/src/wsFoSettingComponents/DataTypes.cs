@@ -47,6 +47,149 @@ namespace TelneLio.Elvotec.ConnectionHelper.wsFoSettingComponents {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSettingComponents", IsNullable=false)]
+    public partial class ElvotecAuthenticateToken : SoapHeader {
+        
+        private string usernameField;
+        
+        private string passwordField;
+        
+        private int companyNumberField;
+        
+        private short storeNumberField;
+        
+        private string clientIpField;
+        
+        private string languageCodeField;
+        
+        private int scannerNumberField;
+        
+        private string clientApplicationCodeField;
+        
+        private string clientAppVersionField;
+        
+        private int mobileDeviceNumberField;
+        
+        private System.Xml.XmlAttribute[] anyAttrField;
+        
+        /// <remarks/>
+        public string Username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CompanyNumber {
+            get {
+                return this.companyNumberField;
+            }
+            set {
+                this.companyNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public short StoreNumber {
+            get {
+                return this.storeNumberField;
+            }
+            set {
+                this.storeNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientIp {
+            get {
+                return this.clientIpField;
+            }
+            set {
+                this.clientIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LanguageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ScannerNumber {
+            get {
+                return this.scannerNumberField;
+            }
+            set {
+                this.scannerNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientApplicationCode {
+            get {
+                return this.clientApplicationCodeField;
+            }
+            set {
+                this.clientApplicationCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ClientAppVersion {
+            get {
+                return this.clientAppVersionField;
+            }
+            set {
+                this.clientAppVersionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int MobileDeviceNumber {
+            get {
+                return this.mobileDeviceNumberField;
+            }
+            set {
+                this.mobileDeviceNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
+            set {
+                this.anyAttrField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="elvotec.net/ElvotecWebservice/WebserviceSettingComponents")]
     public partial class SettingInfo {
     }
     

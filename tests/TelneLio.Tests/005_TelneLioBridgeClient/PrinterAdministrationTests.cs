@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Linq;
 using TelneLio.Bridge.Client.BridgeServices;
 using TelneLio.Bridge.Client.Lib;
 using TelneLio.Tests.BridgeServerLib;
@@ -32,13 +30,8 @@ namespace TelneLio.Tests.BridgeClient
         [Fact]
         public void PrintersAreAddedListedUpdatedAndDeletedInTheBackOffice()
         {
-            // PrepareConnection pings the targets of these settings: this machine, never a fixed address.
-            Assert.Equal("127.0.0.1", ConfigurationManager.AppSettings.Get("PingTestIpAddress"));
-            Assert.Equal("localhost", ConfigurationManager.AppSettings.Get("PingTestHostName"));
-
             string computerName = "Tests005-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            RemoteClient client = new RemoteClient();
-            Assert.True(client.PrepareConnection(BridgeBackOffice.Credentials(1), _BridgeUrl, 30));
+            RemoteClient client = BridgeProcess.ConnectedClient(_BridgeUrl, 1);
 
             GenericResponse added = client.AddBridgePrinter(computerName, "TelneLioBridgePrinter", PrinterOutputType.Thermal, "Counter");
             Assert.True(added.Success, added.ResultText);

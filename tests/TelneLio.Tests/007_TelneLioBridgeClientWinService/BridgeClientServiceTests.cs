@@ -114,9 +114,10 @@ namespace TelneLio.Tests.BridgeClientWinService
             using (BridgeProcess service = BridgeProcess.StartClientService(_InstanceName))
             {
                 WaitUntilConnected(service);
+                // The printer is added once the server has subscribed the client (bridge recorded).
+                Assert.True(BridgeProcess.WaitFor(() => _BackOffice.HasBridge(Environment.MachineName, 1), 30), "no bridge in the back office, server output: " + _Host.Output);
 
-                RemoteClient sender = new RemoteClient();
-                Assert.True(sender.PrepareConnection(BridgeBackOffice.Credentials(1), _BridgeUrl, 60));
+                RemoteClient sender = BridgeProcess.ConnectedClient(_BridgeUrl, 1);
                 Assert.True(sender.AddBridgePrinter(Environment.MachineName, PrinterName, PrinterOutputType.General, "Tests007").Success);
                 int printerId = sender.GetBridgePrinters(-1, Environment.MachineName).Single(p => p.WindowsPrinterName == PrinterName).ItemId;
 
@@ -126,7 +127,7 @@ namespace TelneLio.Tests.BridgeClientWinService
                 // callback times out), so the answer is not checked here: the printer output is.
                 sender.WriteToPrinter(printerId, document, contentType, jobId);
 
-                Assert.True(BridgeProcess.WaitFor(() => File.Exists(PrinterOutput) && File.ReadAllText(PrinterOutput).Contains(jobId), 30), "document not printed, service output: " + service.Output);
+                Assert.True(BridgeProcess.WaitFor(() => File.Exists(PrinterOutput) && File.ReadAllText(PrinterOutput).Contains(jobId), 30), "document not printed, service output: " + service.Output + " server output: " + _Host.Output);
                 Assert.Equal(document, File.ReadAllBytes(PrinterOutput));
                 StatusController.StatusInfo.PrintjobInfo lastJob = ReadStatus().LastPrintjob;
                 Assert.Equal(jobId, lastJob.PrintJobId);

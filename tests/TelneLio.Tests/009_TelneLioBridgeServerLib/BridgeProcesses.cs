@@ -1,9 +1,12 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using TelneLio.Bridge.Client.Lib;
+using Xunit;
 
 namespace TelneLio.Tests.BridgeServerLib
 {
@@ -35,6 +38,19 @@ namespace TelneLio.Tests.BridgeServerLib
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// A RemoteClient of this test process, connected to the bridge server; PrepareConnection
+        /// pings the targets of these settings (the test project's App.config): this machine.
+        /// </summary>
+        public static RemoteClient ConnectedClient(string bridgeUrl, short storeNumber)
+        {
+            Assert.Equal("127.0.0.1", ConfigurationManager.AppSettings.Get("PingTestIpAddress"));
+            Assert.Equal("localhost", ConfigurationManager.AppSettings.Get("PingTestHostName"));
+            RemoteClient client = new RemoteClient();
+            Assert.True(client.PrepareConnection(BridgeBackOffice.Credentials(storeNumber), bridgeUrl, 60));
+            return client;
         }
 
         public static string AppConfig(params string[] keysAndValues)

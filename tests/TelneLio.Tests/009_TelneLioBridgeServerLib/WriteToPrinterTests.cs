@@ -27,8 +27,7 @@ namespace TelneLio.Tests.BridgeServerLib
         public void JobForAComputerThatIsNotSubscribedIsRefusedWithItsName()
         {
             string computerName = "Tests009-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            RemoteClient sender = new RemoteClient();
-            Assert.True(sender.PrepareConnection(BridgeBackOffice.Credentials(1), _BridgeUrl, 30));
+            RemoteClient sender = BridgeProcess.ConnectedClient(_BridgeUrl, 1);
             Assert.True(sender.AddBridgePrinter(computerName, "TelneLioBridgePrinter", PrinterOutputType.General, "Tests009").Success);
             int printerId = Assert.Single(sender.GetBridgePrinters(-1, computerName)).ItemId;
 

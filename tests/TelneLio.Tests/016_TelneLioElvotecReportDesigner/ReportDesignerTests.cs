@@ -18,7 +18,9 @@ namespace TelneLio.Tests.ReportDesigner
     /// </summary>
     public class ReportDesignerTests : IDisposable
     {
-        private readonly BackOfficeServer _BackOffice;
+        private const int CompanyNumber = 12, ReportNumber = 41;
+        private const string UserName = "admin", Password = "admin123";
+        private readonly BackOffice.BackOfficeServer _BackOffice;
         private readonly string _Folder = Path.Combine(Path.GetTempPath(), "tests016-" + Guid.NewGuid().ToString("N"));
         private readonly string _InstanceName = Guid.NewGuid().ToString("N");
         private readonly string[] _OldConfig;
@@ -26,7 +28,7 @@ namespace TelneLio.Tests.ReportDesigner
         public ReportDesignerTests()
         {
             Directory.CreateDirectory(_Folder);
-            _BackOffice = new BackOfficeServer(0);
+            _BackOffice = new BackOffice.BackOfficeServer(0, null);
             ApplicationConfig config = ApplicationConfig.Instance;
             _OldConfig = new[] { config.ApplicationName, config.ApplicationCode, config.InstanceName, config.PreviousApplicationName };
             // A settings file of its own: CommonApplicationData/TelneLio/Tests016/<instance>/Settings.xml.
@@ -50,9 +52,9 @@ namespace TelneLio.Tests.ReportDesigner
         {
             CommonSettings settings = ApplicationSettings.Instance.GetSettings<CommonSettings>();
             settings.WebserviceUrl = _BackOffice.BaseUrl;
-            settings.CompanyNumber = BackOfficeServer.CompanyNumber;
-            settings.UserName = BackOfficeServer.UserName;
-            settings.Password = BackOfficeServer.Password;
+            settings.CompanyNumber = CompanyNumber;
+            settings.UserName = UserName;
+            settings.Password = Password;
             Assert.True(ApplicationHelper.Instance.InitializeWebservices(false));
         }
 
@@ -95,16 +97,16 @@ namespace TelneLio.Tests.ReportDesigner
             {
                 form.Show();
                 Find(form, "txtWebserviceUrl").Text = _BackOffice.BaseUrl;
-                Find(form, "txtCompanyNumber").Text = BackOfficeServer.CompanyNumber.ToString();
-                Find(form, "txtUserName").Text = BackOfficeServer.UserName;
-                Find(form, "txtPassword").Text = BackOfficeServer.Password;
+                Find(form, "txtCompanyNumber").Text = CompanyNumber.ToString();
+                Find(form, "txtUserName").Text = UserName;
+                Find(form, "txtPassword").Text = Password;
                 ((Button)Find(form, "btnOk")).PerformClick();
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.True(WebserviceController.Instance.IsBoAuthenticationSet);
             }
             CommonSettings settings = ApplicationSettings.Instance.GetSettings<CommonSettings>();
-            Assert.Equal(BackOfficeServer.UserName, settings.UserName);
+            Assert.Equal(UserName, settings.UserName);
 
             settings.Password = "wrong";
             Assert.False(ApplicationHelper.Instance.InitializeWebservices(false));
@@ -130,15 +132,18 @@ namespace TelneLio.Tests.ReportDesigner
             LogIn();
             ReportController controller = new ReportController();
             controller.RefreshReports();
-            ViewReportInfo standard = controller.Reports.First(r => r.CompanyId == -1 && r.ReportNumber == BackOfficeServer.DesignableReportNumber);
+            ViewReportInfo standard = controller.Reports.First(r => r.CompanyId == -1 && r.ReportNumber == ReportNumber);
+
+            // As the overview does it: the sub-report number of the last copy below the report.
+            int lastSubReportNumber = controller.Reports.Where(r => r.ParentReportId == standard.ItemId).Max(r => r.SubReportNumber);
 
             ViewReportInfo copy;
             using (new DialogDriver<EditReport>(form => { Find(form, "txtDescription").Text = "My copy"; ((Button)Find(form, "btnOk")).PerformClick(); }))
-                copy = (ViewReportInfo)controller.CloneReport(standard, -1);
+                copy = (ViewReportInfo)controller.CloneReport(standard, lastSubReportNumber);
 
             Assert.Equal(standard.ItemId, copy.ParentReportId);
             Assert.Equal("My copy", copy.Description);
-            Assert.Equal(WebserviceController.Instance.BoUser.IsHeadOfficeUser ? 100 : 1, copy.SubReportNumber);
+            Assert.Equal(lastSubReportNumber + 1, copy.SubReportNumber);
 
             using (new DialogDriver<EditReport>(form => { Find(form, "txtSort1Description").Text = "By name"; ((Button)Find(form, "btnOk")).PerformClick(); }))
                 Assert.True(controller.EditReport(copy));
@@ -150,7 +155,7 @@ namespace TelneLio.Tests.ReportDesigner
 
         private ReportInfo AddCopy(int subReportNumber)
         {
-            ViewReportInfo standard = ReportController.WsHelper.GetReports(-1, false, BackOfficeServer.DesignableReportNumber, -1).First(r => r.CompanyId == -1);
+            ViewReportInfo standard = ReportController.WsHelper.GetReports(-1, false, ReportNumber, -1).First(r => r.CompanyId == -1);
             ReportInfo copy = new ReportInfo
             {
                 ReportNumber = standard.ReportNumber, ActualReportNumber = standard.ReportNumber, SubReportNumber = subReportNumber,
@@ -207,7 +212,7 @@ namespace TelneLio.Tests.ReportDesigner
             }
 
             // Sub-report 7 is taken by the exported copy: the import suggests the highest + 1.
-            ViewReportInfo[] reports = ReportController.WsHelper.GetReports(-1, true, BackOfficeServer.DesignableReportNumber, -1);
+            ViewReportInfo[] reports = ReportController.WsHelper.GetReports(-1, true, ReportNumber, -1);
             int expectedSubReportNumber = reports.Where(r => r.ItemId != reports.Max(m => m.ItemId)).Max(r => r.SubReportNumber) + 1;
             ViewReportInfo imported = reports.Single(r => r.ItemId == reports.Max(m => m.ItemId));
             Assert.Equal(expectedSubReportNumber, imported.SubReportNumber);
