@@ -23,9 +23,7 @@ namespace TelneLio.Elvotec.ReportDesigner
             this.tabDesigner = new System.Windows.Forms.TabControl();
             this.tabLayout = new System.Windows.Forms.TabPage();
             this.tabLocalization = new System.Windows.Forms.TabPage();
-            this.splitLayout = new System.Windows.Forms.SplitContainer();
-            this.treeControls = new System.Windows.Forms.TreeView();
-            this.propertyGrid = new System.Windows.Forms.PropertyGrid();
+            this.designPanel = new DevExpress.XtraReports.UserDesigner.XRDesignPanel();
             this.txtLocalization = new System.Windows.Forms.TextBox();
             this.toolStrip.SuspendLayout();
             this.tabDesigner.SuspendLayout();
@@ -48,27 +46,17 @@ namespace TelneLio.Elvotec.ReportDesigner
             this.tabDesigner.Controls.Add(this.tabLocalization);
             this.tabDesigner.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabDesigner.Name = "tabDesigner";
-            this.tabLayout.Controls.Add(this.splitLayout);
+            this.tabLayout.Controls.Add(this.designPanel);
             this.tabLayout.Name = "tabLayout";
             this.tabLayout.Text = "Layout";
             this.tabLocalization.Controls.Add(this.txtLocalization);
             this.tabLocalization.Name = "tabLocalization";
             this.tabLocalization.Text = "Localization";
             // 
-            // splitLayout
+            // designPanel
             // 
-            this.splitLayout.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitLayout.Name = "splitLayout";
-            this.splitLayout.Panel1.Controls.Add(this.treeControls);
-            this.splitLayout.Panel2.Controls.Add(this.propertyGrid);
-            this.splitLayout.SplitterDistance = 300;
-            this.treeControls.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.treeControls.HideSelection = false;
-            this.treeControls.Name = "treeControls";
-            this.treeControls.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeControls_AfterSelect);
-            this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.propertyGrid.Name = "propertyGrid";
-            this.propertyGrid.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propertyGrid_PropertyValueChanged);
+            this.designPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.designPanel.Name = "designPanel";
             // 
             // txtLocalization
             // 
@@ -101,9 +89,7 @@ namespace TelneLio.Elvotec.ReportDesigner
         private System.Windows.Forms.TabControl tabDesigner;
         private System.Windows.Forms.TabPage tabLayout;
         private System.Windows.Forms.TabPage tabLocalization;
-        private System.Windows.Forms.SplitContainer splitLayout;
-        private System.Windows.Forms.TreeView treeControls;
-        private System.Windows.Forms.PropertyGrid propertyGrid;
+        private DevExpress.XtraReports.UserDesigner.XRDesignPanel designPanel;
         private System.Windows.Forms.TextBox txtLocalization;
     }
 }

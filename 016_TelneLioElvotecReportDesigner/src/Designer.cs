@@ -1,14 +1,13 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 
 namespace TelneLio.Elvotec.ReportDesigner
 {
 	/// <summary>
-	/// Design surface of a report: the bands and controls of ReportDefinition.XrReport in a tree,
-	/// the properties of the selected one in a grid, and the report's localization XML. Save writes
-	/// the layout with XtraReport.SaveLayout and stores it through ReportDefinition.SaveChanges.
+	/// End-user designer of a report: the DevExpress design panel with ReportDefinition.XrReport
+	/// and the report's localization XML. Save writes the layout through the design panel and
+	/// stores it with ReportDefinition.SaveChanges.
 	/// </summary>
 	public partial class Designer : System.Windows.Forms.Form
 	{
@@ -20,9 +19,7 @@ namespace TelneLio.Elvotec.ReportDesigner
 			_ReportDefinition = reportDefinition;
 			this.Text = String.Format("Report {0} - Designer", reportDefinition.ReportNumber);
 			txtLocalization.Text = reportDefinition.LocalizationXml;
-			if (reportDefinition.XrReport != null)
-				treeControls.Nodes.Add(CreateNode(reportDefinition.XrReport));
-			treeControls.ExpandAll();
+			designPanel.OpenReport(reportDefinition.XrReport);
 		}
 
 		protected override void OnShown(EventArgs e)
@@ -36,33 +33,6 @@ namespace TelneLio.Elvotec.ReportDesigner
 			}
 		}
 
-		private static TreeNode CreateNode(XRControl control)
-		{
-			TreeNode node = new TreeNode(GetNodeText(control)) { Tag = control };
-			if (control is XtraReportBase)
-				foreach (Band band in ((XtraReportBase)control).Bands)
-					node.Nodes.Add(CreateNode(band));
-			foreach (XRControl child in control.Controls)
-				node.Nodes.Add(CreateNode(child));
-			return node;
-		}
-
-		private static string GetNodeText(XRControl control)
-		{
-			return String.IsNullOrEmpty(control.Text) ? control.ToString() : "{0}: {1}".FormatWith(control, control.Text);
-		}
-
-		private void treeControls_AfterSelect(object sender, TreeViewEventArgs e)
-		{
-			propertyGrid.SelectedObject = e.Node.Tag;
-		}
-
-		private void propertyGrid_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
-		{
-			if (treeControls.SelectedNode != null)
-				treeControls.SelectedNode.Text = GetNodeText((XRControl)treeControls.SelectedNode.Tag);
-		}
-
 		private void txtLocalization_TextChanged(object sender, EventArgs e)
 		{
 			_ReportDefinition.LocalizationXml = txtLocalization.Text;
@@ -72,7 +42,7 @@ namespace TelneLio.Elvotec.ReportDesigner
 		{
 			using (MemoryStream layout = new MemoryStream())
 			{
-				_ReportDefinition.XrReport.SaveLayout(layout);
+				designPanel.SaveReport(layout);
 				layout.Position = 0;
 				_ReportDefinition.SaveChanges(layout);
 			}

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Web;
 
 namespace TelneLio.Sdk.TelneLioEnvironment
 {
@@ -10,11 +9,17 @@ namespace TelneLio.Sdk.TelneLioEnvironment
     public static class Environment
     {
         /// <summary>
-        /// True inside an ASP.NET host.
+        /// True inside an ASP.NET host: its application domain reads web.config. The check does not
+        /// touch HttpRuntime, whose start under Mono puts the web configuration system in place of
+        /// the application's own.
         /// </summary>
         public static bool IsWebEnvironment
         {
-            get { return HttpRuntime.AppDomainAppId != null; }
+            get
+            {
+                string configurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+                return configurationFile != null && "web.config".Equals(System.IO.Path.GetFileName(configurationFile), StringComparison.OrdinalIgnoreCase);
+            }
         }
 
         /// <summary>

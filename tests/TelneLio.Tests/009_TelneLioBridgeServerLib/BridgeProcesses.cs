@@ -82,7 +82,7 @@ namespace TelneLio.Tests.BridgeServerLib
             return Start("TelneLio.Bridge.Client.WinService.exe", config, "mono-service");
         }
 
-        private static BridgeProcess Start(string exeName, string config, string launcher)
+        internal static BridgeProcess Start(string exeName, string config, string launcher)
         {
             string folder = Path.Combine(Path.GetTempPath(), "TestsBridge_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);

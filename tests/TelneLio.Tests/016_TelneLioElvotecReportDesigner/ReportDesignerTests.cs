@@ -7,6 +7,7 @@ using TelneLio.ApplicationBase;
 using TelneLio.Elvotec.ConnectionHelper;
 using TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents;
 using TelneLio.Elvotec.ReportDesigner;
+using TelneLio.Sdk;
 using Xunit;
 using Settings = TelneLio.Elvotec.ReportDesigner.Settings;
 
@@ -22,8 +23,8 @@ namespace TelneLio.Tests.ReportDesigner
         private const string UserName = "admin", Password = "admin123";
         private readonly BackOffice.BackOfficeServer _BackOffice;
         private readonly string _Folder = Path.Combine(Path.GetTempPath(), "tests016-" + Guid.NewGuid().ToString("N"));
-        private readonly string _InstanceName = Guid.NewGuid().ToString("N");
         private readonly string[] _OldConfig;
+        private readonly string[] _OldEncryption;
 
         public ReportDesignerTests()
         {
@@ -31,21 +32,31 @@ namespace TelneLio.Tests.ReportDesigner
             _BackOffice = new BackOffice.BackOfficeServer(0, null);
             ApplicationConfig config = ApplicationConfig.Instance;
             _OldConfig = new[] { config.ApplicationName, config.ApplicationCode, config.InstanceName, config.PreviousApplicationName };
-            // A settings file of its own: CommonApplicationData/TelneLio/Tests016/<instance>/Settings.xml.
-            config.Initialize("Report Designer Tests", "Tests016", _InstanceName, "Report Designer Tests");
+            // A settings file of its own: CommonApplicationData/TelneLio/Tests016/Settings.xml (the
+            // Log folder beside it stays: the error log keeps the folder it was first given).
+            config.Initialize("Report Designer Tests", "Tests016", "", "Report Designer Tests");
+            // The password setting is [Encrypt]: the keys a program has in its App.config.
+            SdkConfiguration sdk = SdkConfiguration.GetInstance(false);
+            _OldEncryption = new[] { sdk.EncryptionKey, sdk.EncryptionIV, sdk.EncryptionSalt };
+            sdk.EncryptionKey = "Tests016 key";
+            sdk.EncryptionIV = "Tests016-IV-0016";
+            sdk.EncryptionSalt = "Tests016 salt";
             ApplicationSettings.Instance.ReadOnly = false;
         }
 
         public void Dispose()
         {
-            string dataDirectory = ApplicationConfig.Instance.ApplicationDataDirectory;
+            string settingsFile = ApplicationConfig.Instance.CommonSettingsFilePath;
             WebserviceController.Instance.ResetBoAuthenticateTokens();
+            SdkConfiguration sdk = SdkConfiguration.GetInstance(false);
+            sdk.EncryptionKey = _OldEncryption[0];
+            sdk.EncryptionIV = _OldEncryption[1];
+            sdk.EncryptionSalt = _OldEncryption[2];
             if (_OldConfig[1] != null)
                 ApplicationConfig.Instance.Initialize(_OldConfig[0], _OldConfig[1], _OldConfig[2], _OldConfig[3]);
             _BackOffice.Dispose();
             Directory.Delete(_Folder, true);
-            if (Directory.Exists(dataDirectory))
-                Directory.Delete(dataDirectory, true);
+            File.Delete(settingsFile);
         }
 
         private void LogIn()
@@ -88,6 +99,21 @@ namespace TelneLio.Tests.ReportDesigner
             {
                 _Timer.Dispose();
             }
+        }
+
+        [Fact]
+        public void StartUp_RemovesNoClickOnceInstall_AndLooksUpTheCustomerNumberWithTheDailyPassword()
+        {
+            LogIn();
+            // Mono's System.Deployment has no types: not a ClickOnce deployment, nothing to remove.
+            ApplicationHelper.Instance.RemoveClickOnceDeployment();
+
+            LiveUpdateSettings liveUpdate = ApplicationSettings.Instance.GetSettings<LiveUpdateSettings>();
+            liveUpdate.CustomerNumber = -1;
+            ApplicationHelper.Instance.DetermineCustomerNumber();
+
+            // Store 1 of the stand-in's seed.
+            Assert.Equal(1001, liveUpdate.CustomerNumber);
         }
 
         [Fact]
