@@ -96,7 +96,10 @@ namespace BackOffice
         /// </summary>
         public object[] ReadRequest(XmlElement body)
         {
-            using (var reader = new XmlNodeReader(body))
+            // Read from the element's text: under Mono an XmlNodeReader over the body does not
+            // resolve an xsi:type (e.g. a ViewReportInfo sent as ReportInfo) when the header holds
+            // an element of the same namespace.
+            using (var reader = XmlReader.Create(new StringReader(body.OuterXml)))
             {
                 reader.MoveToContent();
                 return (object[])_RequestSerializer.Deserialize(reader);

@@ -46,11 +46,27 @@ namespace TelneLio.Tests.BridgeServerLib
         /// </summary>
         public static RemoteClient ConnectedClient(string bridgeUrl, short storeNumber)
         {
+            UseClientConfiguration();
             Assert.Equal("127.0.0.1", ConfigurationManager.AppSettings.Get("PingTestIpAddress"));
             Assert.Equal("localhost", ConfigurationManager.AppSettings.Get("PingTestHostName"));
             RemoteClient client = new RemoteClient();
             Assert.True(client.PrepareConnection(BridgeBackOffice.Credentials(storeNumber), bridgeUrl, 60));
             return client;
+        }
+
+        /// <summary>
+        /// Under Mono, a SOAP fault received earlier in this shared test domain (tests of 016 and
+        /// 019 provoke some) starts System.Web's configuration system, which then answers for
+        /// ConfigurationManager without this domain's appSettings; the client configuration
+        /// system is put back, as a program that receives no fault has it.
+        /// </summary>
+        private static void UseClientConfiguration()
+        {
+            var field = typeof(ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Type clientSystem = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            if (field == null || clientSystem == null || clientSystem.IsInstanceOfType(field.GetValue(null)))
+                return;
+            field.SetValue(null, Activator.CreateInstance(clientSystem, true));
         }
 
         public static string AppConfig(params string[] keysAndValues)
