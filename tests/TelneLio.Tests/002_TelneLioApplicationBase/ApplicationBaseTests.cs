@@ -38,12 +38,14 @@ namespace TelneLio.Tests.ApplicationBase
         public void ApplicationDebug_WritesErrorsToTheLogAndTheErrorLog()
         {
             EnsureInitialized();
-            string logDirectory = ApplicationConfig.Instance.ApplicationLogDirectory;
+            // ApplicationDebug keeps the log folder of the configuration it first met, which may be
+            // another part's test configuration in this shared process: all application folders are searched.
+            string logRoot = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "TelneLio");
             string marker = "ApplicationDebug test " + Guid.NewGuid();
 
             ApplicationDebug.WriteError(marker);
 
-            var logs = Directory.GetFiles(logDirectory, "*.log").Where(f => ReadShared(f).Contains(marker)).Select(Path.GetFileName).ToList();
+            var logs = Directory.GetFiles(logRoot, "*.log", SearchOption.AllDirectories).Where(f => ReadShared(f).Contains(marker)).Select(Path.GetFileName).ToList();
             Assert.Contains(logs, f => f.StartsWith("ERROR_"));
             Assert.Contains(logs, f => !f.StartsWith("ERROR_"));
         }
