@@ -8,7 +8,6 @@ using DataChangeEventArgs = TelneLio.BaseWinControls.DataBinding.DataChangedEven
 
 using TelneLio.BaseWinControls.DataBinding;
 using Null = TelneLio.Sdk.Null;
-using DataBindingExtensions = TelneLio.BaseWinControls.DataBinding.DataBindingExtensions;
 using TelneLio.Sdk;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit;
