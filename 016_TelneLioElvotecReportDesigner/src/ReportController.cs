@@ -35,9 +35,10 @@ namespace TelneLio.Elvotec.ReportDesigner
                     return null;
 
                 var reports = WebserviceController.Instance.WsBoReportingComponents.GetReports(storeId, String.Empty, 0, reportNumber, subReportNumber, 0, showDerivedReports, -1);
-                // Definitions arrive Base64-encoded and are decoded in place, so callers always
-                // see plain XML.
+                // Definitions and localization arrive Base64-encoded and are decoded in place, so
+                // callers always see plain XML.
                 reports.Do(r => r.ReportDefinition = Base64.Decode(r.ReportDefinition));
+                reports.Do(r => r.Localization = Base64.Decode(r.Localization));
                 return reports;
             }
 
@@ -45,6 +46,7 @@ namespace TelneLio.Elvotec.ReportDesigner
             {
                 var report = WebserviceController.Instance.WsBoReportingComponents.GetSingleReport(itemId);
                 if (report != null) report.ReportDefinition = Base64.Decode(report.ReportDefinition);
+                if (report != null) report.Localization = Base64.Decode(report.Localization);
                 return report;
             }
 

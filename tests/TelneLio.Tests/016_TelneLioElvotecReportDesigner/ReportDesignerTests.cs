@@ -201,15 +201,29 @@ namespace TelneLio.Tests.ReportDesigner
             ReportDefinition definition = new ReportDefinition(copy, companyNumber);
             XRControl title = definition.XrReport.Bands.SelectMany(b => b.Controls.Cast<XRControl>()).First(c => c.Name == "lblReportTitle");
             title.Text = "Designed title";
+            const string localization = "<Localization><Text Name=\"lblReportTitle\" Language=\"de-DE\">Entworfener Titel</Text></Localization>";
             using (Designer designer = new Designer(definition))
             {
                 designer.Show();
+                Find(designer, "txtLocalization").Text = localization;
                 ((ToolStrip)Find(designer, "toolStrip")).Items["btnSave"].PerformClick();
             }
 
             ReportInfo stored = ReportController.WsHelper.GetSingleReport(copy.ItemId);
             ReportDefinition reloaded = new ReportDefinition(stored, companyNumber);
             Assert.Equal("Designed title", reloaded.XrReport.Bands.SelectMany(b => b.Controls.Cast<XRControl>()).First(c => c.Name == "lblReportTitle").Text);
+            Assert.Equal(localization, reloaded.LocalizationXml);
+
+            // Reopened from the overview's list, as Design... opens it, and saved again.
+            ReportController controller = new ReportController();
+            controller.RefreshReports();
+            using (Designer designer = new Designer(new ReportDefinition(controller.Reports.First(r => r.ItemId == copy.ItemId), companyNumber)))
+            {
+                designer.Show();
+                Assert.Equal(localization, Find(designer, "txtLocalization").Text);
+                ((ToolStrip)Find(designer, "toolStrip")).Items["btnSave"].PerformClick();
+            }
+            Assert.Equal(localization, ReportController.WsHelper.GetSingleReport(copy.ItemId).Localization);
         }
 
         [Fact]
