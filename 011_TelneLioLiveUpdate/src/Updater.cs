@@ -372,8 +372,10 @@ namespace TelneLio.LiveUpdate {
 
         /// <summary>
         /// Sets the ACL for the specified file so that you don't have any problems using and accessing the file after the installation.
+        /// Where the platform has no Windows ACLs the file is left as it is.
         /// </summary>
         private static void SetWorkingACL2(string fileName) {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
             FileSecurity fileSecurity = File.GetAccessControl(fileName);
             fileSecurity.SetAccessRuleProtection(false, false);
             File.SetAccessControl(fileName, fileSecurity);

@@ -35,13 +35,14 @@ namespace TelneLio.Tests.LiveUpdate
             Directory.Delete(_Directory, true);
         }
 
-        private void AddPackage(string applicationCode, string version, string fileName, string content)
+        private void AddPackage(string applicationCode, string version, params string[] fileNamesAndContents)
         {
             string directory = Path.Combine(_Server.PackagesDirectory, applicationCode);
             Directory.CreateDirectory(directory);
             using (ZipArchive zip = ZipFile.Open(Path.Combine(directory, version + ".zip"), ZipArchiveMode.Create))
-            using (var writer = new StreamWriter(zip.CreateEntry(fileName).Open()))
-                writer.Write(content);
+                for (int i = 0; i < fileNamesAndContents.Length; i += 2)
+                    using (var writer = new StreamWriter(zip.CreateEntry(fileNamesAndContents[i]).Open()))
+                        writer.Write(fileNamesAndContents[i + 1]);
         }
 
         private string[] Received(string operation)
@@ -98,13 +99,12 @@ namespace TelneLio.Tests.LiveUpdate
         /// <summary>
         /// A small program in a throw-away folder starts the update as 006 and 016 do after the user
         /// accepted it: Updater starts the installer (012) and ends the program; the installer
-        /// downloads the package, backs up and installs. Under Mono the ACL reset of the first
-        /// installed file throws, so the installation is rolled back from the backup.
+        /// downloads the package, backs up and installs: the old files make way for the package's.
         /// </summary>
         [Fact]
         public void Update_DownloadsBacksUpAndInstallsThroughTheInstaller()
         {
-            AddPackage("Tests011Update", "1.0.0.0", "new.txt", "new version");
+            AddPackage("Tests011Update", "1.0.0.0", "data.txt", "new version", "new.txt", "new version");
             string application = Path.Combine(_Directory, "application");
             Directory.CreateDirectory(application);
             foreach (string file in new[] { "TelneLio.LiveUpdate.dll", "TelneLio.ApplicationBase.dll", "TelneLio.ExceptionManagement.dll", "TelneLio.Localization.dll",
@@ -130,18 +130,20 @@ namespace TelneLio.Tests.LiveUpdate
                     Assert.True(started.WaitForExit(60000));
 
                 string data = Path.Combine(application, "data.txt");
-                for (int i = 0; i < 240 && !(File.Exists(Path.Combine(application, "new.txt")) && File.Exists(data) && !Directory.Exists(Path.Combine(application, "~restore"))); i++)
+                string newFile = Path.Combine(application, "new.txt");
+                for (int i = 0; i < 240 && !(File.Exists(newFile) && File.Exists(data) && File.ReadAllText(data) == "new version"); i++)
                     Thread.Sleep(500);
 
                 Assert.Single(Received("Download"));
                 Assert.Single(Directory.GetFiles(Path.Combine(application, "Backups"), "*.bak"));
-                Assert.Equal("new version", File.ReadAllText(Path.Combine(application, "new.txt")));
-                Assert.Equal("old version", File.ReadAllText(data));
-                Assert.True(File.Exists(Path.Combine(application, "TelneLio.LiveUpdate.dll")));
+                Assert.Equal("new version", File.ReadAllText(data));
+                Assert.Equal("new version", File.ReadAllText(newFile));
+                Assert.False(Directory.Exists(Path.Combine(application, "~restore")));
+                Assert.False(File.Exists(Path.Combine(application, "TelneLio.LiveUpdate.dll")));
             }
             finally
             {
-                // The installer window stays open after a failed installation.
+                // The installer stays open on its question whether to restart the program.
                 foreach (string process in Directory.GetDirectories("/proc").Where(d => File.Exists(Path.Combine(d, "cmdline"))))
                 {
                     string commandLine;
