@@ -136,7 +136,7 @@ namespace TelneLio.BaseWinControls
         {
             try
             {
-                return Convert.ChangeType(this.Checked, valueType);
+                return Convert.ChangeType(this.Checked, Nullable.GetUnderlyingType(valueType) ?? valueType);
             }
             catch
             {

@@ -52,5 +52,12 @@ namespace TelneLio.Tests.BaseWinControls
                 Assert.Equal("Anna", person.Name);
             });
         }
+
+        [Fact]
+        public void CheckBoxGivesItsStateToANullableBoolean()
+        {
+            var box = new BaseCheckBox { Checked = true };
+            Assert.Equal(true, box.GetData(typeof(bool?)));
+        }
     }
 }
