@@ -92,8 +92,8 @@ namespace TelneLio.BaseWinControls
 
                 if (this.DisplayMode == DisplayModeType.Shortcuts)
                 {
-                    // Parts are not trimmed, so "A; B" yields " B", which matches no shortcut
-                    // unless the shortcut itself starts with a space.
+                    // A part that matches no shortcut as written is tried again trimmed, so
+                    // "A; B" yields " B", which then matches the shortcut "B".
                     string[] keysToCheck = value.Split(_DivideCharacter);
 
                     Dictionary<string, CheckedItem> temp = new Dictionary<string, CheckedItem>();
@@ -107,8 +107,9 @@ namespace TelneLio.BaseWinControls
                     StringBuilder buffer = new StringBuilder();
                     bool blnResult = false;
 
-                    foreach (string key in keysToCheck)
+                    foreach (string part in keysToCheck)
                     {
+                        string key = temp.ContainsKey(part) ? part : part.Trim();
                         if (temp.ContainsKey(key))
                         {
                             temp[key].Checked = true;
@@ -401,12 +402,12 @@ namespace TelneLio.BaseWinControls
 
         /// <summary>
         /// Sends CBN_SELCHANGE to the parent as WM_COMMAND with the control id in the low word, so
-        /// listeners react to each tick; it needs a parent, as Parent.Handle is read without a
-        /// check.
+        /// listeners react to each tick; without a parent nothing is sent.
         /// </summary>
         private void ChangeSelection()
         {
-            Win32NativeMethods.SendMessage(this.Parent.Handle, WM_COMMAND, MakeLong((int)Win32NativeMethods.GetWindowLong(this.Handle, GWL_ID), CBN_SELCHANGE), this.Handle);
+            if (this.Parent != null)
+                Win32NativeMethods.SendMessage(this.Parent.Handle, WM_COMMAND, MakeLong((int)Win32NativeMethods.GetWindowLong(this.Handle, GWL_ID), CBN_SELCHANGE), this.Handle);
             // In DropDown style the edit child keeps its own text, so it is overwritten with the
             // built text.
             if (DropDownStyle == ComboBoxStyle.DropDown && _ChildEditHandle != IntPtr.Zero)
@@ -427,6 +428,10 @@ namespace TelneLio.BaseWinControls
             set
             {
                 base.DataSource = value;
+                _CheckedMemberProperty = null;
+                _ShortcutMemberProperty = null;
+                _DisplayMemberProperty = null;
+                _ValueMemberProperty = null;
                 SetDataSource();
             }
 
@@ -502,6 +507,16 @@ namespace TelneLio.BaseWinControls
 
         [DllImport("user32.dll", EntryPoint = "SetWindowLong")]
         private static extern IntPtr SetWindowLong(IntPtr hWnd, int nIndex, WndProcDelegate dwNewLong);
+
+        [DllImport("user32.dll", EntryPoint = "SetWindowLongPtr")]
+        private static extern IntPtr SetWindowLongPtr(IntPtr hWnd, int nIndex, WndProcDelegate dwNewLong);
+
+        private static IntPtr SetWindowProc(IntPtr hWnd, WndProcDelegate wndProc)
+        {
+            if (IntPtr.Size == 8)
+                return SetWindowLongPtr(hWnd, GWL_WNDPROC, wndProc);
+            return SetWindowLong(hWnd, GWL_WNDPROC, wndProc);
+        }
 
         [DllImport("user32.dll", EntryPoint = "DefWindowProc")]
         private static extern IntPtr DefWindowProc(IntPtr hWnd, uint msg, IntPtr wParam, IntPtr lParam);
@@ -668,7 +683,7 @@ namespace TelneLio.BaseWinControls
                 // The delegate is kept in a field so the garbage collector does not collect it
                 // while native code still calls it.
                 _listboxCustomWndProc = new WndProcDelegate(this.ChildListBoxWndProc);
-                _listboxOriginalWndProcPtr = SetWindowLong(hWnd, GWL_WNDPROC, _listboxCustomWndProc);
+                _listboxOriginalWndProcPtr = SetWindowProc(hWnd, _listboxCustomWndProc);
             }
 
             base.WndProc(ref m);
@@ -680,8 +695,10 @@ namespace TelneLio.BaseWinControls
             // selection.
             if (wParam == ((IntPtr)32))
             {
-                // LB_GETCURSEL is -1 when nothing is selected, which would make Items[top] throw.
+                // LB_GETCURSEL is -1 when nothing is selected; then the key is ignored.
                 int top = CallWindowProc(_listboxOriginalWndProcPtr, hWnd, LB_GETCURSEL, wParam, lParam).ToInt32();
+                if (top < 0)
+                    return IntPtr.Zero;
                 TelneLio.BaseWinControls.Win32NativeMethods.RECT rect;
                 SendMessage(hWnd, LB_GETITEMRECT, new IntPtr(top), out rect);
                 InvalidateRect(hWnd, ref rect, false);
