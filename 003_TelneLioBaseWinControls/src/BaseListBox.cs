@@ -50,8 +50,10 @@ namespace TelneLio.BaseWinControls
             if (e.KeyValue == 46)//delete
             {
                 // Delete (key 46) selects item 0, which is the empty entry when a placeholder is
-                // present. The key is marked handled so the base does not process it.
-                if (SelectedIndex != 0) SelectedIndex = 0;
+                // present; otherwise it clears the selection. The key is marked handled so the base
+                // does not process it.
+                int target = (_IsHasFirstItem && _IsDataSourceSet && Items.Count > 0) ? 0 : -1;
+                if (SelectedIndex != target) SelectedIndex = target;
                 e.Handled = true;
             }
             else base.OnKeyDown(e);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using TelneLio.BaseWinControls;
 using TelneLio.BaseWinControls.DataBinding;
 using Xunit;
@@ -58,6 +59,22 @@ namespace TelneLio.Tests.BaseWinControls
         {
             var box = new BaseCheckBox { Checked = true };
             Assert.Equal(true, box.GetData(typeof(bool?)));
+        }
+
+        private class ListBoxProbe : BaseListBox
+        {
+            public void PressDelete() { OnKeyDown(new KeyEventArgs(Keys.Delete)); }
+        }
+
+        [Fact]
+        public void DeleteInAnEmptyListBoxLeavesItWithoutSelection()
+        {
+            var list = new ListBoxProbe();
+            BaseTextBoxTests.OnForm(list, form =>
+            {
+                list.PressDelete();
+                Assert.Equal(-1, list.SelectedIndex);
+            });
         }
     }
 }
