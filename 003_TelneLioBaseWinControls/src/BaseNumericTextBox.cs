@@ -414,26 +414,27 @@ namespace TelneLio.BaseWinControls
 
 		private bool IsValidCharacter(char charValue, bool isOnTextChanged)
 		{
+			string text = Text.Replace(",", _DecimalSeparator).Replace(".", _DecimalSeparator);
 			if (char.IsNumber(charValue))
 			{
-				if (Text.Contains(_DecimalSeparator))
+				if (text.Contains(_DecimalSeparator))
 				{	// the text contains a decimal separator
 
 					//hat sich der Kursor vor oder hinter dem Trennzeichen befunden?
-					if (SelectionStart > Text.IndexOf(_DecimalSeparator))
+					if (SelectionStart > text.IndexOf(_DecimalSeparator))
 						//haben wir das max.mögl.Anzahl der Nachkommastellen erreicht?
-						return (Text.Substring(Text.IndexOf(_DecimalSeparator) + 1).Length + (isOnTextChanged ? 0 : 1) <= _Decimals);
+						return (text.Substring(text.IndexOf(_DecimalSeparator) + 1).Length + (isOnTextChanged ? 0 : 1) <= _Decimals);
 					else
 						//haben wir die max.mögl.Anzahl der Vorkommastellen erreicht?
-						return (Text.Substring(0, Text.IndexOf(_DecimalSeparator)).Length + (isOnTextChanged ? 0 : 1) <= _Digits);
+						return (text.Substring(0, text.IndexOf(_DecimalSeparator)).Length + (isOnTextChanged ? 0 : 1) <= _Digits);
 				}
 				else
 					//hat der Benutzer schon die max.mögl.Anzahl der Gesamtstellen erreicht?
-					return (Text.Length + (isOnTextChanged ? 0 : 1) <= _Digits);
+					return (text.Length + (isOnTextChanged ? 0 : 1) <= _Digits);
 			}
 			else if (charValue.Equals('.') || charValue.Equals(','))
 				//falls noch keine Kommastellen gesetzt sind und die Kommastellen größer 0 sind (gemessen an der Maske) und die Anzahl der Vorkommenden Punkte kleiner 1 (hat der Benutzers schon einen Punkt eingesetzt)
-				return (_IsDecimalAllowed && _Decimals != 0 && TelneLioString.CountOccurrences(Text, _DecimalSeparator) < (isOnTextChanged ? 2 : 1));
+				return (_IsDecimalAllowed && _Decimals != 0 && TelneLioString.CountOccurrences(text, _DecimalSeparator) < (isOnTextChanged ? 2 : 1));
 			else
 				//only numbers are allowed
 				return false;

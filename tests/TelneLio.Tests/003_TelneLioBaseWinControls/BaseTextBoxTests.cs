@@ -117,5 +117,29 @@ namespace TelneLio.Tests.BaseWinControls
                 Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void NumericTextBoxKeepsAPeriodTypedWhereTheCultureSeparatorIsAComma()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var box = new BaseNumericTextBox { InputMask = "00.0" };
+                OnForm(box, form =>
+                {
+                    box.Text = "12";
+                    box.SelectionStart = 2;
+                    box.AppendText(".");
+                    Assert.Equal("12,", box.Text);
+                    box.AppendText("5");
+                    Assert.Equal(12.5m, box.DecimalValue);
+                });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
