@@ -342,9 +342,9 @@ namespace TelneLio.BaseWinControls
                 OnDataChanged(DataChangedEventArgs.Unknown);
 
             // Clamps this value into the range set by the linked controls. With the lower control
-            // at 10 and this control at 7, the value becomes 10. The upper limit is checked after
-            // the lower one.
-            if (LowerLimitRestrictionControl != null)
+            // at 10 and this control at 7, the value becomes 10; an empty box stays empty. The upper
+            // limit is checked after the lower one.
+            if (LowerLimitRestrictionControl != null && Text != "")
             {
                 if (Value < LowerLimitRestrictionControl.Value)
                     Value = LowerLimitRestrictionControl.Value;
