@@ -220,6 +220,7 @@ namespace TelneLio.BaseWinControls
             {
                 if (ShouldUseCustomDisabledState)
                 {
+                    bool wasEnabled = _IsEnabled;
                     _IsEnabled = value;
                     if (!this.DesignMode)
                     {
@@ -232,10 +233,13 @@ namespace TelneLio.BaseWinControls
                         }
                         else
                         {
-                            // Saves the colours before applying the disabled ones. On re-enable
-                            // they are restored only if they were saved.
-                            _OriginalBackColorDisabled = this.BackColor;
-                            _OriginalForeColorDisabled = this.ForeColor;
+                            // Saves the colours of the enabled box before applying the disabled
+                            // ones. On re-enable they are restored only if they were saved.
+                            if (wasEnabled)
+                            {
+                                _OriginalBackColorDisabled = this.BackColor;
+                                _OriginalForeColorDisabled = this.ForeColor;
+                            }
 
                             this.BackColor = _DisabledBackColor.IsEmpty ? BaseControlSettings.DisabledBackColor : _DisabledBackColor;
                             this.ForeColor = _DisabledForeColor.IsEmpty ? BaseControlSettings.DisabledForeColor : _DisabledForeColor;
