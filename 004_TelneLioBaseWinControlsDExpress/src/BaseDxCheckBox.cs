@@ -182,7 +182,7 @@ namespace TelneLio.BaseWinControls.DExpress {
                 // The value is converted to the requested type. For example, int gives 1 or 0 and
                 // string gives "True" or "False". Types that cannot take a bool, such as DateTime,
                 // fall back to Null.SetNull.
-                return Convert.ChangeType(this.Checked, valueType);
+                return Convert.ChangeType(this.Checked, Nullable.GetUnderlyingType(valueType) ?? valueType);
             } catch {
                 return Null.SetNull(valueType, false);
             }
@@ -195,15 +195,15 @@ namespace TelneLio.BaseWinControls.DExpress {
             // The counter is raised before Checked changes, so OnCheckStateChanged reports the
             // change as Code.
             _DataChangedCount++;
-            // Only a boxed bool is applied. Null and any other type, such as the int 1 or the
-            // string "true", make the box unchecked rather than indeterminate.
-            if (value != null && value is bool) {
+            // Any value convertible to bool is applied, such as the int 1 or the string "True".
+            // Null makes the box indeterminate, and a value that cannot be converted unchecks it.
+            if (value != null) {
                 try {
                     Checked = Convert.ToBoolean(value);
                 } catch (Exception) {
                     Checked = false;
                 }
-            } else Checked = false;
+            } else CheckState = System.Windows.Forms.CheckState.Indeterminate;
             _DataChangedCount--;
         }
         /// <summary>

@@ -181,6 +181,12 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 Assert.False(check.Enabled);
                 check.Modus = BaseControlModus.Add;
                 Assert.True(check.Enabled);
+
+                // A value stored as int or text comes back checked; null is the null state.
+                check.SetData(1);
+                Assert.Equal(1, check.GetData(typeof(int)));
+                check.SetData(null);
+                Assert.True(check.IsNull);
             });
         }
 
