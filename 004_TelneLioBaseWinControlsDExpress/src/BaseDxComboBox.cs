@@ -375,7 +375,11 @@ namespace TelneLio.BaseWinControls.DExpress
                 // Before a data source is set, the text is only stored and is used when the items
                 // are built.
                 if (shouldinvalid && _IsHasFirstItem && _IsDataSourceSet)
-                    if (Properties.Items.Count > 0) Properties.Items[0] = CreateFirstItem(Properties.Items[0].GetType());
+                    if (Properties.Items.Count > 0 && _DataSource != null && _DataSource.GetType().IsArray)
+                    {
+                        object firstItem = CreateFirstItem(_DataSource.GetType().GetElementType());
+                        if (firstItem != null) Properties.Items[0] = new ComboBoxItem(this, firstItem);
+                    }
             }
         }
         [DefaultValue(true)]
@@ -389,8 +393,15 @@ namespace TelneLio.BaseWinControls.DExpress
                 // and the selection resets to index 0.
                 if (!value.Equals(_IsHasFirstItem) && _IsDataSourceSet)
                 {
-                    if (value) Properties.Items.Insert(0, CreateFirstItem(Properties.Items[0].GetType()));
-                    else Properties.Items.RemoveAt(0);
+                    // A blank entry exists only where CreateFirstItem can build one, so nothing is
+                    // inserted or removed for other element types, such as string.
+                    object firstItem = (_DataSource != null && _DataSource.GetType().IsArray) ?
+                        CreateFirstItem(_DataSource.GetType().GetElementType()) : null;
+                    if (firstItem != null)
+                    {
+                        if (value) Properties.Items.Insert(0, new ComboBoxItem(this, firstItem));
+                        else Properties.Items.RemoveAt(0);
+                    }
 
                     SelectedIndex = 0;
                 }
@@ -512,8 +523,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 Nullable<>)))
             {
                 Type t = new NullableConverter(valueType).UnderlyingType;
-                object nullable = Enum.ToObject(t, index);
-                object r = TypeConverter.ConvertType(index, t);
+                // A selected item of that type (an enum value) is taken as it is, otherwise the
+                // selected value is converted; no selection gives null.
+                object value = (index != null && index.GetType() == t) ? index : SelectedValue;
+                object r = TypeConverter.ConvertType(value, valueType);
                 return r;
             }
             else if (valueType == typeof(int)) return SelectedItemId;
@@ -657,7 +670,8 @@ namespace TelneLio.BaseWinControls.DExpress
 
         protected virtual object CreateFirstItem(Type dataSourceType)
         {
-            // The element type needs a public parameterless constructor.
+            // Without a public parameterless constructor no blank entry is built and null is returned.
+            if (!dataSourceType.IsValueType && dataSourceType.GetConstructor(Type.EmptyTypes) == null) return null;
             object x = Activator.CreateInstance(dataSourceType, BindingFlags.CreateInstance, null, null, null);
             // The blank entry gets -1 as its value and FirstItemText as its display text. If
             // either member cannot be set, null is returned and no blank entry is added.

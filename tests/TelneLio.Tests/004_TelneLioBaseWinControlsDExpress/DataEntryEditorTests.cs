@@ -195,9 +195,11 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
         {
             var combo = new BaseDxComboBox { ValueMember = "ItemId", DisplayMember = "Name", IsHasFirstItem = false };
             var days = new BaseDxCheckedEnumComboBox<DayOfWeek> { Top = 40 };
+            var names = new BaseDxComboBox { Top = 70, ValueMember = "ItemId", DisplayMember = "Name" };
+            var weekday = new BaseDxEnumComboBox<DayOfWeek> { Top = 100 };
             OnForm(combo, form =>
             {
-                form.Controls.Add(days);
+                form.Controls.AddRange(new Control[] { days, names, weekday });
                 var sources = Record(combo);
                 combo.DataSource = new object[] { new Article(1, "A1", "One"), new Article(2, "B2", "Two") };
 
@@ -206,6 +208,9 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 Assert.Equal("Two", combo.Text);
                 Assert.Equal(2, combo.GetData(typeof(int)));
                 Assert.Equal(DataChangedEventArgs.SourceType.Code, sources[sources.Count - 1]);
+                Assert.Equal(2, combo.GetData(typeof(int?)));
+                weekday.SelectedEnumValue = DayOfWeek.Monday;
+                Assert.Equal(DayOfWeek.Monday, weekday.GetData(typeof(DayOfWeek?)));
 
                 combo.Modus = BaseControlModus.ReadOnly;
                 Assert.False(combo.TabStop);
@@ -213,6 +218,15 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 days.DataSource = new object[] { DayOfWeek.Monday, DayOfWeek.Tuesday, DayOfWeek.Friday };
                 days.SetData(new[] { DayOfWeek.Monday, DayOfWeek.Friday });
                 Assert.Equal(new[] { DayOfWeek.Monday, DayOfWeek.Friday }, (DayOfWeek[])days.GetData(typeof(DayOfWeek[])));
+
+                // A blank entry takes a new first-item text; text items get none, so turning it
+                // off keeps them all.
+                names.DataSource = new[] { new Article(1, "A1", "One") };
+                names.FirstItemText = "(none)";
+                Assert.Equal("(none)", names.Properties.Items[0].ToString());
+                names.DataSource = new[] { "red", "green" };
+                names.IsHasFirstItem = false;
+                Assert.Equal(2, names.Properties.Items.Count);
             });
         }
 
