@@ -25,6 +25,7 @@ namespace TelneLio.BaseWinControls.DExpress
             private bool _ShowButton = true;
             private BaseDxExpandableGroupControl _GroupControl = null;
             private Dictionary<Control, bool> _OriginalVisibility = new Dictionary<Control, bool>();
+            private bool _ChildVisibilityPending = false;
 
             #endregion
 
@@ -114,22 +115,7 @@ namespace TelneLio.BaseWinControls.DExpress
                     // to hide child controls i tought it would be good to wait for the refreshing of the size of the control.
                     if (!_GroupControl.DesignMode)
                     {
-                        foreach (Control c in _GroupControl.Controls)
-                        {
-                            // A child whose top-left corner lies at or beyond the new height or
-                            // width is hidden and its prior visibility saved; children back inside
-                            // the bounds get their saved visibility again. Example: with height
-                            // 100, a child at Y 120 is hidden.
-                            if (c.Location.Y >= _GroupControl.Height || !(c.Location.X < _GroupControl.Width))
-                            {
-                                _OriginalVisibility[c] = c.Visible;
-                                c.Visible = false;
-                            }
-                            else
-                            {
-                                if (_OriginalVisibility.ContainsKey(c)) c.Visible = _OriginalVisibility[c];
-                            }
-                        }
+                        UpdateChildVisibility();
                     }
 
                     // Handlers run while layout is still suspended, before EnablePainting.
@@ -182,9 +168,42 @@ namespace TelneLio.BaseWinControls.DExpress
             public CustomPropertiesObject(BaseDxExpandableGroupControl control)
             {
                 _GroupControl = control;
+                _GroupControl.VisibleChanged += delegate
+                {
+                    if (_ChildVisibilityPending && !_GroupControl.DesignMode) UpdateChildVisibility();
+                };
             }
 
             #region methods
+
+            private void UpdateChildVisibility()
+            {
+                // Visible reports false for every child while the group itself is not shown, so
+                // the update waits until the group becomes visible.
+                if (!_GroupControl.Visible)
+                {
+                    _ChildVisibilityPending = true;
+                    return;
+                }
+                _ChildVisibilityPending = false;
+
+                foreach (Control c in _GroupControl.Controls)
+                {
+                    // A child whose top-left corner lies at or beyond the new height or
+                    // width is hidden and its prior visibility saved; children back inside
+                    // the bounds get their saved visibility again. Example: with height
+                    // 100, a child at Y 120 is hidden.
+                    if (c.Location.Y >= _GroupControl.Height || !(c.Location.X < _GroupControl.Width))
+                    {
+                        _OriginalVisibility[c] = c.Visible;
+                        c.Visible = false;
+                    }
+                    else
+                    {
+                        if (_OriginalVisibility.ContainsKey(c)) c.Visible = _OriginalVisibility[c];
+                    }
+                }
+            }
 
             public void UpdateViewInfoValues()
             {
