@@ -247,7 +247,7 @@ namespace TelneLio.BaseWinControls.DExpress
       {
         Properties.Appearance.BorderColor = BaseControlSettings.InvalidInputBorderColor;
         Properties.Appearance.Options.UseBorderColor = true;
-        Properties.BorderStyle = BorderStyles.NoBorder;
+        Properties.BorderStyle = BorderStyles.Simple;
       }
       else
       {
@@ -288,7 +288,7 @@ namespace TelneLio.BaseWinControls.DExpress
       if (value == null)
         Text = "";
       else
-        Text = value.ToString().Replace("\n", Environment.NewLine);
+        Text = value.ToString().Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
       _DataChangedCount--;
     }
 

@@ -118,6 +118,8 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 memo.SetData("one\ntwo");
                 Assert.Equal("one" + Environment.NewLine + "two", memo.GetData(typeof(string)));
                 Assert.Equal(DataChangedEventArgs.SourceType.Code, sources[sources.Count - 1]);
+                memo.SetData("one\r\ntwo");
+                Assert.Equal("one" + Environment.NewLine + "two", memo.GetData(typeof(string)));
                 memo.Modus = BaseControlModus.ReadOnly;
                 Assert.True(memo.ReadOnly);
 
