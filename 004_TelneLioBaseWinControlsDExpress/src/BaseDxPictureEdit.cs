@@ -45,6 +45,13 @@ namespace TelneLio.BaseWinControls.DExpress
 		/// Constructor
 		/// </summary>
 		public BaseDxPictureEdit() : base() {
+			ShowCutMenuItem = true;
+			ShowPasteMenuItem = true;
+			ShowCopyMenuItem = true;
+			ShowDeleteMenuItem = true;
+			ShowLoadMenuItem = true;
+			ShowSaveMenuItem = true;
+			ShowRotateSubMenu = true;
 			if(DesignMode) {
 				return;
 			}
