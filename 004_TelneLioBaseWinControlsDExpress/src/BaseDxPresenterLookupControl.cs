@@ -191,7 +191,7 @@ namespace TelneLio.BaseWinControls.DExpress
             else
             {
                 SetInputState(validInput);
-                _LastExternalSetInputState = validInput;
+                _LastExternalSetInputState = validInputToRestoreTo;
             }
         }
 
