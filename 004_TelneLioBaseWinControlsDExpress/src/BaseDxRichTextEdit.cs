@@ -223,6 +223,7 @@ namespace TelneLio.BaseWinControls.DExpress
         /// </summary> 
         protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
         }
 
         protected virtual void OnDataChanged(DataChangeEventArgs e)
