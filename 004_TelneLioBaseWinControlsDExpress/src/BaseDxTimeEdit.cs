@@ -131,7 +131,7 @@ namespace TelneLio.BaseWinControls.DExpress
 				}
 			}
 			// A wrapper is unwrapped to its Value before conversion.
-			if(value is NullableWrapperClass) {
+			else if(value is NullableWrapperClass) {
 				this.Time = System.Convert.ToDateTime(((NullableWrapperClass)value).Value);
 			} else {
 				// A value Convert.ToDateTime rejects clears the editor instead of throwing.

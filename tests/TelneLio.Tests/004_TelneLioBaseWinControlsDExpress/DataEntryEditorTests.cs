@@ -164,6 +164,8 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 var at = new DateTime(2024, 5, 17, 13, 45, 0);
                 time.SetData(at);
                 Assert.Equal(at, time.GetData(typeof(DateTime)));
+                time.SetData(TelneLio.Sdk.Null.NullDateTime);
+                Assert.Equal("", time.Text);
             });
         }
 
