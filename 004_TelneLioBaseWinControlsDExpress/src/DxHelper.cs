@@ -573,8 +573,8 @@ namespace TelneLio.BaseWinControls.DExpress {
 		#region IFormatProvider Members
 
 		public object GetFormat(Type type) {
-			// Returning null for other types leaves non-bool values to other formatting.
-			if(type == typeof(bool))
+			// Returning null for other requested types leaves them to other formatting.
+			if(type == typeof(bool) || type == typeof(ICustomFormatter))
 				return this;
 			else
 				return null;
