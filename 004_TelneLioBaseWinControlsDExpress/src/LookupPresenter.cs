@@ -373,8 +373,8 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             PropertyInfo pi_code = string.IsNullOrEmpty(CodeMember) ? null : typeof(T).GetProperty(CodeMember);
             PropertyInfo pi_desc = string.IsNullOrEmpty(DisplayMember) ? null : typeof(T).GetProperty(DisplayMember);
-            var code = pi_code == null ? string.Empty : Convert.ToString(pi_code.GetValue(SelectedItem,null));
-            var desc = pi_desc == null ? string.Empty : Convert.ToString(pi_desc.GetValue(SelectedItem, null));
+            var code = pi_code == null || item == null ? string.Empty : Convert.ToString(pi_code.GetValue(item,null));
+            var desc = pi_desc == null || item == null ? string.Empty : Convert.ToString(pi_desc.GetValue(item, null));
             return new LookupItemInfo(code,desc);
         }
         #endregion

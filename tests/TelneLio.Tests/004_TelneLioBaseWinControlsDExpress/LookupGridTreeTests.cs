@@ -78,6 +78,9 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 Assert.Equal("B2", lookup.EditBox.Text);
                 Assert.Equal("Two", lookup.Description);
                 Assert.Equal(2, lookup.GetData(typeof(int)));
+                lookup.SetData(null);
+                Assert.Null(lookup.SelectedItem);
+                Assert.Equal("", lookup.Description);
 
                 // Typed code with two hits: the presenter offers both and takes the pick.
                 DataEntryEditorTests.Focus(lookup.EditBox);
