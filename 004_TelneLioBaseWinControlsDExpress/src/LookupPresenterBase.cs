@@ -527,7 +527,7 @@ namespace TelneLio.BaseWinControls.DExpress
       {
         ctlEditControl.Properties.Appearance.BorderColor = BaseControlSettings.InvalidInputBorderColor;
         ctlEditControl.Properties.Appearance.Options.UseBorderColor = true;
-        ctlEditControl.Properties.BorderStyle = BorderStyles.NoBorder;
+        ctlEditControl.Properties.BorderStyle = BorderStyles.Simple;
       }
       else
       {
