@@ -13,6 +13,7 @@ using TelneLio.Bridge.Client.Lib;
 using TelneLio.Bridge.Common;
 using TelneLio.Sdk.Printing;
 using System.ServiceProcess;
+using System.Runtime.CompilerServices;
 
 namespace TelneLio.Bridge.Client.WinService
 {
@@ -175,6 +176,14 @@ namespace TelneLio.Bridge.Client.WinService
 
         private void StopClient()
         {
+            if (_Client != null)
+            {
+                _Client.OnPrinterDataReceived -= new OnPrinterDataReceivedHandler(client_OnPrinterDataReceived);
+                _Client.OnDisplayConnectionStatusText -= new OnDisplayConnectionStatusTextHandler(_Client_OnDisplayConnectionStatusText);
+                _Client.OnDisplayLastPrintjobStatusText -= new OnDisplayLastPrintjobStatusTextHandler(_Client_OnDisplayLastPrintjobStatusText);
+                _Client.OnDisplayPrintjobStatusText -= new OnDisplayPrintjobStatusTextHandler(_Client_OnDisplayPrintjobStatusText);
+                _Client.CloseConnection();
+            }
             _Client = null;
         }
 
@@ -184,6 +193,7 @@ namespace TelneLio.Bridge.Client.WinService
         /// Returns false only when the settings fail to load or an exception is thrown, and the
         /// caller retries only on false.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private bool StartClient()
         {
             _Logging.Log(Logging.Severity.Debug, "StartClient() method");
@@ -199,6 +209,8 @@ namespace TelneLio.Bridge.Client.WinService
 
                 string url = SettingsController.GetUrl();
                 Credentials credentialsObj = SettingsController.GetCredentials();
+
+                StopClient();
 
                 _Client = new RemoteClient();
 

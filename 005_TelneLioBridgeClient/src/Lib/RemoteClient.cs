@@ -236,6 +236,17 @@ namespace TelneLio.Bridge.Client.Lib
             TestConnectionFromTimer();
         }
 
+        /// <summary>
+        /// Stops the connection watcher and closes the connection, for a client that is no longer used
+        /// </summary>
+        public void CloseConnection()
+        {
+            _Timer.Elapsed -= new ElapsedEventHandler(tmr_Elapsed);
+            _Timer.Stop();
+            if (_Client != null)
+                _Client.Abort();
+        }
+
         void tmr_Elapsed(object sender, ElapsedEventArgs e)
         {
             TestConnectionFromTimer();
