@@ -40,10 +40,12 @@ namespace TelneLio.Bridge.Server.Lib
             WebserviceController.Instance.SetUrl(elvotecUrl);
             WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
             // Check if bridgeId already is in cache
-            if (_Bridges.ContainsKey(key))
+            ClientBridgeInfo cachedBridge;
+            lock (_Bridges) _Bridges.TryGetValue(key, out cachedBridge);
+            if (cachedBridge != null)
             {
                 ConsoleWriteLine(Logging.Severity.Debug, "Bridge found in cache, returning it");
-                return _Bridges[key].ItemId;
+                return cachedBridge.ItemId;
             }
             // Try to find bridge in Elvotec on request of bridge client
             {
@@ -69,7 +71,7 @@ namespace TelneLio.Bridge.Server.Lib
                     ConsoleWriteLine(Logging.Severity.Debug, $"Existing bridgeId {clientBridges[0].ItemId} found");
                     clientBridge = clientBridges[0];
                 }
-                _Bridges.Add(key, clientBridge);
+                lock (_Bridges) _Bridges[key] = clientBridge;
                 return clientBridge.ItemId;
             }
         }
@@ -78,7 +80,8 @@ namespace TelneLio.Bridge.Server.Lib
         {
             // Try to find callback id, based on bridgeId
             ConsoleWriteLine(Logging.Severity.Debug, $"Trying to find existing callback channel for bridgeId {bridgeId}...");
-            var callbacks = _CallbackChannels.Where(c => c.Value.BridgeId == bridgeId).ToList();
+            List<KeyValuePair<IContractCallback, ClientMetaData>> callbacks;
+            lock (_CallbackChannels) callbacks = _CallbackChannels.Where(c => c.Value.BridgeId == bridgeId).ToList();
             if (callbacks.Count == 0)
             {
                 ConsoleWriteLine(Logging.Severity.Debug, $"Existing callback channel not found for bridgeId {bridgeId}...");
@@ -129,7 +132,8 @@ namespace TelneLio.Bridge.Server.Lib
 
             // First try to find printer info in cache
             wsBoLocalComponents.PrinterInfo printerInfo = null;
-            if (!_BridgePrinters.ContainsKey(printerId))
+            lock (_BridgePrinters) _BridgePrinters.TryGetValue(printerId, out printerInfo);
+            if (printerInfo == null)
             {
                 // So we try to find it to complete the printerInfo object
                 ConsoleWriteLine(Logging.Severity.Debug, $"WriteToPrinter: Trying to find printerId in Elvotec");
@@ -145,10 +149,10 @@ namespace TelneLio.Bridge.Server.Lib
                     };
                 }
                 ConsoleWriteLine(Logging.Severity.Info, "Printer found");
-                _BridgePrinters.Add(printerId, printerInfo);
+                lock (_BridgePrinters) _BridgePrinters[printerId] = printerInfo;
             }
             // Printer found in cache
-            printerInfo = _BridgePrinters[printerId];
+            lock (_BridgePrinters) if (_BridgePrinters.ContainsKey(printerId)) printerInfo = _BridgePrinters[printerId];
 
             // Try to find callback id, based on bridgeId
             var callbackChannel = this.GetCallbackChannel(printerInfo.ClientBridgeId);
@@ -196,7 +200,7 @@ namespace TelneLio.Bridge.Server.Lib
                     ResultText = $"Unexpected exception occurred during writing data to printer, please contact support! ({ex.Message})"
                 };
                 // If we can not call the callback of the registered client, we...
-                _CallbackChannels.Remove(callbackChannel);
+                lock (_CallbackChannels) _CallbackChannels.Remove(callbackChannel);
             }
             return response;
         }
@@ -208,6 +212,7 @@ namespace TelneLio.Bridge.Server.Lib
             WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
 
             var result = WebserviceController.Instance.WsBoLocalComponents.DeletePrinter(itemId);
+            lock (_BridgePrinters) _BridgePrinters.Remove(itemId);
 
             return new GenericResponse()
             {
@@ -238,6 +243,7 @@ namespace TelneLio.Bridge.Server.Lib
             printer.WindowsPrinterName = windowsPrinterName;
             printer.Description = description;
             printer.ItemId = WebserviceController.Instance.WsBoLocalComponents.UpdatePrinter(printer, false);
+            lock (_BridgePrinters) _BridgePrinters.Remove(itemId);
 
             resultText = $"Printer is updated! (ItemId {printer.ItemId})";
             ConsoleWriteLine(Logging.Severity.Debug, resultText);
@@ -349,9 +355,11 @@ namespace TelneLio.Bridge.Server.Lib
                 {
                     ConsoleWriteLine(Logging.Severity.Warning, $"SubscribeListener: This client seems to have lost earlier connection, killing old connection (Store {credentials.StoreNumber}, computer '{computerName}')");
                     ConsoleWriteLine(Logging.Severity.Debug, $"SubscribeListener: Caller callback channel hashcode {callback.GetHashCode()}, old connection hashcode {oldConnection.GetHashCode()}");
-                    _CallbackChannels.Remove(oldConnection);
+                    lock (_CallbackChannels) _CallbackChannels.Remove(oldConnection);
                 }
-                if (!_CallbackChannels.ContainsKey(callback))
+                bool isSubscribed;
+                lock (_CallbackChannels) isSubscribed = _CallbackChannels.ContainsKey(callback);
+                if (!isSubscribed)
                 {
                     ConsoleWriteLine(Logging.Severity.Info, $"SubscribeListener: New bridge registration request from store {credentials.StoreNumber}, computer '{computerName}'...");
                     ConsoleWriteLine(Logging.Severity.Debug, $"SubscribeListener: Printer BridgeId {bridgeId} found in Elvotec, active printer bridge now registered for {computerName}");
@@ -373,9 +381,9 @@ namespace TelneLio.Bridge.Server.Lib
                             ConsoleWriteLine(Logging.Severity.Info, $"SubscribeListener: Callback channel for computername {computerName} to bridge already active, overwriting earlier mapping");
                             _CallbackChannels[callback] = clientMetaData;
                         }
+                        ConsoleWriteLine(Logging.Severity.Info, $"SubscribeListener: Total active callback channels: {_CallbackChannels.Count}");
                     }
-                    ConsoleWriteLine(Logging.Severity.Info, $"SubscribeListener: Total active callback channels: {_CallbackChannels.Count}");
-                    foreach (var channel in _CallbackChannels)
+                    lock (_CallbackChannels) foreach (var channel in _CallbackChannels)
                     {
                         ConsoleWriteLine(Logging.Severity.Info, $"  Computer name {channel.Value.ComputerName}, Start Date/Time {channel.Value.ConnectionStartDateTime.ToString(new System.Globalization.CultureInfo("en-US"))}, hashcode {channel.GetHashCode()}");
                     }
@@ -405,7 +413,7 @@ namespace TelneLio.Bridge.Server.Lib
             {
                 var callback = OperationContext.Current.GetCallbackChannel<IContractCallback>();
 
-                if (_CallbackChannels.ContainsKey(callback))
+                lock (_CallbackChannels) if (_CallbackChannels.ContainsKey(callback))
                 {
                     ConsoleWriteLine(Logging.Severity.Info, $"UnsubscribeListener: Callback channel for current client found (Computer '{_CallbackChannels[callback].ComputerName}', Bridge ID {_CallbackChannels[callback].BridgeId}");
                     _CallbackChannels.Remove(callback);

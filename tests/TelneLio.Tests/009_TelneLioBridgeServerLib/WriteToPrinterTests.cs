@@ -37,5 +37,26 @@ namespace TelneLio.Tests.BridgeServerLib
             Assert.Contains("Computer '" + computerName + "'", response.ResultText);
             Assert.Contains("is not connected", response.ResultText);
         }
+
+        /// <summary>
+        /// The server keeps the printers it printed to; an update or a delete is seen by the next job.
+        /// </summary>
+        [Fact]
+        public void JobAfterThePrinterIsUpdatedOrDeletedUsesItsNewState()
+        {
+            string computerName = "Tests009-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            RemoteClient sender = BridgeProcess.ConnectedClient(_BridgeUrl, 1);
+            Assert.True(sender.AddBridgePrinter(computerName, "TelneLioBridgePrinter", PrinterOutputType.General, "Tests009").Success);
+            int printerId = Assert.Single(sender.GetBridgePrinters(-1, computerName)).ItemId;
+            Assert.Contains("bridge printer 'TelneLioBridgePrinter'", sender.WriteToPrinter(printerId, Encoding.ASCII.GetBytes("raw"), ContentType.Raw, "job-1").ResultText);
+
+            Assert.True(sender.UpdateBridgePrinter(printerId, "KitchenPrinter", "Kitchen").Success);
+            Assert.Contains("bridge printer 'KitchenPrinter'", sender.WriteToPrinter(printerId, Encoding.ASCII.GetBytes("raw"), ContentType.Raw, "job-2").ResultText);
+
+            Assert.True(sender.DeleteBridgePrinter(printerId).Success);
+            PrintResponse response = sender.WriteToPrinter(printerId, Encoding.ASCII.GetBytes("raw"), ContentType.Raw, "job-3");
+            Assert.False(response.Success);
+            Assert.Contains("Requested printer not found", response.ResultText);
+        }
     }
 }
