@@ -107,14 +107,18 @@ namespace TelneLio.ExceptionManagement
                             }
                             else
                             {
-                                // Detail is null when the fault has no detail, and InnerXml then
-                                // throws, which is caught by Serialize.
-                                builder.Append((pi.GetValue(o, null) as XmlNode).InnerXml);
+                                // Detail is null when the fault has no detail, and nothing is
+                                // written for it then.
+                                XmlNode node = pi.GetValue(o, null) as XmlNode;
+                                if (node != null)
+                                    builder.Append(node.InnerXml);
                             }
                         }
                         else
                         {
-                            builder.Append((pi.GetValue(o, null) as XmlNode).InnerXml);
+                            XmlNode node = pi.GetValue(o, null) as XmlNode;
+                            if (node != null)
+                                builder.Append(node.InnerXml);
                         }
                     }
                     else

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Web.Services.Protocols;
 using System.Xml.Linq;
 using EServices;
 using TelneLio.ApplicationBase;
@@ -59,6 +60,18 @@ namespace TelneLio.Tests.ExceptionManagement
                     // An exception that was never thrown has no stack frames: nothing is sent.
                     ExceptionManager.Publish(-1, new InvalidOperationException("Never thrown"));
                     Assert.Equal(2, Directory.GetFiles(server.ReceivedDirectory, "*-AddMessageFromXml.xml").Length);
+
+                    // A SOAP fault without detail keeps its properties in the details.
+                    try
+                    {
+                        throw new SoapException("Fault without detail", SoapException.ServerFaultCode);
+                    }
+                    catch (SoapException ex)
+                    {
+                        ExceptionManager.Publish(-1, ex);
+                    }
+                    XElement fault = XElement.Load(Directory.GetFiles(server.ReceivedDirectory, "*-AddMessageFromXml.xml").OrderBy(f => f).Last());
+                    Assert.Contains("<Message>Fault without detail</Message>", XElement.Parse(fault.Elements().Single(e => e.Name.LocalName == "messageXmlData").Value).Element(ns + "errordetails").Element(ns + "details").Value);
                 }
             }
             finally
