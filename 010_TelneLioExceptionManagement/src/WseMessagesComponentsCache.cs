@@ -38,14 +38,16 @@ namespace TelneLio.ExceptionManagement
       #region Methods
 
       /// <summary>
-      /// Returns null when the key is absent. Reads take no lock, so a call racing with Set or
-      /// Clear is not synchronized by this class.
+      /// Returns null when the key is absent. Reads take the same lock as Set and Clear.
       /// </summary>
       internal static WebserviceeMessagesComponents Get(int userId)
       {
          WebserviceeMessagesComponents item;
-         if (!_WseMessagesComponentsCache.TryGetValue(userId, out item))
-            return null;
+         lock (_Mutex)
+         {
+            if (!_WseMessagesComponentsCache.TryGetValue(userId, out item))
+               return null;
+         }
 
          return item;
       }
