@@ -37,6 +37,8 @@ namespace TelneLio.LiveUpdate {
         private string _UpdateFilePath;
 
         private Timer _DownloadTimeoutWatcher;
+
+        private volatile bool _DownloadTimedOut;
         
         /// <summary>
         /// Whether the updater was started with the commandline argument '/InstallerMode'.
@@ -620,6 +622,7 @@ namespace TelneLio.LiveUpdate {
             _WebClient.Credentials = System.Net.CredentialCache.DefaultCredentials;
             _WebClient.DownloadFileCompleted += new AsyncCompletedEventHandler(WebClient_DownloadFileCompleted);
             _WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(WebClient_DownloadProgressChanged);
+            _DownloadTimedOut = false;
             _DownloadTimeoutWatcher = new Timer(30000);
             _DownloadTimeoutWatcher.Elapsed += new ElapsedEventHandler(_DownloadTimeoutWatcher_Elapsed);
             _DownloadTimeoutWatcher.Start();
@@ -641,7 +644,12 @@ namespace TelneLio.LiveUpdate {
         }
 
         private void _DownloadTimeoutWatcher_Elapsed(object sender, ElapsedEventArgs e) {
-            WebClient_DownloadFileCompleted(this, new AsyncCompletedEventArgs(new Exception(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.TimeoutOccurredDuringDownload)), false, null));
+            ((Timer)sender).Stop();
+            WebClient client = _WebClient;
+            if (client != null && client.IsBusy) {
+                _DownloadTimedOut = true;
+                client.CancelAsync();
+            }
         }
 
         private void WebClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
@@ -663,6 +671,9 @@ namespace TelneLio.LiveUpdate {
                 _DownloadTimeoutWatcher = null;
                 _WebClient.Dispose();
                 _WebClient = null;
+
+                if (_DownloadTimedOut)
+                    e = new AsyncCompletedEventArgs(new Exception(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.TimeoutOccurredDuringDownload)), false, null);
 
                 OnDownloadCompleted(e);
 
