@@ -25,7 +25,7 @@ namespace TelneLio.Localization.Repository
             
              value = "";
 
-             section = "";
+             section = section ?? "";
 
             try
             {
@@ -82,7 +82,7 @@ namespace TelneLio.Localization.Repository
                 {
                     XElement xmlNode = doc.Element(root).Element(culture);
 
-                    section = "";
+                    section = section ?? "";
                     string[] sectionv = section.Split(new char[] { '/' });
                     XElement sectionNode = xmlNode;
 
@@ -90,11 +90,12 @@ namespace TelneLio.Localization.Repository
                     {
                         if (!string.IsNullOrEmpty(section_))
                         {
+                            xmlNode = sectionNode;
                             sectionNode = sectionNode.Element(section_);
                             if (sectionNode == null)
                             {
-                                // A missing section is created and appended to the culture element
-                                // itself, not to the previous section.
+                                // A missing section is created and appended to the previous
+                                // section.
                                 sectionNode = new XElement(section_);
                                 xmlNode.Add(sectionNode);
                             }
