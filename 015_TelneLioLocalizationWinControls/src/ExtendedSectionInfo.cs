@@ -117,9 +117,10 @@ namespace TelneLio.Localization.WinControls
 		{
 			if (!_KeysLoaded)
 			{
-				// This replaces the section passed at creation with its default-culture copy, so
-				// Keys reflects the default culture from here on.
-				_ReferenceSection = SectionManager.GetSingleSection(null, ResourceManager.DefaultCultureName, _ReferenceSection.FullName);
+				// This replaces the section passed at creation with its default-culture copy, when
+				// one exists, so Keys reflects the default culture from here on.
+				SectionInfo defaultSection = SectionManager.GetSingleSection(null, ResourceManager.DefaultCultureName, _ReferenceSection.FullName);
+				if (defaultSection != null) _ReferenceSection = defaultSection;
 				_KeysLoaded = true;
 			}
 		}
@@ -170,9 +171,10 @@ namespace TelneLio.Localization.WinControls
 		{
 			_KeysModified = true;
 			LoadKeys();
-			// Removal covers only the reference section and cultures already cached; cultures not
-			// yet loaded keep the key.
+			// Removal covers the reference section, the default culture and cultures already
+			// cached; other cultures not yet loaded keep the key.
 			_ReferenceSection.Keys.Remove(key);
+			LoadSection(ResourceManager.DefaultCultureName);
 			foreach (SectionInfo info in _Sections.Values)
 			{
 				info.Keys.Remove(key);
@@ -188,12 +190,12 @@ namespace TelneLio.Localization.WinControls
 		}
 
 		/// <summary>
-		/// Order: modified cultures are written first, then every queued deletion across all
+		/// Order: modified cultures are written first unless this section was deleted, then every queued deletion across all
 		/// instances is sent, then children are saved unless this section was deleted.
 		/// </summary>
 		public void SaveSections(string assemblyName)
 		{
-			if (_KeysModified)
+			if (_KeysModified && !_Deleted)
 			{
 				foreach (SectionInfo info in _Sections.Values)
 				{
