@@ -99,7 +99,7 @@ namespace TelneLio.Localization.WinControls
 			else
 			{
 				ILocalizationContainer container = GetParentLocalizationContainer(control);
-				if (container == null) return true;
+				if (container == null || container.LocalizationProvider == null) return true;
 				else if (section != container.LocalizationProvider.Section) return true;
 				else return false;
 			}
