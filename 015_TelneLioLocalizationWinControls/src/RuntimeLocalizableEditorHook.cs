@@ -82,13 +82,14 @@ namespace TelneLio.Localization.WinControls
         }
 
         /// <summary>
-        /// Only the dictionary entry is removed; the three provider event handlers stay attached,
-        /// so the provider keeps this hook alive and it keeps refreshing an editor that may already
-        /// be disposed.
+        /// Removes the dictionary entry and detaches the three provider event handlers.
         /// </summary>
         public void Unhook()
         {
             _LocalizableControls.Remove(_RuntimeLocalizableControl);
+            _RuntimeLocalizableControl.LocalizationProvider.LocalizationEditCultureChanged -= new EventHandler(HandleEditCultureChanged);
+            _RuntimeLocalizableControl.LocalizationProvider.LocalizationKeyChanged -= new EventHandler<LocalizationKeyEventArgs>(HandleLocalizationKeyChanged);
+            _RuntimeLocalizableControl.LocalizationProvider.LocalizationReferenceCultureChanged -= new EventHandler(HandleReferenceCultureChanged);
         }
 
         private void HandleReferenceCultureChanged(object sender, EventArgs e)
