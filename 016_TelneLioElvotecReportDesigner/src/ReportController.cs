@@ -224,7 +224,7 @@ namespace TelneLio.Elvotec.ReportDesigner
             if (report.ReportDefinition.IsNull() && report.ReportNumber != report.ActualReportNumber)
             {
                 var parentReport = WsHelper.GetReports(report.StoreId, true, report.ActualReportNumber, report.SubReportNumber);
-                if (parentReport != null)
+                if (parentReport != null && parentReport.Length > 0)
                     report.ReportDefinition = parentReport[0].ReportDefinition;
             }
 
