@@ -62,9 +62,9 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 				+ " "  + ReportNumber.ToString();
 			
 			lblReportTitle.Text = ReportTitle;
-			if (!string.IsNullOrEmpty(ReportSubTitle))
+			if (!string.IsNullOrEmpty(ReportSubTitle) && lblReportSubTitle == null)
 			{
-				var lblReportSubTitle = new XRLabel();
+				lblReportSubTitle = new XRLabel();
 				// The subtitle takes the filter row's place, from the caption's left edge to the
 				// value's right and bottom edges. With the designer values that is X 0, Y 34,
 				// width 92 + 514.58 = 606.58 and height 17.
@@ -293,6 +293,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 		protected XRLine lineFooter;
 		protected XRLine lineHeader;
 		protected XRPageInfo lblPageInfoFooter;
+		private XRLabel lblReportSubTitle;
 
 		#endregion
 	}

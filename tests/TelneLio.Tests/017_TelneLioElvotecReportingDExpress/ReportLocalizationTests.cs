@@ -66,6 +66,24 @@ namespace TelneLio.Tests.Reporting
 		}
 
 		[Fact]
+		public void SubtitleIsAddedOnceWhenTheDocumentIsCreatedAgain()
+		{
+			var report = (ReportTemplate)ReportFactory.Instance.CreateReport(new ReportDetails { ReportNumber = 42 });
+			report.ReportSubTitle = "Winkel 3";
+			report.ReportFilters = "Leverancier 7";
+			XRControl pageHeader = Find(report, "PageHeader");
+
+			report.CreateDocument();
+			int controls = pageHeader.Controls.Count;
+			float height = pageHeader.HeightF, filtersTop = Find(report, "lblReportFilters").TopF;
+			report.CreateDocument();
+
+			Assert.Equal(controls, pageHeader.Controls.Count);
+			Assert.Equal(height, pageHeader.HeightF);
+			Assert.Equal(filtersTop, Find(report, "lblReportFilters").TopF);
+		}
+
+		[Fact]
 		public void TranslateEnumGivesTheLocalizedNameOfTheRowsValue()
 		{
 			WriteLanguageFile("<MixedMatchType><Item name=\"" + MixedMatchTypeMember + "\">Stuks</Item></MixedMatchType>");
