@@ -49,6 +49,8 @@ namespace TelneLio.Elvotec.Reporting.DExpress {
             // ([BrandCode])" template would still print, with empty parentheses.
             if (String.IsNullOrEmpty(this.GetCurrentColumnValue<string>("BrandCode")))
                 this.celDataDetailSupplier.Text = "";
+            else
+                this.celDataDetailSupplier.Text = "[BrandDescription] ([BrandCode])";
         }
         #endregion
 
