@@ -581,7 +581,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             this.GroupFooter1.HeightF = 74.41667F;
             this.GroupFooter1.KeepTogether = true;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = PageBreak.AfterBandExceptLastEntry;
             // 
             // xrLabel2
             // 
