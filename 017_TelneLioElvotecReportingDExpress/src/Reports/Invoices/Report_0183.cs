@@ -243,7 +243,7 @@ public class Report_0183 : ReportTemplateLandscape
 		((DevExpress.XtraReports.UI.XRControl)xrTableCell17).StylePriority.UseFont = false;
 		((DevExpress.XtraReports.UI.XRControl)xrTableCell17).StylePriority.UseTextAlignment = false;
 		xrSummary1.FormatString = "{0:n}";
-		xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+		xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 		((DevExpress.XtraReports.UI.XRLabel)xrTableCell17).Summary = xrSummary1;
 		((DevExpress.XtraReports.UI.XRControl)xrTableCell17).TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 		xrTableCell17.Weight = 0.3886545927831525;
