@@ -235,7 +235,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             // xrTableCell3
             // 
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Text = "CustomerName ([CustomerNumber])";
+            this.xrTableCell3.Text = "[CustomerName] ([CustomerNumber])";
             this.xrTableCell3.Weight = 2.466960341667814D;
             // 
             // xrTableRow3
