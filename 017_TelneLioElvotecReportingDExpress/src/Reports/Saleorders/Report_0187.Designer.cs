@@ -166,7 +166,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports.Saleorders
             GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("ReservationNumber", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending), new DevExpress.XtraReports.UI.GroupField("Level1Code", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending) });
             GroupHeader1.HeightF = 147.9167F;
             GroupHeader1.Name = "GroupHeader1";
-            GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBand;
             GroupHeader1.RepeatEveryPage = true;
             // 
             // localizedTable2
