@@ -65,6 +65,7 @@ namespace TelneLio.Sdk.Barcodes
                             case 0:
                             case 1:
                             case 4:
+                            case 5:
                             case 9:
                                 useSetA = true;
                                 break;

@@ -67,6 +67,8 @@ namespace TelneLio.Tests.Sdk
         {
             // Leading 8 selects the sets A B A B B A for digits 2 to 7; the check digit is recomputed.
             Assert.Equal("8HLCNOF*ghijag+", TelneLio.Sdk.Barcodes.Stream.GetEan13Stream(8712345678900));
+            // Leading 5 selects A B B A A B.
+            Assert.Equal("5ALMDEP*ghijaa+", TelneLio.Sdk.Barcodes.Stream.GetEan13Stream(5012345678900));
             Assert.Equal("", TelneLio.Sdk.Barcodes.Stream.GetEan13Stream(12345));
         }
 
