@@ -9,12 +9,11 @@ namespace TelneLio.Sdk
     public class ConfigurationSectionManager
     {
         /// <summary>
-        /// This overload passes an empty group name, so the section is added inside a group named
-        /// "" and not at the root.
+        /// This overload adds the section at the root, without encryption.
         /// </summary>
         public static bool AddSection(System.Configuration.Configuration configuration, string sectionName, ConfigurationSection configurationSection)
         {
-            return AddSection(configuration, "", sectionName, configurationSection);
+            return AddSection(configuration, sectionName, configurationSection, false);
         }
 
         /// <summary>
