@@ -39,7 +39,7 @@ namespace TelneLio.Sdk.Extensions
             List<byte> list = new List<byte>();
             list.AddRange(value.Substring(0, startIndex));
             list.AddRange(replaceWith);
-            list.AddRange(value.Substring(startIndex + replaceNumberOfBytes));
+            list.AddRange(value.Substring(startIndex + replaceNumberOfBytes, value.Length - (startIndex + replaceNumberOfBytes)));
             return list.ToArray();
         }
 
