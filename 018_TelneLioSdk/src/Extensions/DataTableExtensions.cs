@@ -26,7 +26,7 @@ namespace TelneLio.Sdk.Extensions
                     fileContent.Append(col.ToString() + delimiter);
                 }
                 // Turns the trailing delimiter into the line break.
-                fileContent.Replace(delimiter, System.Environment.NewLine, fileContent.Length - 1, 1);
+                fileContent.Replace(delimiter, System.Environment.NewLine, fileContent.Length - delimiter.Length, delimiter.Length);
             }
 
             foreach (DataRow dr in dataTable.Rows)
@@ -37,7 +37,7 @@ namespace TelneLio.Sdk.Extensions
                     // are.
                     fileContent.Append(GetFieldText(column.ToString(), delimiter) + delimiter);
                 }
-                fileContent.Replace(delimiter, System.Environment.NewLine, fileContent.Length - 1, 1);
+                fileContent.Replace(delimiter, System.Environment.NewLine, fileContent.Length - delimiter.Length, delimiter.Length);
             }
 
             File.WriteAllText(filePath, fileContent.ToString());
