@@ -54,11 +54,13 @@ namespace TelneLio.Sdk.Extensions
         /// <returns>The first date of the week that the date falls into</returns>
         public static DateTime GetFirstDateOfWeek(this DateTime date, CalendarWeekRule calendarWeekRule, DayOfWeek firstDayOfWeek)
         {
-            // The week number and the year are taken separately. For example, a date of 31
-            // December can fall in week 1 of the next year, yet it is paired here with the old
-            // year.
+            // The week number and the year are taken separately. For example, 1 January can fall
+            // in week 52 or 53 of the year before, so the year is moved back to match the week.
+            // A late-December date never gets week 1 here: its week 53, counted from its own
+            // year, gives the same dates.
             int weekOfYear = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(date, calendarWeekRule, firstDayOfWeek);
-            int year = CultureInfo.CurrentCulture.Calendar.GetYear(date);
+            int month = CultureInfo.CurrentCulture.Calendar.GetMonth(date);
+            int year = CultureInfo.CurrentCulture.Calendar.GetYear(date) - (weekOfYear >= 52 && month == 1 ? 1 : 0);
             return WeekCalculations.GetFirstDateOfWeek(year, weekOfYear);
         }
 
@@ -82,7 +84,8 @@ namespace TelneLio.Sdk.Extensions
         public static DateTime GetLastDateOfWeek(this DateTime date, CalendarWeekRule calendarWeekRule, DayOfWeek firstDayOfWeek)
         {
             int weekOfYear = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(date, calendarWeekRule, firstDayOfWeek);
-            int year = CultureInfo.CurrentCulture.Calendar.GetYear(date);
+            int month = CultureInfo.CurrentCulture.Calendar.GetMonth(date);
+            int year = CultureInfo.CurrentCulture.Calendar.GetYear(date) - (weekOfYear >= 52 && month == 1 ? 1 : 0);
             return WeekCalculations.GetLastDateOfWeek(year, weekOfYear);
         }
 

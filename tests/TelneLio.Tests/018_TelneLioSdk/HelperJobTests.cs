@@ -71,6 +71,7 @@ namespace TelneLio.Tests.Sdk
             Assert.Equal(new DateTime(2020, 12, 28), WeekCalculations.GetFirstDateOfWeek(2020, 53));
             Assert.Equal(new DateTime(2021, 1, 4), new DateTime(2021, 1, 6).GetFirstDateOfWeek());
             Assert.Equal(new DateTime(2021, 1, 10), new DateTime(2021, 1, 6).GetLastDateOfWeek());
+            Assert.Equal(new DateTime(2020, 12, 28), sunday.GetFirstDateOfWeek());
             Assert.Equal(new DateTime(2021, 12, 31), sunday.GetLastDateOfYear());
             Assert.Equal(3, sunday.Range(sunday.AddDays(2)).Count());
 
