@@ -968,7 +968,7 @@ namespace TelneLio.Sdk
 
 				fileName = TelneLioString.Left(namePrefix + randomText, (fileNameLength + namePrefix.Length))
 
-					+ "." + extension;
+					+ loopNumber + "." + extension;
 
 			}
 
