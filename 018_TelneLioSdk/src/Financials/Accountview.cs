@@ -27,8 +27,8 @@ namespace TelneLio.Sdk.Financials {
 
 			int regelteller = 0;
 			foreach (KopRegelInfo kopRegel in regels) {
-				// regelteller is reset to 0 after every header line, so every header line gets
-				// number 0.
+				// regelteller runs on over all header and detail lines, so every line gets its
+				// own number.
 				akDebet += regelteller.ToString() + ",";			//Transactienummer moet uniek zijn per bestand
 				akDebet += "\"" + kopRegel.Dagboek + "\",";		//Dagboeknummer
 				akDebet += kopRegel.Periode.ToString() + ",";	//Periodenummer
@@ -44,11 +44,11 @@ namespace TelneLio.Sdk.Financials {
 				akDebet += "\"" + kopRegel.FaktuurReferentie + "\",";	//Faktuurnummer
 				akDebet += "\"" + kopRegel.CodeBetaalwijze + "\"";	//Codebetaalwijze ISO-20022
 				akDebet += Environment.NewLine;
-				regelteller = 0;
+				regelteller++;
 
 				if (kopRegel.DetailRegels != null) {
-					// Detail numbering restarts at 1 for every header line.
-					int detailregelteller = 1;
+					// Detail numbering continues from the header line.
+					int detailregelteller = regelteller;
 					foreach (DetailRegelInfo detailRegel in kopRegel.DetailRegels) {
 						akDebet += detailregelteller.ToString() + ",";			//Transactienummer moet uniek zijn per bestand
 						akDebet += "\"" + kopRegel.Dagboek + "\",";		//Dagboeknummer
@@ -68,6 +68,7 @@ namespace TelneLio.Sdk.Financials {
 
 						detailregelteller++;
 					}
+					regelteller = detailregelteller;
 				}
 			}
 

@@ -130,6 +130,20 @@ namespace TelneLio.Tests.Sdk
         }
 
         [Fact]
+        public void AccountviewJournalNumbersEveryLineOnceAcrossHeaders()
+        {
+            var regels = new List<Accountview.KopRegelInfo>();
+            foreach (string boekstuk in new[] { "17", "18" })
+            {
+                var kop = new Accountview.KopRegelInfo { Dagboek = "VK", Periode = 3, Boekstuk = boekstuk, FaktuurDatum = Day, FaktuurVervalDatum = Day, KredietBeperkingVervalDatum = Day };
+                kop.DetailRegels = new List<Accountview.DetailRegelInfo> { new Accountview.DetailRegelInfo { Grootboek = 8000, MutatieDatum = Day } };
+                regels.Add(kop);
+            }
+            string[] lines = new Accountview().ExportJournal(regels).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[] { "0", "1", "2", "3" }, Array.ConvertAll(lines, line => line.Split(',')[0]));
+        }
+
+        [Fact]
         public void IbanAndElevenProofValidateAccountNumbers()
         {
             Assert.True(Calculations.ValidateIBAN("NL91ABNA0417164300"));
