@@ -14,8 +14,9 @@ namespace TelneLio.Sdk.Financials
         public static bool ValidateIBAN(string ibanValue)
         {
 
-            // The pattern only checks the first character. A null input throws here.
-            if (Regex.IsMatch(ibanValue, "^[A-Z0-9]"))
+            // The pattern allows only upper-case letters, digits and spaces, with at least four
+            // non-space characters. A null input throws here.
+            if (Regex.IsMatch(ibanValue, "^ *(?:[A-Z0-9] *){4,}$"))
             {
 
                 ibanValue = ibanValue.Replace(" ", string.Empty);
@@ -72,7 +73,7 @@ namespace TelneLio.Sdk.Financials
         {
 
             // Maak eerst de spaties en de punten uit de rekeninginformatie
-            bankAccountNumber = bankAccountNumber.Trim().Replace(".", "");
+            bankAccountNumber = bankAccountNumber.Trim().Replace(".", "").Replace(" ", "");
 
             // Left-pad met nullen tot 10 cijfers
             bankAccountNumber = TelneLioString.PadLeft(bankAccountNumber, "0", 10);
