@@ -328,7 +328,7 @@ namespace TelneLio.Sdk.Financials
             // digits comes back longer than ten characters.
             _totaalAantalRecords = totalAccountNumbers.ToString("0000000000");
             if (_totaalAantalRecords.Length > 10)
-                _totaalAantalRecords = TelneLioString.SubString(_totaalAantalRecords, _totaalAantalRecords.Length - 10 - 1);
+                _totaalAantalRecords = TelneLioString.SubString(_totaalAantalRecords, _totaalAantalRecords.Length - 10);
 
             regels += "9990";
             regels += Convert.ToString("A");

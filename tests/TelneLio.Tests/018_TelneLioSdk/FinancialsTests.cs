@@ -47,6 +47,28 @@ namespace TelneLio.Tests.Sdk
         }
 
         [Fact]
+        public void ClieOp03BatchTrailerKeepsTheLastTenDigitsOfTheAccountTotal()
+        {
+            var batch = new DirectDebitBatchInfo
+            {
+                TransactionGroup = TransactionGroup.DirectDebits10,
+                AccountNumberOrderingParty = 123456789,
+                NameCode = NameCode.NotApplicable,
+                DesiredProcessingDate = Day,
+                NameOrderingParty = "Winkel BV",
+                DirectDebitRecords = new[]
+                {
+                    new DirectDebitInfo { TransactionType = TransactionType.UncheckedDirectDebit1002, Amount = 1m, AccountNumberPayer = 9876543210, AccountNumberBeneficiary = 987654321 },
+                    new DirectDebitInfo { TransactionType = TransactionType.UncheckedDirectDebit1002, Amount = 1m, AccountNumberPayer = 1234567890, AccountNumberBeneficiary = 987654321 }
+                }
+            };
+            string text = ClieOp03.GetClieOp03Text(new FileInfo { SenderIdentification = "TLIO1", MonthlySequenceNumberPerDay = 1 }, new[] { batch }, true, true);
+
+            string trailer = Array.Find(text.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries), line => line.StartsWith("9990"));
+            Assert.Equal("9990A000000000000000200" + "1111111100" + "0000002" + new string(' ', 10), trailer);
+        }
+
+        [Fact]
         public void ExactOnlineJournalHasOneLinePerDetail()
         {
             var kop = new Exact.KopRegelInfo { Boekstuk = "2024001", Dagboek = "70", Boekjaar = 2024, Periode = 3 };
