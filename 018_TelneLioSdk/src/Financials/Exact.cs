@@ -104,7 +104,7 @@ namespace TelneLio.Sdk.Financials
             if (includeHeader)
             {
                 // Schrijf header weg
-                outputString += "Dagboek,Boekjaar,Periode,Datum,Bedrag,BTW code,BTW bedrag,Relatie,Grootboek,Omschrijving,Kostenplaats" + System.Environment.NewLine;
+                outputString += "Regel,Boekstuknummer,Dagboek,Boekjaar,Periode,Datum,Bedrag,BTW code,BTW bedrag,Relatie,Grootboek,Omschrijving,Kostenplaats" + System.Environment.NewLine;
             }
 
             if (regels == null)
@@ -290,8 +290,7 @@ namespace TelneLio.Sdk.Financials
                 outputString += kopRegel.Bedrag.ToString("0.00", new CultureInfo("en-US")) + ",";
                 outputString += "\"" + (kopRegel.Journaliseren ? "J" : "N") + "\",";
                 outputString += "\"" + kopRegel.Valuta + "\",";
-                // Header lines write the exchange rate with six decimals, while detail lines use
-                // two.
+                // Header and detail lines both write the exchange rate with six decimals.
                 outputString += kopRegel.Wisselkoers.ToString("0.000000", new CultureInfo("en-US")) + ",";
                 outputString += "\"" + (kopRegel.Kredietbeperking ? "J" : "N") + "\",";
                 outputString += kopRegel.BedragKredietbeperking.ToString("0.00", new CultureInfo("en-US")) + ",";
@@ -353,7 +352,7 @@ namespace TelneLio.Sdk.Financials
                         outputString += detailRegel.Bedrag.ToString("0.00", new CultureInfo("en-US")) + ",";
                         outputString += "\"" + (kopRegel.Journaliseren ? "J" : "N") + "\",";
                         outputString += "\"" + kopRegel.Valuta + "\",";
-                        outputString += kopRegel.Wisselkoers.ToString("0.00", new CultureInfo("en-US")) + ",";
+                        outputString += kopRegel.Wisselkoers.ToString("0.000000", new CultureInfo("en-US")) + ",";
                         outputString += "\"" + (kopRegel.Kredietbeperking ? "J" : "N") + "\",";
                         outputString += kopRegel.BedragKredietbeperking.ToString("0.00", new CultureInfo("en-US")) + ",";
                         outputString += "\"\",";

@@ -86,6 +86,20 @@ namespace TelneLio.Tests.Sdk
         }
 
         [Fact]
+        public void ExactExportsLabelEveryColumnAndKeepTheExchangeRate()
+        {
+            var kop = new Exact.KopRegelInfo { Boekstuk = "2024001", Dagboek = "70", Boekjaar = 2024, Periode = 3, DagboekType = Exact.DagboekType.Verkoop, Valuta = "USD", Wisselkoers = 0.912345m, Omschrijving = "Factuur" };
+            kop.DetailRegels = new List<Exact.DetailRegelInfo> { new Exact.DetailRegelInfo { DueDate = Day, Bedrag = 100m, Grootboek = 8000, Omschrijving = "Omzet" } };
+            var regels = new List<Exact.KopRegelInfo> { kop };
+
+            string[] excel = new Exact().ExportOnlineExcelCashDeclarationJournal(regels, true).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(excel[1].Split(',').Length, excel[0].Split(',').Length);
+
+            string[] fmuta = new Exact().ExportFMutaJournal(regels, Exact.FmutaFormat.Exact).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Contains(",\"USD\",0.912345,", fmuta[1]);
+        }
+
+        [Fact]
         public void KingJournalIsXmlWithDebtorAndDetailLines()
         {
             var kop = new King.KopRegelInfo { DagboekCode = "VK", BoekstukDatum = Day, DebiteurCode = "1300", Bedrag = 60.5m, Omschrijving = "Factuur 17", FaktuurNummer = "17", FaktuurDatum = Day, Vervaldatum = Day.AddDays(14) };
