@@ -17,8 +17,8 @@ namespace TelneLio.Sdk.Financials {
 		}
 
 		/// <summary>
-		/// Every header ends up inside a single JOURNAALPOST element, so its fields and
-		/// JOURNAALREGELS repeat as siblings within it.
+		/// Every header is written as its own JOURNAALPOST element, holding its fields and
+		/// JOURNAALREGELS.
 		/// </summary>
 		public string ExportJournal(string journalDescription, List<KopRegelInfo> regels) {
 			string akDebet = "";
@@ -33,16 +33,16 @@ namespace TelneLio.Sdk.Financials {
 			akDebet += "<BG_OMSCHRIJVING>" + journalDescription + "</BG_OMSCHRIJVING>" + Environment.NewLine;
 			akDebet += "<BG_DEFINITIEF>false</BG_DEFINITIEF>" + Environment.NewLine;
 			akDebet += "<JOURNAALPOSTEN>" + Environment.NewLine;
-			akDebet += "<JOURNAALPOST>" + Environment.NewLine;
 
 			foreach (KopRegelInfo kopRegel in regels) {
+				akDebet += "<JOURNAALPOST>" + Environment.NewLine;
 				// Line numbers restart at 1 for each header, and the debtor line takes number 1
 				// when present.
 				int detailregelteller = 1;
 				akDebet += "<JP_DAGBOEKCODE>" + kopRegel.DagboekCode + "</JP_DAGBOEKCODE>" + Environment.NewLine;
 				akDebet += "<JP_BOEKDATUM>" + KingDatum(kopRegel.BoekstukDatum) + "</JP_BOEKDATUM>" + Environment.NewLine;
 				akDebet += "<JP_STUKNUMMER></JP_STUKNUMMER>" + Environment.NewLine;
-				akDebet += "<JP_OMSCHRIJVING>" + kopRegel.Omschrijving + "</JP_OMSCHRIJVING>" + Environment.NewLine;
+				akDebet += "<JP_OMSCHRIJVING>" + HtmlEncoding.Encode(kopRegel.Omschrijving ?? "") + "</JP_OMSCHRIJVING>" + Environment.NewLine;
 				akDebet += "<JOURNAALREGELS>" + Environment.NewLine;
 
 
@@ -72,9 +72,9 @@ namespace TelneLio.Sdk.Financials {
 				}
 
 				akDebet += "</JOURNAALREGELS>" + Environment.NewLine;
+				akDebet += "</JOURNAALPOST>" + Environment.NewLine;
 			}
 
-			akDebet += "</JOURNAALPOST>" + Environment.NewLine;
 			akDebet += "</JOURNAALPOSTEN>" + Environment.NewLine;
 			akDebet += "</BOEKINGSGANG>" + Environment.NewLine;
 			akDebet += "</BOEKINGSGANGEN>" + Environment.NewLine;
@@ -97,7 +97,7 @@ namespace TelneLio.Sdk.Financials {
 			akDebet += "<JR_OMSCHRIJVING>" + HtmlEncoding.Encode(detailRegel.Omschrijving) + "</JR_OMSCHRIJVING>" + Environment.NewLine;
 
 			if (kopRegel != null) {
-				akDebet += "<JR_FACTUURNUMMER>" + kopRegel.FaktuurNummer + "</JR_FACTUURNUMMER>" + Environment.NewLine;
+				akDebet += "<JR_FACTUURNUMMER>" + HtmlEncoding.Encode(kopRegel.FaktuurNummer ?? "") + "</JR_FACTUURNUMMER>" + Environment.NewLine;
 				akDebet += "<JR_FACTUURDATUM>" + KingDatum(kopRegel.FaktuurDatum) + "</JR_FACTUURDATUM>" + Environment.NewLine;
 				akDebet += "<JR_VERVALDATUM>" + KingDatum(kopRegel.Vervaldatum) + "</JR_VERVALDATUM>" + Environment.NewLine;
 				akDebet += "<JR_BETALINGSKENMERK></JR_BETALINGSKENMERK>" + Environment.NewLine;

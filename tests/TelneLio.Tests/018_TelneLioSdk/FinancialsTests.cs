@@ -118,6 +118,19 @@ namespace TelneLio.Tests.Sdk
         }
 
         [Fact]
+        public void KingJournalWritesEachHeaderAsItsOwnPost()
+        {
+            var huur = new King.KopRegelInfo { DagboekCode = "VK", BoekstukDatum = Day, DebiteurCode = "1300", Bedrag = 60.5m, Omschrijving = "Huur & service", FaktuurNummer = "17", FaktuurDatum = Day, Vervaldatum = Day };
+            var factuur = new King.KopRegelInfo { DagboekCode = "VK", BoekstukDatum = Day, DebiteurCode = "1301", Bedrag = 12m, Omschrijving = "Factuur 18", FaktuurNummer = "18", FaktuurDatum = Day, Vervaldatum = Day };
+            var document = System.Xml.Linq.XDocument.Parse(new King().ExportJournal("Verkoop maart", new List<King.KopRegelInfo> { huur, factuur }));
+
+            var posten = new List<System.Xml.Linq.XElement>(document.Descendants("JOURNAALPOST"));
+            Assert.Equal(2, posten.Count);
+            Assert.Equal("Huur & service", posten[0].Element("JP_OMSCHRIJVING").Value);
+            Assert.Equal("1301", posten[1].Element("JOURNAALREGELS").Element("JOURNAALREGEL").Element("JR_REKENINGNUMMER").Value);
+        }
+
+        [Fact]
         public void MultiversJournalsUseSemicolonsAndDutchAmounts()
         {
             var factuur = new Multivers.FactuurKopRegelInfo { Debiteur = "D1", FaktuurReferentie = "F17", FaktuurDatum = Day, DagboekCode = "VK", Periode = 3, Bedrag = 12.5m, RecordSoort = "K" };
