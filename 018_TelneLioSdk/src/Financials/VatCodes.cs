@@ -87,6 +87,7 @@ namespace TelneLio.Sdk.Financials {
 			// A 9-digit number gets a leading zero back so it has 10 digits.
 			string completeVatCode = (vatCode.Length == 9) ? "0" + vatCode : vatCode;		//Numbers that start with a 0 are not (By Excel) recognized, so they can be removed by Excel. This function fixes that.
 			if (completeVatCode[0] != '0') return false;
+			if (completeVatCode.Length < 10) return false;
 
 			for (int i = 0; i < vatCode.Length; i++) {
 				if (!char.IsNumber(vatCode[i])) return false;
