@@ -107,9 +107,9 @@ namespace TelneLio.Sdk.Ftp {
 					_Ftp.CurrentDirectory = baseFolder;
 				}
 
-				// Path.Combine gets a single argument here, so base and sub folder are simply
-				// joined; baseFolder must already end with a separator.
-				string uploadFolder = System.IO.Path.Combine(baseFolder + subFolder);
+				// Path.Combine gets a single argument here; base and sub folder are joined with
+				// AddBackslash, as in ReadDirectory.
+				string uploadFolder = System.IO.Path.Combine(baseFolder.AddBackslash() + subFolder);
 				if (!_Ftp.DirectoryExists(uploadFolder)) {
 					bool folderCreated = false;
 					if (createFolderIfNotExists) {
@@ -142,7 +142,7 @@ namespace TelneLio.Sdk.Ftp {
 					_Ftp.CurrentDirectory = baseFolder;
 				}
 
-				// This joins with AddBackslash, while SendFile joins with plain concatenation.
+				// This joins with AddBackslash, as SendFile does.
 				string completeFolder = baseFolder.AddBackslash() + subFolder;
 				List<GenericHelper.FtpFolderInfo> result = new List<GenericHelper.FtpFolderInfo>();
 
@@ -157,9 +157,9 @@ namespace TelneLio.Sdk.Ftp {
 				foreach (KellermanSoftware.NetFtpLibrary.FTPFileInfo item in lResult) {
 					if (!(item.IsDirectory)) continue;
 
-					// Each entry records the folder that was listed, not the name of the
-					// subdirectory found.
-					result.Add(new GenericHelper.FtpFolderInfo { Folder = completeFolder });
+					// Each entry records the name of the subdirectory found, as in
+					// SftpTransferController.
+					result.Add(new GenericHelper.FtpFolderInfo { Folder = item.FileName });
 				}
 
 				return result;
@@ -229,11 +229,11 @@ namespace TelneLio.Sdk.Ftp {
 
 
 		/// <summary>
-		/// Only fileName is passed on; folder is not used, so the name is resolved against the
+		/// The file name is joined to folder; an empty folder resolves the name against the
 		/// current directory.
 		/// </summary>
 		public bool DeleteFile(string folder, string fileName) {
-			return _Ftp.DeleteFile(fileName);
+			return _Ftp.DeleteFile(string.IsNullOrEmpty(folder) ? fileName : folder.AddBackslash() + fileName);
 		}
 
 
