@@ -81,9 +81,9 @@ namespace TelneLio.Sdk.Ftp
             else
                 _Ftp.CurrentDirectory = baseFolder;
 
-            // With one argument, Path.Combine returns the concatenation unchanged, so subFolder
-            // must carry its own leading separator.
-            var folder = Path.Combine(baseFolder + subFolder);
+            // With one argument, Path.Combine returns the concatenation unchanged; base and sub
+            // folder are joined with AddBackslash, as in ReadDirectory.
+            var folder = Path.Combine(TelneLioString.AddBackslash(baseFolder) + subFolder);
 
             if (!_Ftp.DirectoryExists(folder))
             {
@@ -200,7 +200,8 @@ namespace TelneLio.Sdk.Ftp
 
         public bool DeleteFile(string folder, string fileName)
         {
-            return _Ftp.DeleteFile(fileName);
+            var fileNameEx = string.IsNullOrEmpty(folder) ? fileName : TelneLioString.AddBackslash(folder) + fileName;
+            return _Ftp.DeleteFile(fileNameEx);
         }
 
         public bool DeleteFolder(string folder)
