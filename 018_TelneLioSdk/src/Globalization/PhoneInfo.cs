@@ -141,8 +141,8 @@ namespace TelneLio.Sdk.Globalization
         }
 
         /// <summary>
-        /// Lookup by the first argument of the constructor, matched exactly, so a key stored with a
-        /// trailing space, such as "LT ", is only found with that space. The tables are built on
+        /// Lookup by the first argument of the constructor, matched exactly, so case and spacing
+        /// must agree with the stored key. The tables are built on
         /// the first call to either overload.
         /// </summary>
         public static PhoneInfo GetPhoneInfo(string isoCountryCode)
@@ -315,8 +315,8 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("KZ", 7, 8, -1));
             options.Add(new PhoneInfo("KE", 254, 0, -1));
             options.Add(new PhoneInfo("KI", 686, 0, -1));
-            options.Add(new PhoneInfo("KR", 850, 0, -1));
-            options.Add(new PhoneInfo("KP", 82, 0, -1, null, new short[] { 0, 82 }, null));
+            options.Add(new PhoneInfo("KP", 850, 0, -1));
+            options.Add(new PhoneInfo("KR", 82, 0, -1, null, new short[] { 0, 82 }, null));
             options.Add(new PhoneInfo("KW", 965, 0, -1));
             options.Add(new PhoneInfo("KG", 996, 0, -1));
             options.Add(new PhoneInfo("LA", 856, 0, -1));
@@ -326,7 +326,7 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("LR", 231, 22, -1));
             options.Add(new PhoneInfo("LY", 218, 0, -1));
             options.Add(new PhoneInfo("LI", 423, -1, -1));
-            options.Add(new PhoneInfo("LT ", 370, 8, -1));
+            options.Add(new PhoneInfo("LT", 370, 8, -1));
             options.Add(new PhoneInfo("LU", 352, -1, -1));
             options.Add(new PhoneInfo("MO", 853, 0, -1));
             options.Add(new PhoneInfo("MK", 389, 0, -1));
@@ -366,7 +366,7 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("NU", 683, 0, -1));
             options.Add(new PhoneInfo("NF", 672, -1, -1));
             options.Add(new PhoneInfo("MP", 1, 1, 670));
-            options.Add(new PhoneInfo("NO ", 47, -1, -1));
+            options.Add(new PhoneInfo("NO", 47, -1, -1));
             options.Add(new PhoneInfo("OM", 968, 0, -1));
             options.Add(new PhoneInfo("PK", 92, 0, -1));
             options.Add(new PhoneInfo("PW", 680, -1, -1));
@@ -393,7 +393,7 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("SM", 378, 0, -1));
             options.Add(new PhoneInfo("ST", 239, 0, -1));
             options.Add(new PhoneInfo("SA", 966, 0, -1));
-            options.Add(new PhoneInfo("SN ", 221, 0, -1));
+            options.Add(new PhoneInfo("SN", 221, 0, -1));
             options.Add(new PhoneInfo("RS", 381, 0, -1));
             options.Add(new PhoneInfo("SC", 248, 0, -1));
             options.Add(new PhoneInfo("SL", 232, 0, -1));
@@ -435,7 +435,7 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("UZ", 998, 8, -1));
             options.Add(new PhoneInfo("VU", 678, -1, -1));
             // Calling code 39 also appears on an earlier entry, so under the dedupe rule below
-            // this entry is never added to either table.
+            // this entry is only added to the ISO table.
             options.Add(new PhoneInfo("VA", 39, -1, -1, new short[] { 39, 379 }, null, null));
             options.Add(new PhoneInfo("VE", 58, 0, -1));
             options.Add(new PhoneInfo("VN", 84, 0, -1));
@@ -444,7 +444,7 @@ namespace TelneLio.Sdk.Globalization
             options.Add(new PhoneInfo("YE", 967, 0, -1));
             options.Add(new PhoneInfo("ZM", 260, 0, -1));
             options.Add(new PhoneInfo("Zanzibar", 255, 0, -1));
-            options.Add(new PhoneInfo("ZW ", 263, 0, -1));
+            options.Add(new PhoneInfo("ZW", 263, 0, -1));
 
             // The ISO table is assigned before it is filled, and GetPhoneInfo(string) only checks
             // that table for null before reading it.
@@ -453,17 +453,13 @@ namespace TelneLio.Sdk.Globalization
             //toss dupes away
             foreach (PhoneInfo pi in options)
             {
-                // An entry is kept only if both its ISO key and its calling code are still unused.
-                // One that loses on calling code is also left out of the ISO table. For example, a
-                // later entry with code 672 cannot be looked up by its name either, and falls back
-                // to the invariant result.
-                if (_PhoneInfoByIsoCode.ContainsKey(pi.IsoCountryCode))
-                    continue;
-                if (_PhoneInfoByCountryCallingCode.ContainsKey(pi.CountryCode))
-                    continue;
-                // Both tables always hold the same set of instances, one per calling code.
-                _PhoneInfoByIsoCode[pi.IsoCountryCode] = pi;
-                _PhoneInfoByCountryCallingCode[pi.CountryCode] = pi;
+                // Each table keeps the first entry seen for its own key. An entry whose calling
+                // code is already taken can still be looked up by its ISO key.
+                if (!_PhoneInfoByIsoCode.ContainsKey(pi.IsoCountryCode))
+                    _PhoneInfoByIsoCode[pi.IsoCountryCode] = pi;
+                // The calling-code table holds one instance per calling code.
+                if (!_PhoneInfoByCountryCallingCode.ContainsKey(pi.CountryCode))
+                    _PhoneInfoByCountryCallingCode[pi.CountryCode] = pi;
             }
         }
 
