@@ -93,9 +93,13 @@ namespace TelneLio.Sdk.Globalization
                     start = 2;
 
                 String ccString = String.Empty;
-                // Takes up to three digits after "00" or "+". It stops early at a zero or at the
-                // kept hyphen, so "+3906…" yields "39".
-                for (Int32 i = start; i < (3 + start) && i < workString.Length; ++i)
+                // A country code set apart from the rest of the input by a separator is taken
+                // whole. Otherwise this takes up to three digits after "00" or "+". It stops early
+                // at a zero or at the kept hyphen, so "+3906…" yields "39".
+                Match ccMatch = Regex.Match(input.Trim(), @"^(?:\+|00)(?<cc>\d{1,3})(?!\d)");
+                if (ccMatch.Success)
+                    ccString = ccMatch.Groups["cc"].Value;
+                for (Int32 i = start; !ccMatch.Success && i < (3 + start) && i < workString.Length; ++i)
                 {
                     if (workString[i] == '0' || workString[i] == '-')
                     {
