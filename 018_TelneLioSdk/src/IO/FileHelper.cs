@@ -75,7 +75,7 @@ namespace TelneLio.Sdk.IO
         /// <param name="isDeleteWhenRecycleBinFails"> Warning: Generic permanent delete</param>
         public static void Delete(string sourceFile, bool isDeleteToRecycleBin, bool isDeleteWhenRecycleBinFails)
         {
-            Delete(new string[] { sourceFile }, isDeleteToRecycleBin, true, isDeleteWhenRecycleBinFails);
+            Delete(new string[] { sourceFile }, isDeleteToRecycleBin, isDeleteWhenRecycleBinFails, false);
         }
 
         /// <summary>
