@@ -17,6 +17,9 @@ namespace TelneLio.Sdk.IO
         public static extern bool SetKeyboardState(byte keys);
 
         [DllImport("user32.dll", CharSet = CharSet.Auto, ExactSpelling = true)]
+        private static extern bool SetKeyboardState(byte[] keys);
+
+        [DllImport("user32.dll", CharSet = CharSet.Auto, ExactSpelling = true)]
         public static extern bool GetKeyboardState(byte keys);
 
         /// <summary>
@@ -28,8 +31,8 @@ namespace TelneLio.Sdk.IO
             byte[] keys = new byte[256];
             if (isSetToOn) keys[(int)Keys.Capital] = 1;
             else keys[(int)Keys.Capital] = 0;
-            // Only the first entry of the array is passed to the native call.
-            SetKeyboardState(keys[0]);
+            // The whole array is passed to the native call.
+            SetKeyboardState(keys);
         }
 
         public static void SetNumLock(bool isSetToOn)
@@ -37,7 +40,7 @@ namespace TelneLio.Sdk.IO
             byte[] keys = new byte[256];
             if (isSetToOn) keys[(int)Keys.NumLock] = 1;
             else keys[(int)Keys.NumLock] = 0;
-            SetKeyboardState(keys[0]);
+            SetKeyboardState(keys);
         }
 
         public static void SetScrollLock(bool isSetToOn)
@@ -45,7 +48,7 @@ namespace TelneLio.Sdk.IO
             byte[] keys = new byte[256];
             if (isSetToOn) keys[(int)Keys.Scroll] = 1;
             else keys[(int)Keys.Scroll] = 0;
-            SetKeyboardState(keys[0]);
+            SetKeyboardState(keys);
         }
          
     }
