@@ -47,6 +47,8 @@ namespace TelneLio.Sdk
                 {
                     // This assumes the two-view layout that SetAlternateViews builds in HTML mode,
                     // with the HTML view at index 1; a plain-only message has just one view here.
+                    if (!IsHasHtmlBody)
+                        return null;
                     string bodyValue = new StreamReader(AlternateViews[1].ContentStream).ReadToEnd();
                     AlternateViews[1].ContentStream.Position = 0;
                     return bodyValue;
@@ -125,9 +127,9 @@ namespace TelneLio.Sdk
             {
                 if (!IsHasHtmlBody)
                 {
-                    // In plain mode each call appends another text/plain view rather than
-                    // replacing the previous one.
+                    // In plain mode each call replaces the previous text/plain view.
                     AlternateView plain = AlternateView.CreateAlternateViewFromString(plainBody, null, "text/plain");
+                    AlternateViews.Clear();
                     AlternateViews.Add(plain);
 
                     IsBodyHtml = false;
@@ -332,7 +334,7 @@ namespace TelneLio.Sdk
             try
             {
                 string hostname = message.From.Address.Substring(message.From.Address.IndexOf('@') + 1);
-                message.Headers.Add("Message-Id", "<" + DateTime.Now.ToString("yyMMdd") + "." + DateTime.Now.ToString("HHmmss") + "@{0}>".FormatWith(hostname));
+                message.Headers["Message-Id"] = "<" + DateTime.Now.ToString("yyMMdd") + "." + DateTime.Now.ToString("HHmmss") + "." + Guid.NewGuid().ToString("N") + "@{0}>".FormatWith(hostname);
                 SmtpClient.Send(message);
             }
             catch (SmtpFailedRecipientsException ex)
