@@ -88,8 +88,14 @@ namespace TelneLio.Sdk.Math
 				case BarcodeType.UPCA:
 					if (isChecksumIncluded)
 						return barcode.PadLeft(12, '0');
-					else
-						return barcode.PadLeft(11, '0');
+					else {
+						string upcaWithoutChecksum = barcode.PadLeft(11, '0');
+						if (isCalculateChecksum) {
+							string checksum = Barcode.CalculateChecksum(upcaWithoutChecksum, BarcodeType.UPCA);
+							upcaWithoutChecksum += checksum;
+						}
+						return upcaWithoutChecksum;
+					}
 				default:
 					// Other types only get a minimum of 4 characters, the same minimum
 					// VerifyBarcode enforces for Code39, Code93 and UnknownType.
@@ -122,7 +128,7 @@ namespace TelneLio.Sdk.Math
 							throw new InvalidBarcodeLengthException();
                         return "";
 					}
-					return CalculateEanChecksum(barcode);
+					return CalculateEanChecksum(barcode, isThrowExceptions);
 				case BarcodeType.Ean13:
 				case BarcodeType.Ean13WithoutChecksum:
 					if (barcode.Trim().Length != 12) {
@@ -130,9 +136,9 @@ namespace TelneLio.Sdk.Math
 							throw new InvalidBarcodeLengthException();
 						return "";
 					}
-					return CalculateEanChecksum(barcode);
+					return CalculateEanChecksum(barcode, isThrowExceptions);
 				case BarcodeType.Ean128:
-					return CalculateModulo10Checksum(barcode, true);
+					return CalculateModulo10Checksum(barcode, isThrowExceptions);
 				case BarcodeType.UPCA:
 					if (barcode.Trim().Length != 11) {
 						if (isThrowExceptions)
@@ -410,8 +416,8 @@ namespace TelneLio.Sdk.Math
 			if (barcodeType != BarcodeType.Ean13 && barcodeType != BarcodeType.Code39 && formatToEan13) {
 				// Code39 is excluded because it is the result for non-numeric input, which
 				// Convert.ToInt64 would reject.
-				barcode = Barcode.FormatBarcode(Convert.ToInt64(barcode), BarcodeType.Ean13);
-				barcodeType = Barcode.DetermineBarcodeType(barcode);
+				string ean13Barcode = Barcode.FormatBarcode(Convert.ToInt64(barcode), BarcodeType.Ean13);
+				barcodeType = Barcode.DetermineBarcodeType(ean13Barcode);
 			}
 
 			//This override is to ensure that we provide a type we can use

@@ -60,6 +60,9 @@ namespace TelneLio.Tests.Sdk
             Assert.Equal(Barcode.BarcodeType.Ean13, Barcode.DetermineBarcodeType("8712345678906"));
             Assert.Equal(Barcode.BarcodeType.Ean8, Barcode.DetermineBarcodeType("12345670"));
             Assert.Equal(Barcode.BarcodeType.Code39, Barcode.DetermineBarcodeType("ABC-123"));
+            Assert.Equal("036000291452", Barcode.FormatBarcode("3600029145", Barcode.BarcodeType.UPCA, false, true));
+            Assert.Equal("", Barcode.CalculateChecksum("87123456789A", Barcode.BarcodeType.Ean13, false));
+            Assert.Equal("", Barcode.CalculateChecksum("LOT42", Barcode.BarcodeType.Ean128, false));
         }
 
         [Fact]
