@@ -50,7 +50,7 @@ namespace TelneLio.Sdk.MelraTra
 
                     // For 31 to 36 the code is two digits, and CodeAttributePosition 4 marks the
                     // fourth character as an extra attribute digit. For example, in "3102000500"
-                    // the attribute is "0" and the value is "000500".
+                    // the attribute is "2" and the value is "000500".
                     _ReservedGs1Identifiers.Add(new ApplicationIdentifierInfo { Code = "31", Type = ApplicationIdentifierType.TradeMeasure, ValueLength = 10, CodeAttributePosition = 4 });
                     _ReservedGs1Identifiers.Add(new ApplicationIdentifierInfo { Code = "32", Type = ApplicationIdentifierType.TradeMeasure, ValueLength = 10, CodeAttributePosition = 4 });
                     _ReservedGs1Identifiers.Add(new ApplicationIdentifierInfo { Code = "33", Type = ApplicationIdentifierType.LogisticMeasure, ValueLength = 10, CodeAttributePosition = 4 });
@@ -221,9 +221,9 @@ namespace TelneLio.Sdk.MelraTra
                         return result;
                     }
 
-                    // Replace removes every occurrence of part, not just the leading one. A later
-                    // element holding the same text loses it as well.
-                    twoDimensionalBarcode = twoDimensionalBarcode.Replace(part, "");
+                    // Only the leading part is removed. A later element holding the same text
+                    // stays as it is.
+                    twoDimensionalBarcode = twoDimensionalBarcode.Substring(part.Length);
                     // A separator after a fixed-length element is allowed but not required, so at
                     // most one is consumed here.
                     if (twoDimensionalBarcode.StartsWith("~"))
@@ -269,7 +269,7 @@ namespace TelneLio.Sdk.MelraTra
                                 debugLog.Add($"Skipped part '{part}' because no mathing AI was found.");
                             }
 
-                            twoDimensionalBarcode = twoDimensionalBarcode.Replace(part, "");
+                            twoDimensionalBarcode = twoDimensionalBarcode.Substring(part.Length);
                             if (twoDimensionalBarcode.StartsWith("~"))
                                 twoDimensionalBarcode = twoDimensionalBarcode.Substring(1);
                             else if (twoDimensionalBarcode.StartsWith("FNC1"))
@@ -424,7 +424,7 @@ namespace TelneLio.Sdk.MelraTra
                     //    Variable length AIs (e.g. 10,15,30,...) 	when used within a concatenated bar code, an FNC1 character must be placed after the AI prefix 
                     //                                              for the variable length AI unit, unless the element string will terminates the bar code.
 
-                    firstChar += applicationIdentifier.Code + (applicationIdentifier.CodeAttributePosition == null ? "" : Convert.ToByte(applicationIdentifier.CodeAttributePosition).ToString()) + value;
+                    firstChar += applicationIdentifier.Code + (applicationIdentifier.CodeAttributePosition == null ? "" : applicationIdentifiersWithValues[applicationIdentifier].CodeAttributeValue) + value;
                 }
                 else
                 {
@@ -486,7 +486,7 @@ namespace TelneLio.Sdk.MelraTra
 
             //Remove the CodeAtribute (31,32,33,34)
             if (codeAttributeValue != null)
-                value = value.Substring(1);
+                value = value.Substring(System.Math.Max(1, (int)aid.CodeAttributePosition - (input.Length - value.Length)));
 
             return new KeyValuePair<ApplicationIdentifierInfo, ApplicationIdentifierValue>(aid, new ApplicationIdentifierValue { Value = value, CodeAttributeValue = codeAttributeValue });
         }

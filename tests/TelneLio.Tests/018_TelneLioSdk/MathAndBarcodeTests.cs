@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Encoding = System.Text.Encoding;
 using TelneLio.Sdk;
 using TelneLio.Sdk.Math;
@@ -115,6 +116,18 @@ namespace TelneLio.Tests.Sdk
 
             values[bestBefore].Value = "2501311";
             Assert.Null(Decoder.Encode("01|15|10", values));
+
+            // A later element may hold the text of an earlier one.
+            decoded.Clear();
+            foreach (var pair in Decoder.Decode("FNC1152501311015250131", identifiers)) decoded[pair.Key.Code] = pair.Value.Value;
+            Assert.Equal("250131", decoded["15"]);
+            Assert.Equal("15250131", decoded["10"]);
+            // A net weight (AI 310n) keeps its six digits and n is its attribute; Encode writes the attribute value.
+            ApplicationIdentifierValue weight = Decoder.Decode("3102000500", identifiers).Values.Single();
+            Assert.Equal("000500", weight.Value);
+            Assert.Equal("2", weight.CodeAttributeValue);
+            var price = new ApplicationIdentifierInfo { Code = "392", VariableLength = true, CodeAttributePosition = 4 };
+            Assert.Equal("FNC139221250", Decoder.Encode("392", new Dictionary<ApplicationIdentifierInfo, ApplicationIdentifierValue> { { price, new ApplicationIdentifierValue { Value = "1250", CodeAttributeValue = "2" } } }));
         }
     }
 }
