@@ -111,7 +111,7 @@ namespace TelneLio.Sdk.Network
 
             try
             {
-                if (Null.IsNull<int>(timeoutSeconds, true))
+                if (!Null.IsNull<int>(timeoutSeconds, true))
                     domainSearcher.ClientTimeout = new System.TimeSpan(0, 0, timeoutSeconds);
             }
             catch (System.Exception ex)
