@@ -48,11 +48,12 @@ namespace TelneLio.Sdk.Network
                     // Error statuses make GetResponse throw a WebException, which the catch turns
                     // into false.
                     response = request.GetResponse() as System.Net.HttpWebResponse;
+                    System.Net.HttpStatusCode statusCode = response.StatusCode;
                     response.Close();
 
                     // Only an exact 200 counts as existing. Redirects are followed by default, so
                     // the final target's status is what is checked.
-                    if (response.StatusCode != System.Net.HttpStatusCode.OK)
+                    if (statusCode != System.Net.HttpStatusCode.OK)
                         return false;
                 }
                 catch
@@ -98,7 +99,7 @@ namespace TelneLio.Sdk.Network
         /// <returns>True if the IP is ok, false otherwise.</returns>
         public static bool CheckIpAddress(string ipAddress, bool isThrowExceptions)
         {
-            return CheckIpAddress(ipAddress, "", IpAddressType.NotSpecified, false);
+            return CheckIpAddress(ipAddress, "", IpAddressType.NotSpecified, isThrowExceptions);
         }
 
         /// <summary>
