@@ -131,7 +131,7 @@ namespace TelneLio.Sdk
 
 			_NullValueLookup.Add(typeof(Guid), NullGuid);
 
-			_NullValueLookup.Add(typeof(double), NullInteger); //Double does not support a (double)NullInteger convert.
+			_NullValueLookup.Add(typeof(double), (double)NullInteger); //Doubles reuse the -1 integer value as a double.
 
 			_NullValueLookup.Add(typeof(DateTimeOffset), NullDateTimeOffset);
 

@@ -28,6 +28,9 @@ namespace TelneLio.Tests.Sdk
             Assert.Null(Null.SetNull(typeof(int?)));
             Assert.Equal(DBNull.Value, Null.GetNull(-1));
             Assert.Equal(5, Null.GetNull(5));
+            // A double is null at -1 as well; any other value is a value.
+            Assert.True(Null.IsNull(-1.0));
+            Assert.False(Null.IsNull(2.5));
         }
 
         [Fact]
