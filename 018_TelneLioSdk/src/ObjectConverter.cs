@@ -108,7 +108,12 @@ namespace TelneLio.Sdk
                                 {
                                     // A converter is built for each element's runtime type, so
                                     // derived elements are converted by their own properties. A
-                                    // null element would throw here.
+                                    // null element is kept as null.
+                                    if (objectD == null)
+                                    {
+                                        ((IList)resultList).Add(null);
+                                        continue;
+                                    }
                                     object objectConvertorChild = Activator.CreateInstance(typeof(ObjectConverter<,>).MakeGenericType(new Type[] { objectD.GetType(), piDestination.PropertyType.GetElementType() }));
                                     object objectDestinationChild = objectConvertorChild.GetType().GetMethod("DeepConvert").Invoke(objectConvertorChild, new Object[] { objectD });
                                     ((IList)resultList).Add(objectDestinationChild);
@@ -144,9 +149,9 @@ namespace TelneLio.Sdk
                         else
                         {
                             object objectConvertorChild = Activator.CreateInstance(typeof(ObjectConverter<,>).MakeGenericType(new Type[] { piSource.PropertyType, piDestination.PropertyType }));
-                            // A null source value is passed on to the nested DeepConvert, and its
-                            // null check then throws ArgumentNullException, wrapped by Invoke.
-                            object objectDestinationChild = objectConvertorChild.GetType().GetMethod("DeepConvert").Invoke(objectConvertorChild, new Object[] { piSource.GetValue(source, null) });
+                            // A null source value gives a null destination value.
+                            object valueChild = piSource.GetValue(source, null);
+                            object objectDestinationChild = valueChild == null ? null : objectConvertorChild.GetType().GetMethod("DeepConvert").Invoke(objectConvertorChild, new Object[] { valueChild });
                             piDestination.SetValue(result, objectDestinationChild, null); // Use value null when GetIndexParameters().Length is 0.
                         }
                     }
@@ -252,7 +257,8 @@ namespace TelneLio.Sdk
                     // A source property that is mapped away no longer counts as covering its own
                     // name, so original supplies that destination property unless a mapping has
                     // already set it.
-                    if (piaSource.Where(p => (p.Name.ToLower() == dpi.Name.ToLower()) && (fieldMappings == null || !fieldMappings.ContainsKey(p.Name))).FirstOrDefault() == null)
+                    if (piaSource.Where(p => (p.Name.ToLower() == dpi.Name.ToLower()) && (fieldMappings == null || !fieldMappings.ContainsKey(p.Name))).FirstOrDefault() == null
+                        && !piaSource.Any(p => fieldMappings != null && fieldMappings.Count > 0 && fieldMappings[p.Name] != null && fieldMappings[p.Name] == dpi.Name))
                     {
                         PropertyInfo piDestination = typeof(D).GetProperty(dpi.Name);
                         if (piDestination != null)
