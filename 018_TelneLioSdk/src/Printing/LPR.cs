@@ -147,10 +147,10 @@ public class Lpr {
 						// Send: 3<length of datafile><SP><datafile name><LF>
 						offset = 0;
 						send[offset++] = 3;
-						// The announced length is the char count of printText. The bytes actually
+						// The announced length is the UTF-8 byte count of printText. The bytes actually
 						// sent come from ToStream, and a difference is only logged below, never
 						// set in ErrorMsg.
-						numberToSend = printText.Length.ToString();
+						numberToSend = System.Text.Encoding.UTF8.GetByteCount(printText).ToString();
 						for (int i = 0; i < numberToSend.Length; i++) send[offset++] = (byte) numberToSend[i];
 						send[offset++] = 32;
 						for (int i = 0; i < dataFile.Length; i++) send[offset++] = (byte) dataFile[i];
@@ -177,7 +177,7 @@ public class Lpr {
 							}
 							stream_in.Close();
 							// Validate transfer of numbers of bytes
-							if (printText.Length != dsend) {
+							if (System.Text.Encoding.UTF8.GetByteCount(printText) != dsend) {
 								string msg = jobDescription + "/" + jobID.ToString() + ": length error";
 								WriteLog(msg);
 							}
@@ -207,8 +207,6 @@ public class Lpr {
 	}
 	/// <summary>
 	/// Convert from string to stream.  Uses a memory stream.
-	/// Note, this does not handle strings that include
-	/// multi-byte characters.
 	/// </summary>
 	/// <param name="str">The string to convert into a stream.</param>
 	/// <returns>The stream</returns>
@@ -241,7 +239,7 @@ public class Lpr {
 
 		// Send "Send queue state": 4/3<printQueueName><SP><LF>
 		offset = 0;
-		send[offset++] = (Byte) (longlist ? 3 : 4);
+		send[offset++] = (Byte) (longlist ? 4 : 3);
 		for (int i = 0; i < printQueueName.Length; i++) send[offset++] = (Byte) printQueueName[i];
 		send[offset++] = 32;
 		send[offset++] = 10;

@@ -129,7 +129,7 @@ namespace TelneLio.Tests.Sdk
                         stream.WriteByte(0);
                         int dataLength = int.Parse(ReadLine(stream).Substring(1).Split(' ')[0]);
                         stream.WriteByte(0);
-                        data = Encoding.ASCII.GetString(ReadBytes(stream, dataLength + 1), 0, dataLength);
+                        data = Encoding.UTF8.GetString(ReadBytes(stream, dataLength + 1), 0, dataLength);
                         stream.WriteByte(0);
                     }
                 }
@@ -142,13 +142,13 @@ namespace TelneLio.Tests.Sdk
             try
             {
                 var lpr = new Lpr();
-                lpr.PrintText("^XA^FDLabel 1^FS^XZ", IPAddress.Loopback, port, "labels", "Price labels", "anna", 7);
+                lpr.PrintText("^XA^FDCaf\u00e9 \u20ac 2,50^FS^XZ", IPAddress.Loopback, port, "labels", "Price labels", "anna", 7);
                 Assert.True(server.Join(10000));
                 Assert.Equal("", lpr.ErrorMsg);
                 Assert.Equal("\u0002labels", queue);
                 Assert.Contains("Panna\n", control);
                 Assert.Contains("NPrice labels\n", control);
-                Assert.Equal("^XA^FDLabel 1^FS^XZ", data);
+                Assert.Equal("^XA^FDCaf\u00e9 \u20ac 2,50^FS^XZ", data);
             }
             finally
             {
