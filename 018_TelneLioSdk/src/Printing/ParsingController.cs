@@ -219,7 +219,8 @@ namespace TelneLio.Sdk.Printing
 						int val = text.Substring( defaultRelative ).IndexOf("<previous>");
 						if(val != -1)
 							coderegister = val;
-						coderegister = text.Length - defaultRelative + 1;
+						else
+							coderegister = text.Length - defaultRelative + 1;
 							
 					}
 						
