@@ -40,7 +40,7 @@ static int run(char *const argv[], int *input)
 }
 
 /* Fails, like the spooler, when no queue of that name exists. */
-int64_t OpenPrinter(const uint16_t *printerName, printer_t **printer, int defaults)
+int32_t OpenPrinter(const uint16_t *printerName, printer_t **printer, int defaults)
 {
     printer_t *p = calloc(1, sizeof *p);
     to_utf8(printerName, p->name, sizeof p->name);
@@ -51,7 +51,7 @@ int64_t OpenPrinter(const uint16_t *printerName, printer_t **printer, int defaul
     return 1;
 }
 
-int64_t StartDocPrinter(printer_t *printer, int32_t level, docinfo_t *docInfo)
+int32_t StartDocPrinter(printer_t *printer, int32_t level, docinfo_t *docInfo)
 {
     char title[512];
     to_utf8(docInfo->docName, title, sizeof title);
@@ -60,11 +60,11 @@ int64_t StartDocPrinter(printer_t *printer, int32_t level, docinfo_t *docInfo)
     return printer->lp > 0;
 }
 
-int64_t StartPagePrinter(printer_t *printer) { return 1; }
+int32_t StartPagePrinter(printer_t *printer) { return 1; }
 
-int64_t EndPagePrinter(printer_t *printer) { return 1; }
+int32_t EndPagePrinter(printer_t *printer) { return 1; }
 
-int64_t WritePrinter(printer_t *printer, const char *bytes, int32_t count, int32_t *written)
+int32_t WritePrinter(printer_t *printer, const char *bytes, int32_t count, int32_t *written)
 {
     *written = 0;
     while (*written < count) {
@@ -75,7 +75,7 @@ int64_t WritePrinter(printer_t *printer, const char *bytes, int32_t count, int32
     return 1;
 }
 
-int64_t EndDocPrinter(printer_t *printer)
+int32_t EndDocPrinter(printer_t *printer)
 {
     int status;
     close(printer->input);
@@ -84,7 +84,7 @@ int64_t EndDocPrinter(printer_t *printer)
     return WIFEXITED(status) && WEXITSTATUS(status) == 0;
 }
 
-int64_t ClosePrinter(printer_t *printer)
+int32_t ClosePrinter(printer_t *printer)
 {
     free(printer);
     return 1;

@@ -31,21 +31,21 @@ public sealed class RawPrinterDriver
     /// only for non-zero as success.
     /// </summary>
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long OpenPrinter(string pPrinterName, ref IntPtr phPrinter, int pDefault);
+    private static extern int OpenPrinter(string pPrinterName, ref IntPtr phPrinter, int pDefault);
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long ClosePrinter(IntPtr hPrinter);
+    private static extern int ClosePrinter(IntPtr hPrinter);
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long StartDocPrinter(IntPtr hPrinter, Int32 Level, ref DOCINFO pDocInfo); 
+    private static extern int StartDocPrinter(IntPtr hPrinter, Int32 Level, ref DOCINFO pDocInfo); 
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long EndDocPrinter(IntPtr hPrinter);
+    private static extern int EndDocPrinter(IntPtr hPrinter);
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long StartPagePrinter(IntPtr hPrinter);
+    private static extern int StartPagePrinter(IntPtr hPrinter);
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long EndPagePrinter(IntPtr hPrinter);
+    private static extern int EndPagePrinter(IntPtr hPrinter);
     [ DllImport("winspool.drv", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long WritePrinter(IntPtr hPrinter, IntPtr pBytes, Int32 buf, ref Int32 pcWritten);
+    private static extern int WritePrinter(IntPtr hPrinter, IntPtr pBytes, Int32 buf, ref Int32 pcWritten);
     [DllImport("kernel32.dll", CharSet=CharSet.Unicode, SetLastError=true, CallingConvention=CallingConvention.StdCall)]
-    private static extern long GetLastError();
+    private static extern uint GetLastError();
     /// <summary>
     /// Writes one value to the given I/O port address.
     /// </summary>
