@@ -24,6 +24,11 @@ namespace TelneLio.Tests.Sdk
             {
                 return storeId;
             }
+
+            public string ExportStock(int storeId)
+            {
+                return storeId.ToString();
+            }
         }
 
         [Fact]
@@ -32,6 +37,7 @@ namespace TelneLio.Tests.Sdk
             var parameters = new Dictionary<string, object> { { "format", "csv" }, { "storeId", 12 }, { "from", new DateTime(2024, 3, 5) } };
             object[] ordered = ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportSales", parameters);
             Assert.Equal(new object[] { 12, new DateTime(2024, 3, 5), "csv" }, ordered);
+            Assert.Equal(new object[] { 7 }, ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportStock", new Dictionary<string, object> { { "storeId", 7 } }));
 
             var wrong = new Dictionary<string, object> { { "storeId", "12" }, { "from", DateTime.Today }, { "extra", 1 } };
             var error = Assert.Throws<Exception>(() => ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportSales", wrong));

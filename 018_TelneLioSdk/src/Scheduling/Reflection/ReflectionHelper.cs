@@ -26,7 +26,7 @@ namespace TelneLio.Sdk.Scheduling.Reflection
             if (method == null) return null;
 
             /* Get parameter types, and make sure we include outbound type */
-            return method.CreateDelegate(System.Linq.Expressions.Expression.GetDelegateType(method.GetParameters().Select(parameter => parameter.ParameterType).Concat(new[] { method.ReturnType }).ToArray()));
+            return method.CreateDelegate(System.Linq.Expressions.Expression.GetDelegateType((method.IsStatic ? new Type[0] : new[] { objectType }).Concat(method.GetParameters().Select(parameter => parameter.ParameterType)).Concat(new[] { method.ReturnType }).ToArray()));
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace TelneLio.Sdk.Scheduling.Reflection
             MethodInfo method = objectType.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public);
             if (method == null) return false;
             
-            /* Make sure the target delegate is of the same type as the passed in delegate */
-            return toVerify.Equals(method.CreateDelegate(System.Linq.Expressions.Expression.GetDelegateType(method.GetParameters().Select(parameter => parameter.ParameterType).Concat(new[] { method.ReturnType }).ToArray())));
+            /* Make sure the target method has the same signature as the passed in delegate */
+            return toVerify.Method.ReturnType == method.ReturnType && toVerify.Method.GetParameters().Select(parameter => parameter.ParameterType).SequenceEqual(method.GetParameters().Select(parameter => parameter.ParameterType));
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace TelneLio.Sdk.Scheduling.Reflection
                                         if (value.GetType().IsGenericType && value is IList)
                                         {
                                             /* Need to coerce the list */
-                                            var newType = typeof(List<>).MakeGenericType(value.GetType().GetGenericArguments());
+                                            var newType = typeof(List<>).MakeGenericType(methodArgs);
                                             IList convertedList = (IList)Activator.CreateInstance(newType);
 
                                             foreach (IConvertible val in (IList)value)
                                             {
-                                                convertedList.Add(Convert.ChangeType(val, newType));
+                                                convertedList.Add(Convert.ChangeType(val, methodArgs[i]));
                                             }
 
                                             // An empty result is reported as a conversion failure,
