@@ -161,8 +161,8 @@ namespace TelneLio.Sdk
             Section.EncryptionIV = _EncryptionIV;
             Section.EncryptionSalt = _EncryptionSalt;
 
-            // Protection is removed before saving, so the section is written unencrypted.
-            if (Section.SectionInformation.IsProtected) Section.SectionInformation.UnprotectSection();
+            // An existing protection is kept before saving, so the section is written encrypted.
+            if (Section.SectionInformation.IsProtected) Section.SectionInformation.ProtectSection(Section.SectionInformation.ProtectionProvider.Name);
             try
             {
                 return base.SaveConfiguration(saveMode, isForceSave);
