@@ -523,9 +523,9 @@ namespace TelneLio.Sdk
                 curOccurence++;
             }
 
-            // An exact match on the occurrence number is required. If matches run out first,
-            // curOccurence stays below it and the result is -1.
-            if (curOccurence == occurenceNumber)
+            // Skipped escaped matches can carry the count past the occurrence number. If matches
+            // run out, the result is -1.
+            if (curOccurence >= occurenceNumber)
                 return pos;
             else
                 return -1;
@@ -579,8 +579,7 @@ namespace TelneLio.Sdk
                 curOccurence++;
             }
 
-            // This uses >= where the string version uses ==. If matches run out, pos is -1 here,
-            // so that value is returned.
+            // If matches run out, pos is -1 here, so that value is returned.
             if (curOccurence >= occurenceNumber)
                 return pos;
             else
@@ -747,8 +746,9 @@ namespace TelneLio.Sdk
                 curOccurence++;
             }
 
-            // The result is returned only on an exact occurrence match. Otherwise it is -1.
-            if (curOccurence == occurenceNumber)
+            // Skipped escaped matches can carry the count past the occurrence number. If matches
+            // run out, the result is -1.
+            if (curOccurence >= occurenceNumber)
                 return pos;
             else
                 return -1;
@@ -784,14 +784,16 @@ namespace TelneLio.Sdk
             while (true)
             {
                 // Get one occurence back
-                byte[] lookupData = ResizeByteArray(data, startIndex, endPos + 1);
+                byte[] lookupData = ResizeByteArray(data, startIndex, endPos - startIndex + 1);
 
-                // When endPos drops below 0, ResizeByteArray returns null, and a null window gives
+                // When endPos drops below startIndex, ResizeByteArray returns null, and a null window gives
                 // -1, which ends the loop.
                 pos = LastIndexOfByte(lookupData, 0, searchByte);
 
                 if (pos == -1)
                     break;
+
+                pos += startIndex;
 
                 if (curOccurence >= occurenceNumber)
                 {
@@ -809,7 +811,7 @@ namespace TelneLio.Sdk
                 curOccurence++;
             }
 
-            if (curOccurence == occurenceNumber)
+            if (curOccurence >= occurenceNumber)
                 return pos;
             else
                 return -1;
@@ -1213,7 +1215,7 @@ namespace TelneLio.Sdk
                 descriptionText = descriptionText.Replace("  ", " ");
 
             // strip out all non chars and numbers
-            descriptionText = Regex.Replace(descriptionText, @"[^a-zA-Z0-9]", string.Empty);
+            descriptionText = Regex.Replace(Regex.Replace(descriptionText, @"[^a-zA-Z0-9 ]", string.Empty), " {2,}", " ");
 
             string[] words = descriptionText.Split(' ');
 
@@ -1908,7 +1910,7 @@ namespace TelneLio.Sdk
 
         public static byte[] ByteReplace(byte[] data, byte[] oldData, byte[] newData)
         {
-            if (data == null || data.Length == 0)
+            if (data == null || data.Length == 0 || oldData.Length == 0)
                 return data;
 
             // A null replacement means the matches are deleted.
@@ -1920,8 +1922,7 @@ namespace TelneLio.Sdk
 
             for (int x = 0; x < data.Length; x++)
             {
-                // Matches do not overlap because x jumps past each one below. An empty oldData
-                // matches at every position.
+                // Matches do not overlap because x jumps past each one below.
                 if (isEqual(data, x, oldData))
                 {
                     // The buffer size is adjusted for each match. For example, replacing "ab" with
