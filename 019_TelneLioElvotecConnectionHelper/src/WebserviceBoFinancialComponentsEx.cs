@@ -41,8 +41,16 @@ namespace TelneLio.Elvotec.ConnectionHelper
         /// </summary>
         public new VerifyExceptionInfo[] VerifyReceipt(ReceiptInfo info, bool isAddingRecord)
         {
-            info.ReceiptText = Base64.Encode(info.ReceiptText);
-            return base.VerifyReceipt(info,isAddingRecord);
+            var originalText = info.ReceiptText;
+            info.ReceiptText = Base64.Encode(originalText);
+            try
+            {
+                return base.VerifyReceipt(info,isAddingRecord);
+            }
+            finally
+            {
+                info.ReceiptText = originalText;
+            }
         }
 
         protected override WebRequest GetWebRequest(Uri uri)
