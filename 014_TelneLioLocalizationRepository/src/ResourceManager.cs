@@ -341,9 +341,7 @@ namespace TelneLio.Localization.Repository
 
         public string GetString(string section, string key)
         {
-            // Only this overload prefixes the root element name: section "Forms" becomes
-            // "Root/Forms", and a null section becomes "Root".
-            return GetStringCore2(CurrentCultureName, _RootPath + (Null.IsNull(section) ? "" : "/" + section), key, null, true);
+            return GetStringCore2(CurrentCultureName, section, key, null, true);
         }
 
         public string GetString(string section, string key, bool isAutoGenerateKey)

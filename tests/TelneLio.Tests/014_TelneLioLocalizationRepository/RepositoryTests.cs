@@ -15,6 +15,7 @@ namespace TelneLio.Tests.LocalizationRepository
 			ResourceManager manager = new ResourceManager (xml, "nl-NL");
 
 			Assert.Equal ("Omzet", manager.GetString ("Report_0010", "Title", "Title"));
+			Assert.Equal ("Omzet", manager.GetString ("Report_0010", "Title"));
 			Assert.Equal ("Sales", manager.GetString ("en-US", "Report_0010", "Title", "Title"));
 			Assert.False (manager.Modified);
 
