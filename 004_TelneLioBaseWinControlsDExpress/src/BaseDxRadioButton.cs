@@ -171,7 +171,7 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 // A bool converts to int as 1 or 0, and to string as "True" or "False". A target
                 // type with no bool conversion falls back to Null.SetNull.
-                return Convert.ChangeType(Checked, valueType);
+                return Convert.ChangeType(Checked, Nullable.GetUnderlyingType(valueType) ?? valueType);
             }
             catch
             {
@@ -182,10 +182,10 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             // This is a counter rather than a flag, so nested SetData calls still report Code.
             _DataChangedCount++;
-            // Only a boxed bool is applied. null, "true", 1 and any other value uncheck the
-            // control. The state is never set to Indeterminate here, so IsNull is false
-            // afterwards.
-            if (value != null && value is bool)
+            // Any value convertible to bool is applied, such as the int 1 or the string "True".
+            // Null makes the control indeterminate, so IsNull is true afterwards, and a value that
+            // cannot be converted unchecks it.
+            if (value != null)
             {
                 try
                 {
@@ -196,7 +196,7 @@ namespace TelneLio.BaseWinControls.DExpress
                     this.Checked = false;
                 }
             }
-            else this.Checked = false;
+            else this.CheckState = CheckState.Indeterminate;
             _DataChangedCount--;
         }
         #endregion

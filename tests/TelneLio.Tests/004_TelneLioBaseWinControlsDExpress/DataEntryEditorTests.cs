@@ -173,8 +173,10 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
         public void CheckBoxReturnsItsStateAndIsDisabledWhenReadOnly()
         {
             var check = new BaseDxCheckBox();
+            var radio = new BaseDxRadioButton { Top = 40 };
             OnForm(check, form =>
             {
+                form.Controls.Add(radio);
                 var sources = Record(check);
                 check.SetData(true);
                 Assert.Equal(true, check.GetData(typeof(bool)));
@@ -189,8 +191,11 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
                 // A value stored as int or text comes back checked; null is the null state.
                 check.SetData(1);
                 Assert.Equal(1, check.GetData(typeof(int)));
+                radio.SetData("True");
+                Assert.True(radio.Checked);
                 check.SetData(null);
-                Assert.True(check.IsNull);
+                radio.SetData(null);
+                Assert.True(check.IsNull && radio.IsNull);
             });
         }
 
