@@ -244,8 +244,7 @@ namespace TelneLio.BaseWinControls.DExpress
                 if (!Null.IsNull(value)) DateTime = Convert.ToDateTime(value);
                 else EditValue = null;
             }
-
-            if (value is NullableWrapperClass)
+            else if (value is NullableWrapperClass)
             {
                 // The wrapper is unwrapped and its Value is converted to a date.
                 DateTime = Convert.ToDateTime(((NullableWrapperClass)value).Value);
