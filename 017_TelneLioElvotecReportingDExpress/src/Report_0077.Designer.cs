@@ -39,6 +39,8 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 		{
 			if (string.IsNullOrEmpty(GetCurrentColumnValue<string>("SupplierNumber")))
 				celDataDetailSupplier.Text = "";
+			else
+				celDataDetailSupplier.Text = "[SupplierGeneralName] ([SupplierNumber])";
 		}
 
         /// <summary> 

@@ -51,5 +51,24 @@ namespace TelneLio.Tests.Reporting
 			XtraReport vatTotals = ((XRSubreport)Find(report, "subVatTotals")).ReportSource;
 			Assert.Equal("H", vatTotals.GetCurrentColumnValue("VatCode"));
 		}
+
+		[Fact]
+		public void SalesGridShowsTheSupplierOrBrandAgainAfterARowWithout()
+		{
+			foreach (var grid in new[] { new { Number = 77, Column = "SupplierNumber", Template = "[SupplierGeneralName] ([SupplierNumber])" },
+				new { Number = 78, Column = "BrandCode", Template = "[BrandDescription] ([BrandCode])" } })
+			{
+				var report = (ReportBase)ReportFactory.Instance.CreateReport(new ReportDetails { ReportNumber = grid.Number });
+				var rows = new DataTable(grid.Number.ToString("0000"));
+				rows.Columns.Add(grid.Column, typeof(string));
+				rows.Rows.Add(DBNull.Value);
+				rows.Rows.Add("12");
+				report.SetReportData(rows);
+
+				report.CreateDocument();
+
+				Assert.Equal(grid.Template, Find(report, "celDataDetailSupplier").Text);
+			}
+		}
 	}
 }
