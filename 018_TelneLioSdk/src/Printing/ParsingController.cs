@@ -183,10 +183,8 @@ namespace TelneLio.Sdk.Printing
 		{
 			text = CleanupTextToParse(text);
 			// Replace embedded codes, 
-			int textIndex = 0;
 			int pointer = 0;
 			int defaultRelative = 0;
-			int coderelative = 0;
 			int coderegister = 0;
 			// for each iteration... fieldRelative means:
 			// jump to the end of previous fielddata/the start of this fielddata_this reference start
@@ -210,7 +208,6 @@ namespace TelneLio.Sdk.Printing
 					}
 					else
 					{
-						textIndex++;
 						contentIndex++;
 					}
 					if(contentRecords.Length == contentIndex)
@@ -236,7 +233,6 @@ namespace TelneLio.Sdk.Printing
 					else
 					{
 						contentIndex--;
-						textIndex--;
 					}
 					embeddedText = "";
 				}
