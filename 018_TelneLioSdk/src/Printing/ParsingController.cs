@@ -184,8 +184,8 @@ namespace TelneLio.Sdk.Printing
 			text = CleanupTextToParse(text);
 			// Replace embedded codes, 
 			int pointer = 0;
-			int defaultRelative = 0;
-			int coderegister = 0;
+			int tagPosition = 0;
+			int tagLength = 0;
 			// for each iteration... fieldRelative means:
 			// jump to the end of previous fielddata/the start of this fielddata_this reference start
 			// relindex means finding a 
@@ -193,7 +193,7 @@ namespace TelneLio.Sdk.Printing
 			// recalculate index 
 			while(true)
 			{
-				string embeddedText = FindEmbeddedCode(text, ref defaultRelative, ref coderegister);
+				string embeddedText = FindEmbeddedCode(text, ref tagPosition, ref tagLength);
 				// not found: = quit
 				if(embeddedText.Trim() == "")
 					break;
@@ -213,11 +213,11 @@ namespace TelneLio.Sdk.Printing
 					if(contentRecords.Length == contentIndex)
 					{
 						// Limit nexts on last line and not on the middle of the text..
-						int val = text.Substring( defaultRelative ).IndexOf("<previous>");
+						int val = text.Substring( tagPosition ).IndexOf("<previous>");
 						if(val != -1)
-							coderegister = val;
+							tagLength = val;
 						else
-							coderegister = text.Length - defaultRelative + 1;
+							tagLength = text.Length - tagPosition + 1;
 							
 					}
 						
@@ -242,11 +242,11 @@ namespace TelneLio.Sdk.Printing
 				}
 				else if(TelneLioString.Left(embeddedText, 6) == "<text:")
 				{
-					embeddedText = embeddedText.Substring(6, coderegister - 6 - 1);
+					embeddedText = embeddedText.Substring(6, tagLength - 6 - 1);
 				}
 				else if(TelneLioString.Left(embeddedText, 12) == "<datalength:")
 				{
-					string dataStr = embeddedText.Substring(12, coderegister - 12 - 1);
+					string dataStr = embeddedText.Substring(12, tagLength - 12 - 1);
 					embeddedText = dataStr.Length.ToString().PadLeft(4, '0');
 				}
 				else if(embeddedText == "<amount>")
@@ -261,7 +261,7 @@ namespace TelneLio.Sdk.Printing
 				}
 				else if(TelneLioString.Left(embeddedText, 15) == "<amounttoprint,")
 				{
-					int length = Convert.ToInt32(embeddedText.Substring(15, coderegister - 16));
+					int length = Convert.ToInt32(embeddedText.Substring(15, tagLength - 16));
 					// "<amounttoprint,6>" pads to 6 digits, so 42 gives "000042". Because of the
 					// "#" format, an amount of 0 gives "000000".
 					embeddedText = contentRecords[contentIndex].AmountToPrint.ToString("#").PadLeft(length, Convert.ToChar("0"));
@@ -276,8 +276,8 @@ namespace TelneLio.Sdk.Printing
 				embeddedText = embeddedText.Replace("\"", "");
                 embeddedText = embeddedText.Replace("\"", "'");
 				// The tag is replaced in place and later positions shift, so the search resumes
-				// from defaultRelative.
-				text = TelneLioString.Stuff(text, defaultRelative - 1, coderegister, embeddedText.Trim());
+				// from tagPosition.
+				text = TelneLioString.Stuff(text, tagPosition - 1, tagLength, embeddedText.Trim());
 			}
 			return ParseStandardEmbeddedCodes(text, culture, weekOfYearMethod, weekRule, firstDayOfWeek, dateTime);
 		}
