@@ -322,19 +322,19 @@ namespace TelneLio.Sdk.Financials
         {
 
             string regels = "";
-            string _totaalAantalRecords = "";
+            string totalAccountNumbersText = "";
 
             // The "0000000000" format only pads and never truncates, so a sum with more than ten
             // digits comes back longer than ten characters.
-            _totaalAantalRecords = totalAccountNumbers.ToString("0000000000");
-            if (_totaalAantalRecords.Length > 10)
-                _totaalAantalRecords = TelneLioString.SubString(_totaalAantalRecords, _totaalAantalRecords.Length - 10);
+            totalAccountNumbersText = totalAccountNumbers.ToString("0000000000");
+            if (totalAccountNumbersText.Length > 10)
+                totalAccountNumbersText = TelneLioString.SubString(totalAccountNumbersText, totalAccountNumbersText.Length - 10);
 
             regels += "9990";
             regels += Convert.ToString("A");
             // The total amount is written in cents, truncated, and zero-padded to 18 digits.
             regels += TelneLioString.PadLeft(Convert.ToString(decimal.Truncate((totalAmount) * 100)), "0", 18);
-            regels += _totaalAantalRecords;
+            regels += totalAccountNumbersText;
             regels += (totalNumberOfItems).ToString("0000000");
             regels += TelneLioString.Replicate(" ", 10);
             regels += "\r\n";
