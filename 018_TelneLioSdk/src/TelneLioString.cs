@@ -1797,13 +1797,13 @@ namespace TelneLio.Sdk
 
                 // NUL, LF and CR get names, and other bytes below 32 become "<n>" in decimal. DEL
                 // and bytes above 127 pass through as characters.
-                if (isReturnOnlyReadable && data[x] == (int)'\0')
+                if (isReturnOnlyReadable && data[x] == '\0')
                     parse += "<NUL>";
-                else if (isReturnOnlyReadable && data[x] == (int)'\n')
+                else if (isReturnOnlyReadable && data[x] == '\n')
                     parse += "<LF>";
-                else if (isReturnOnlyReadable && data[x] == (int)'\r')
+                else if (isReturnOnlyReadable && data[x] == '\r')
                     parse += "<CR>";
-                else if (isReturnOnlyReadable && data[x] < (int)' ')
+                else if (isReturnOnlyReadable && data[x] < ' ')
                     parse = parse + "<" + data[x].ToString() + ">";
                 else
                     parse += Convert.ToChar(data[x]).ToString();

@@ -144,7 +144,7 @@ namespace TelneLio.Sdk.Cryptography
 
                     return null;
 
-                string[] records = message.Split((char)AuthenticationHeader._RecordSeparator);
+                string[] records = message.Split(AuthenticationHeader._RecordSeparator);
 
                 string[] keyValue = null;
 
@@ -156,7 +156,7 @@ namespace TelneLio.Sdk.Cryptography
 
                         continue;
 
-                    keyValue = record.Split((char)AuthenticationHeader._KeyValueSeparator);
+                    keyValue = record.Split(AuthenticationHeader._KeyValueSeparator);
 
                     returnValue[keyValue[0]] = keyValue[1];
 

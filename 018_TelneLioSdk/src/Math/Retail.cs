@@ -31,7 +31,7 @@ namespace TelneLio.Sdk.Math
 
             return returnDecimals == null
                 ? vatComponent
-                : System.Math.Round(vatComponent, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(vatComponent, returnDecimals.Value, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace TelneLio.Sdk.Math
 
             return returnDecimals == null
                 ? vatComponent
-                : System.Math.Round(vatComponent, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(vatComponent, returnDecimals.Value, MidpointRounding.AwayFromZero);
         }
 
         public static decimal CalculateInclVatPrice(decimal priceExclVat, decimal vatPercentage, byte? returnDecimals)
@@ -79,7 +79,7 @@ namespace TelneLio.Sdk.Math
 
             return returnDecimals == null
                 ? inclVat
-                : System.Math.Round(inclVat, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(inclVat, returnDecimals.Value, MidpointRounding.AwayFromZero);
         }
 
         public static decimal CalculateExclVatPrice(decimal price, decimal vatPercentage, byte? returnDecimals)
@@ -97,7 +97,7 @@ namespace TelneLio.Sdk.Math
             decimal exclVat = isPriceInclVat ? price * 100 / (100 + vatPercentage) : price;
             return returnDecimals == null
                 ? exclVat
-                : System.Math.Round(exclVat, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(exclVat, returnDecimals.Value, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace TelneLio.Sdk.Math
 
             return returnDecimals == null
                 ? res
-                : System.Math.Round(res, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(res, returnDecimals.Value, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace TelneLio.Sdk.Math
 
             res = returnDecimals == null
                 ? res
-                : System.Math.Round(res, (int)returnDecimals.Value, MidpointRounding.AwayFromZero);
+                : System.Math.Round(res, returnDecimals.Value, MidpointRounding.AwayFromZero);
 
             // The margin stays unrounded even when the percentage is rounded, e.g. 100 - 60 = 40.
             return new ProfitInfo(res, singleConsumerUnitGrossPriceExclVat.Value - singleConsumerUnitPurchasePrice.Value, singleConsumerUnitPurchasePrice);

@@ -162,7 +162,7 @@ public sealed class RawPrinterDriver
                 break;
         }
         foreach (char currentChar in datachars)
-                 Output(port, (int)currentChar);
+                 Output(port, currentChar);
            
     }
     /// <summary>
