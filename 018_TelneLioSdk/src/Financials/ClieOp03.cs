@@ -62,7 +62,7 @@ namespace TelneLio.Sdk.Financials
             // Record 0001: every line starts with a four-digit record code followed by a
             // one-letter variant.
             regels += "0001";
-            regels += Convert.ToString("A");
+            regels += "A";
             // The creation date is written as DDMMYYYY using the local clock. Each part is read
             // from DateTime.Now separately, so a run that crosses midnight can mix two dates.
             regels += DateTime.Now.Day.ToString("00") + DateTime.Now.Month.ToString("00") + DateTime.Now.Year.ToString("0000");
@@ -74,7 +74,7 @@ namespace TelneLio.Sdk.Financials
             // digits and widens the record.
             regels += DateTime.Now.Day.ToString("00") + fileInfo.MonthlySequenceNumberPerDay.ToString("00");
             // "2" marks a duplicate file and "1" a new one.
-            regels += fileInfo.IsDuplicateFile ? Convert.ToString("2") : Convert.ToString("1");
+            regels += fileInfo.IsDuplicateFile ? "2" : "1";
             regels += TelneLioString.Replicate(" ", 21);
 
             regels += "\r\n";
@@ -180,7 +180,7 @@ namespace TelneLio.Sdk.Financials
                 throw new Exception("Clieop03 - Te veel omschrijvingen.");
 
             regels += "0100";
-            regels += Convert.ToString("A");
+            regels += "A";
             regels += directDebitInfo.TransactionType == TransactionType.CheckedDirectDebit1001 ? "1001" : "1002";
             // The amount is written in cents, truncated rather than rounded, and zero-padded to 12
             // digits. For example, 12.349 becomes 1234 and is written as "000000001234".
@@ -240,7 +240,7 @@ namespace TelneLio.Sdk.Financials
             string regels = "";
 
             regels += "0010";
-            regels += Convert.ToString("B");
+            regels += "B";
             // Any group other than BusinessPayments00 is written as "10".
             regels += batch.TransactionGroup == TransactionGroup.BusinessPayments00 ? "00" : "10";
             regels += batch.AccountNumberOrderingParty.ToString("0000000000");
@@ -256,7 +256,7 @@ namespace TelneLio.Sdk.Financials
             regels += GetFixedDescriptionText(batch.Description5);
 
             regels += "0030";
-            regels += Convert.ToString("B");
+            regels += "B";
             // Writes "2" only when this is not a direct debit and the name code is something other
             // than NameNotRequested or NotApplicable. Otherwise it writes "1". Because
             // GetClieOp03Text rejects non-direct-debit input, calls coming through that method
@@ -309,7 +309,7 @@ namespace TelneLio.Sdk.Financials
             string regels = "";
 
             regels += "0160";
-            regels += Convert.ToString("A");
+            regels += "A";
             regels += TelneLioString.Left(description + TelneLioString.Replicate(" ", 32), 32);
             regels += TelneLioString.Replicate(" ", 13);
             regels += "\r\n";
@@ -331,7 +331,7 @@ namespace TelneLio.Sdk.Financials
                 totalAccountNumbersText = TelneLioString.SubString(totalAccountNumbersText, totalAccountNumbersText.Length - 10);
 
             regels += "9990";
-            regels += Convert.ToString("A");
+            regels += "A";
             // The total amount is written in cents, truncated, and zero-padded to 18 digits.
             regels += TelneLioString.PadLeft(Convert.ToString(decimal.Truncate((totalAmount) * 100)), "0", 18);
             regels += totalAccountNumbersText;

@@ -349,9 +349,9 @@ namespace TelneLio.Sdk.MelraTra
             {
                 if (char.IsLetterOrDigit(@char))
                     cleanBarcode.Append(@char);
-                else if (Convert.ToChar(@char).Equals(Convert.ToChar("|")))
+                else if (@char.Equals('|'))
                     cleanBarcode.Append("~");                                                   //The | sign is used as an represantation for the ~ (Which is not avaible for users).
-                else if (Convert.ToChar(@char).Equals(Convert.ToChar("~")))
+                else if (@char.Equals('~'))
                     cleanBarcode.Append(@char);
                 else if (Convert.ToInt32(@char).Equals(29))
                     cleanBarcode.Append("~");

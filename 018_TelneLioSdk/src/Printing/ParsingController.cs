@@ -264,7 +264,7 @@ namespace TelneLio.Sdk.Printing
 					int length = Convert.ToInt32(embeddedText.Substring(15, tagLength - 16));
 					// "<amounttoprint,6>" pads to 6 digits, so 42 gives "000042". Because of the
 					// "#" format, an amount of 0 gives "000000".
-					embeddedText = contentRecords[contentIndex].AmountToPrint.ToString("#").PadLeft(length, Convert.ToChar("0"));
+					embeddedText = contentRecords[contentIndex].AmountToPrint.ToString("#").PadLeft(length, '0');
 				}
 				else
 				{
