@@ -229,7 +229,6 @@ namespace TelneLio.Sdk.Compression
             // The flag is set but nothing is thrown here. Callers check it after the copy returns.
             _IsExceptionOccurred = true;
 
-            Exception exe = e.Exception;
             if (ExceptionEventCallback != null)
                 ExceptionEventCallback(e);
         }

@@ -193,7 +193,7 @@ namespace TelneLio.Sdk.Ftp
             // The file is deleted only after it has been read completely into memory.
             if (deleteAfter)
             {                
-                var deleteResult = _Ftp.DeleteFile(fileNameEx);
+                _Ftp.DeleteFile(fileNameEx);
             }
             return result;            
         }
