@@ -27,16 +27,16 @@ namespace TelneLio.ApplicationBase
     [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)] 
     public class DoNotPersistAttribute : Attribute
     {
-        private readonly bool _Encrypt;
+        private readonly bool _DoNotPersist;
 
         public DoNotPersistAttribute(bool doNotPersist)
         {
-            _Encrypt = doNotPersist;
+            _DoNotPersist = doNotPersist;
         }
 
         public bool DoNotPersist
         {
-            get { return _Encrypt; }
+            get { return _DoNotPersist; }
         }
     }
 }
