@@ -470,7 +470,6 @@ namespace TelneLio.ApplicationBase
                             settingsElement = parentSection.SelectSingleNode(settings.Section);
                         else
                         {
-                            XmlNodeList nodes = parentSection.SelectNodes(string.Format("{0}[@section={1}]", settings.Section, ToXPathLiteral(settings.SectionName)));
                             settingsElement = parentSection.SelectNodes(string.Format("{0}[@section={1}]", settings.Section, ToXPathLiteral(settings.SectionName)))[0];
                         }
                     }
@@ -480,7 +479,6 @@ namespace TelneLio.ApplicationBase
                             settingsElement = Xml.DocumentElement.SelectSingleNode(settings.Section);
                         else
                         {
-                            XmlNodeList nodes = Xml.DocumentElement.SelectNodes(string.Format("{0}[@section={1}]", settings.Section, ToXPathLiteral(settings.SectionName)));
                             settingsElement = Xml.DocumentElement.SelectNodes(string.Format("{0}[@section={1}]", settings.Section, ToXPathLiteral(settings.SectionName)))[0];
                         }
                     }
@@ -690,8 +688,7 @@ namespace TelneLio.ApplicationBase
             {
                 try
                 {
-                    string xml = File.ReadAllText(fileName);
-                    return xml;
+                    return File.ReadAllText(fileName);
                 }
                 catch
                 {
@@ -882,10 +879,8 @@ namespace TelneLio.ApplicationBase
         /// element type, or null when it has no items. Objects read the child marked object='true',
         /// and its type attribute may replace the declared type.
         /// </summary>
-        private object DeserializeObject(XmlElement element1, Type targetType)
+        private object DeserializeObject(XmlElement element, Type targetType)
         {
-            XmlElement element = element1;
-
             if (targetType.GetInterface("System.Collections.IEnumerable", false) != null)
             {
                 List<object> values = new List<object>();
