@@ -47,9 +47,9 @@ namespace TelneLio.BaseWinControls
         #region override events
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyValue == 46)//delete
+            if (e.KeyValue == (int)Keys.Delete)
             {
-                // Delete (key 46) selects item 0, which is the empty entry when a placeholder is
+                // Delete selects item 0, which is the empty entry when a placeholder is
                 // present; otherwise it clears the selection. The key is marked handled so the base
                 // does not process it.
                 int target = (_IsHasFirstItem && _IsDataSourceSet && Items.Count > 0) ? 0 : -1;

@@ -355,9 +355,9 @@ namespace TelneLio.BaseWinControls.DExpress
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
-                // Key value 46 returns the selection to index 0, which is the placeholder item
+                // Delete returns the selection to index 0, which is the placeholder item
                 // only while IsHasFirstItem is true.
                 if (SelectedIndex != 0)
                     SelectedIndex = 0;

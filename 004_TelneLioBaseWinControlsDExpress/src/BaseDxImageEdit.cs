@@ -176,9 +176,9 @@ namespace TelneLio.BaseWinControls.DExpress
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // Key value 46 clears the image by setting EditValue to null and skips base handling.
+            // Delete clears the image by setting EditValue to null and skips base handling.
             // Other keys pass through.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 EditValue = null;
                 e.Handled = true;
