@@ -598,18 +598,18 @@ namespace TelneLio.BaseWinControls
             }
             else
             {
-                bool blnIsDrawn = this.SafeGetItem(Items[e.Index]).Checked;
+                bool blnIsChecked = this.SafeGetItem(Items[e.Index]).Checked;
                 strTemp = this.GetItemText(Items[e.Index]);
 
                 // The first item is drawn at Y 0 rather than at its bounds top.
                 int iYOffset = (e.Index == 0) ? 0 : e.Bounds.Top;
 
                 CheckBoxState cbState;
-                if (blnIsDrawn & blnSelectedItem)
+                if (blnIsChecked & blnSelectedItem)
                     cbState = CheckBoxState.CheckedHot;
-                else if (blnIsDrawn)
+                else if (blnIsChecked)
                     cbState = CheckBoxState.CheckedNormal;
-                else if (!blnIsDrawn & blnSelectedItem)
+                else if (!blnIsChecked & blnSelectedItem)
                     cbState = CheckBoxState.UncheckedHot;
                 else
                     cbState = CheckBoxState.UncheckedNormal;
@@ -696,13 +696,13 @@ namespace TelneLio.BaseWinControls
             if (wParam == ((IntPtr)32))
             {
                 // LB_GETCURSEL is -1 when nothing is selected; then the key is ignored.
-                int top = CallWindowProc(_listboxOriginalWndProcPtr, hWnd, LB_GETCURSEL, wParam, lParam).ToInt32();
-                if (top < 0)
+                int selectedIndex = CallWindowProc(_listboxOriginalWndProcPtr, hWnd, LB_GETCURSEL, wParam, lParam).ToInt32();
+                if (selectedIndex < 0)
                     return IntPtr.Zero;
                 TelneLio.BaseWinControls.Win32NativeMethods.RECT rect;
-                SendMessage(hWnd, LB_GETITEMRECT, new IntPtr(top), out rect);
+                SendMessage(hWnd, LB_GETITEMRECT, new IntPtr(selectedIndex), out rect);
                 InvalidateRect(hWnd, ref rect, false);
-                this.SafeGetItem(Items[top]).Checked = !this.SafeGetItem(Items[top]).Checked;
+                this.SafeGetItem(Items[selectedIndex]).Checked = !this.SafeGetItem(Items[selectedIndex]).Checked;
 
                 ChangeSelection();
 
