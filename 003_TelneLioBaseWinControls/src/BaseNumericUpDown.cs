@@ -527,7 +527,7 @@ namespace TelneLio.BaseWinControls
             switch (m.Msg)
             {
                 case WM_PAINT:
-                    OnWmNcPaint(ref m);
+                    OnWmPaint(ref m);
                     return;
             }
             base.WndProc(ref m);
@@ -537,7 +537,7 @@ namespace TelneLio.BaseWinControls
         /// Lets the default painting run first, then draws the error border over it, only while the
         /// input is flagged and the control is editable.
         /// </summary>
-        protected void OnWmNcPaint(ref Message m)
+        protected void OnWmPaint(ref Message m)
         {
             base.WndProc(ref m);
 
