@@ -185,7 +185,7 @@ namespace TelneLio.BaseWinControls
             }
             set
             {
-                this.Value = (decimal)value;
+                this.Value = value;
             }
         }
 
@@ -205,7 +205,7 @@ namespace TelneLio.BaseWinControls
                 if (Null.IsNull(value))
                     this.Text = "";
                 else
-                    this.Value = (decimal)value;
+                    this.Value = value;
             }
         }
 
