@@ -769,9 +769,8 @@ namespace TelneLio.BaseWinControls
             else
             {
                 char[] chArray = str.ToCharArray();
-                IntPtr lParam = m.LParam;
                 int length = Math.Min(m.WParam.ToInt32(), chArray.Length);
-                Marshal.Copy(chArray, 0, lParam, length);
+                Marshal.Copy(chArray, 0, m.LParam, length);
                 m.Result = (IntPtr)length;
             }
         }
