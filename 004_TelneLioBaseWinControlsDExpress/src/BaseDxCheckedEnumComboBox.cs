@@ -60,7 +60,7 @@ namespace TelneLio.BaseWinControls.DExpress {
             set {
                 if (value == null) value = new T[] { };
                 var valList = new List<T>();
-                valList.AddRange((IEnumerable<T>)value);
+                valList.AddRange(value);
                 BeginUpdateValue();
                 foreach (CheckedListBoxItem cbi in Properties.Items) {
                     try {

@@ -180,7 +180,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
             if (BaseControlFunctions.DesignMode) return;
 
-            var baseView = GetViewAt(point) as BaseView;
+            var baseView = GetViewAt(point);
 
             // Only hits inside a row of a GridView count; header, empty area and other view types
             // are ignored.
@@ -218,7 +218,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
             if (BaseControlFunctions.DesignMode) return;
 
-            var baseView = GetViewAt(point) as BaseView;
+            var baseView = GetViewAt(point);
 
             if (baseView == null || !(baseView is GridView gridView)) return;
 

@@ -126,7 +126,7 @@ namespace TelneLio.BaseWinControls.DExpress
 			// unchanged.
 			if(oRotateMenuItem.Tag != null && Single.TryParse(oRotateMenuItem.Tag.ToString(), out fAngle)) {
 				if(Image != null) {
-					Image = (Image)RotateImage((Bitmap)Image, fAngle);
+					Image = RotateImage((Bitmap)Image, fAngle);
 				}
 			}
 		}

@@ -282,7 +282,7 @@ namespace TelneLio.BaseWinControls.DExpress
             else if (value is string)
                 this.SetControlText((string)value);
             else if (value is byte[])
-                this.SetControlProperty("OpenXmlBytes", (byte[])value);
+                this.SetControlProperty("OpenXmlBytes", value);
             _DataChangedCount--;
         }
 

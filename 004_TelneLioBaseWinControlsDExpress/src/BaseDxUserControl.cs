@@ -44,13 +44,13 @@ namespace TelneLio.BaseWinControls.DExpress
                     System.Windows.Forms.Control snapLineControl = (this.Control as BaseDxUserControl).SnapLineControl;
                     if (snapLineControl == null)
                         return snapLines;
-                    using (System.Windows.Forms.Design.ControlDesigner service = TypeDescriptor.CreateDesigner((IComponent)snapLineControl, typeof(System.ComponentModel.Design.IDesigner)) as System.Windows.Forms.Design.ControlDesigner)
+                    using (System.Windows.Forms.Design.ControlDesigner service = TypeDescriptor.CreateDesigner(snapLineControl, typeof(System.ComponentModel.Design.IDesigner)) as System.Windows.Forms.Design.ControlDesigner)
                     {
                         if (service == null)
                             return snapLines;
                         // A designer must be initialized with its component before its SnapLines
                         // can be read.
-                        service.Initialize((System.ComponentModel.IComponent)snapLineControl);
+                        service.Initialize(snapLineControl);
                         foreach (System.Windows.Forms.Design.Behavior.SnapLine snapLine in service.SnapLines)
                         {
                             if (snapLine.SnapLineType == System.Windows.Forms.Design.Behavior.SnapLineType.Baseline)
@@ -58,7 +58,7 @@ namespace TelneLio.BaseWinControls.DExpress
                                 // The inner control's baseline offset is relative to that control,
                                 // so adding its Top moves it into this control's coordinates: a
                                 // baseline at 13 in a control placed at Top 20 becomes 33.
-                                snapLines.Add((object)new System.Windows.Forms.Design.Behavior.SnapLine(System.Windows.Forms.Design.Behavior.SnapLineType.Baseline, snapLine.Offset + snapLineControl.Top, snapLine.Filter, snapLine.Priority));
+                                snapLines.Add(new System.Windows.Forms.Design.Behavior.SnapLine(System.Windows.Forms.Design.Behavior.SnapLineType.Baseline, snapLine.Offset + snapLineControl.Top, snapLine.Filter, snapLine.Priority));
                                 // Only the first baseline is passed on.
                                 break;
                             }
