@@ -130,10 +130,10 @@ namespace TelneLio.BaseWinControls.DExpress
                     if (item.CheckState == CheckState.Checked)
                     {
                         int id = -1;
-                        object owr = CheckedComboBoxItem.GetValue(item.Value);
+                        object itemValue = CheckedComboBoxItem.GetValue(item.Value);
                         try
                         {
-                            id = int.Parse(GetValue(owr.GetType(), owr, ValueMember).ToString());
+                            id = int.Parse(GetValue(itemValue.GetType(), itemValue, ValueMember).ToString());
                             if (id > -1) lst.Add(id);
                         }
                         catch (Exception e)
@@ -158,10 +158,10 @@ namespace TelneLio.BaseWinControls.DExpress
                 foreach (CheckedListBoxItem item in Properties.Items)
                 {
                     int id = -1;
-                    object owr = CheckedComboBoxItem.GetValue(item.Value);
+                    object itemValue = CheckedComboBoxItem.GetValue(item.Value);
                     try
                     {
-                        object idAsObj = GetValue(owr.GetType(), owr, ValueMember);
+                        object idAsObj = GetValue(itemValue.GetType(), itemValue, ValueMember);
                         // Items whose id is unmatched or unparsable are unchecked. An item whose
                         // lookup throws keeps its previous state.
                         if (!Null.IsNull(idAsObj) && int.TryParse(idAsObj.ToString(), out id) && dict.ContainsValue(id)) item.CheckState = CheckState.Checked;

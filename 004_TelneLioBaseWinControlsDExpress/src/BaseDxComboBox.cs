@@ -517,7 +517,7 @@ namespace TelneLio.BaseWinControls.DExpress
             // The checks run in order. A Nullable target is handled first. int goes through
             // SelectedItemId, so no selection gives -1. An exact type match returns the selected
             // object. Anything else converts SelectedValue.
-            object index = SelectedItem;
+            object selectedItem = SelectedItem;
 
             if (valueType.IsGenericType && valueType.GetGenericTypeDefinition().Equals(typeof(
                 Nullable<>)))
@@ -525,12 +525,12 @@ namespace TelneLio.BaseWinControls.DExpress
                 Type t = new NullableConverter(valueType).UnderlyingType;
                 // A selected item of that type (an enum value) is taken as it is, otherwise the
                 // selected value is converted; no selection gives null.
-                object value = (index != null && index.GetType() == t) ? index : SelectedValue;
+                object value = (selectedItem != null && selectedItem.GetType() == t) ? selectedItem : SelectedValue;
                 object r = TypeConverter.ConvertType(value, valueType);
                 return r;
             }
             else if (valueType == typeof(int)) return SelectedItemId;
-            else if (index != null && index.GetType() == valueType) return index;
+            else if (selectedItem != null && selectedItem.GetType() == valueType) return selectedItem;
             else
             {
                 try

@@ -184,23 +184,23 @@ namespace TelneLio.BaseWinControls.DExpress
                     t.Tick += new EventHandler(
                         (object sender, EventArgs args) =>
                         {
-                            var o = sender as System.Windows.Forms.Timer;
-                            o.Stop();
-                            var q = o.Tag as BaseDxRichTextEdit;
+                            var timerSender = sender as System.Windows.Forms.Timer;
+                            timerSender.Stop();
+                            var edit = timerSender.Tag as BaseDxRichTextEdit;
                             // The timer will be fired not only when GotFocus is called but also when the content changes afterwards.
                             // so we need to check the current text while the event is raised: is it the same as the initial one? or 
                             // are the additional characters appended to it?
                             // if the text has been replaced, nothing will happen.
-                            if (q.Text == initialText)
-                                q.SelectAll();
-                            else if (q.Text.StartsWith(initialText))
+                            if (edit.Text == initialText)
+                                edit.SelectAll();
+                            else if (edit.Text.StartsWith(initialText))
                             {
                                 // Keeps only what was added after focus, as if the original text
                                 // had been typed over. For example, "abc" that became "abcX" turns
                                 // into "X".
-                                q.Text = q.Text.Substring(initialText.Length);
+                                edit.Text = edit.Text.Substring(initialText.Length);
                             }
-                            o.Dispose();
+                            timerSender.Dispose();
                         });
                     t.Interval = 50;
                     t.Enabled = true;

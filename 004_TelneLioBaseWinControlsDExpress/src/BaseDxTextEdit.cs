@@ -54,32 +54,32 @@ namespace TelneLio.BaseWinControls.DExpress
                     // has finished. The text at entry is captured to compare against when the
                     // timer fires.
                     string initialText = Text;
-                    Timer w = new Timer();
-                    w.Tick += delegate (object sender, EventArgs args)
+                    Timer timer = new Timer();
+                    timer.Tick += delegate (object sender, EventArgs args)
                     {
-                        Timer o = sender as Timer;
+                        Timer timerSender = sender as Timer;
                         // Stopped first so the handler runs once. The timer disposes itself at the
                         // end.
-                        o.Stop();
+                        timerSender.Stop();
 
-                        BaseDxTextEdit q = o.Tag as BaseDxTextEdit;
+                        BaseDxTextEdit edit = timerSender.Tag as BaseDxTextEdit;
                         // If typing was appended before the tick, the old text is stripped so the
                         // box holds only the new keys, as if it had been selected. For example,
                         // "42" becoming "427" leaves "7". Any other change is left untouched.
-                        if (q.Text == initialText)
-                            q.SelectAll();
+                        if (edit.Text == initialText)
+                            edit.SelectAll();
                         else
-                        if (q.Text.StartsWith(initialText))
+                        if (edit.Text.StartsWith(initialText))
                         {
-                            q.Text = q.Text.Substring(initialText.Length);
+                            edit.Text = edit.Text.Substring(initialText.Length);
                         }
 
-                        o.Dispose();
+                        timerSender.Dispose();
                     };
-                    w.Interval = BaseControlSettings.OnFocusTextSelectionTimeout;
-                    w.Enabled = true;
-                    w.Tag = this;
-                    w.Start();
+                    timer.Interval = BaseControlSettings.OnFocusTextSelectionTimeout;
+                    timer.Enabled = true;
+                    timer.Tag = this;
+                    timer.Start();
                 }
             }
         }

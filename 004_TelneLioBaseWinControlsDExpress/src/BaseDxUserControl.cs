@@ -44,14 +44,14 @@ namespace TelneLio.BaseWinControls.DExpress
                     System.Windows.Forms.Control snapLineControl = (this.Control as BaseDxUserControl).SnapLineControl;
                     if (snapLineControl == null)
                         return snapLines;
-                    using (System.Windows.Forms.Design.ControlDesigner service = TypeDescriptor.CreateDesigner(snapLineControl, typeof(System.ComponentModel.Design.IDesigner)) as System.Windows.Forms.Design.ControlDesigner)
+                    using (System.Windows.Forms.Design.ControlDesigner designer = TypeDescriptor.CreateDesigner(snapLineControl, typeof(System.ComponentModel.Design.IDesigner)) as System.Windows.Forms.Design.ControlDesigner)
                     {
-                        if (service == null)
+                        if (designer == null)
                             return snapLines;
                         // A designer must be initialized with its component before its SnapLines
                         // can be read.
-                        service.Initialize(snapLineControl);
-                        foreach (System.Windows.Forms.Design.Behavior.SnapLine snapLine in service.SnapLines)
+                        designer.Initialize(snapLineControl);
+                        foreach (System.Windows.Forms.Design.Behavior.SnapLine snapLine in designer.SnapLines)
                         {
                             if (snapLine.SnapLineType == System.Windows.Forms.Design.Behavior.SnapLineType.Baseline)
                             {
