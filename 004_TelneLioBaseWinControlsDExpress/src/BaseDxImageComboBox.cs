@@ -22,7 +22,7 @@ namespace TelneLio.BaseWinControls.DExpress
             : base()
         {
             SelectedIndex = -1;
-            SelectedIndexChanged += BaseDxComboBox_SelectedIndexChanged;
+            SelectedIndexChanged += BaseDxImageComboBox_SelectedIndexChanged;
             CustomDisplayText += BaseDxImageComboBox_CustomDisplayText;
         }
 
@@ -338,7 +338,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
 
 
-        protected virtual void BaseDxComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        protected virtual void BaseDxImageComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_DisableCount > 0)
                 OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Code));
