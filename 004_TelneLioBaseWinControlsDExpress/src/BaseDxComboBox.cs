@@ -526,8 +526,7 @@ namespace TelneLio.BaseWinControls.DExpress
                 // A selected item of that type (an enum value) is taken as it is, otherwise the
                 // selected value is converted; no selection gives null.
                 object value = (selectedItem != null && selectedItem.GetType() == t) ? selectedItem : SelectedValue;
-                object r = TypeConverter.ConvertType(value, valueType);
-                return r;
+                return TypeConverter.ConvertType(value, valueType);
             }
             else if (valueType == typeof(int)) return SelectedItemId;
             else if (selectedItem != null && selectedItem.GetType() == valueType) return selectedItem;

@@ -57,7 +57,6 @@ namespace TelneLio.BaseWinControls.DExpress
                 if (value == null)
                     return;
 
-                bool raiseEvent = value.Equals(_FirstItemText) == false;
                 _FirstItemText = value; 
             }
         }
