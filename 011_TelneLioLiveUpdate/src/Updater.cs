@@ -362,7 +362,7 @@ namespace TelneLio.LiveUpdate {
 
                     Directory.CreateDirectory(Path.GetDirectoryName(targetFile));
                     File.Move(filename, targetFile);
-                    SetWorkingACL2(targetFile);
+                    SetWorkingACL(targetFile);
                     current++;
                     OnInstallProgressChanged(new ProgressChangedEventArgs(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.InstallingFile, Path.GetFileName(targetFile)), installationProgress + current * onefile));
                 }
@@ -376,7 +376,7 @@ namespace TelneLio.LiveUpdate {
         /// Sets the ACL for the specified file so that you don't have any problems using and accessing the file after the installation.
         /// Where the platform has no Windows ACLs the file is left as it is.
         /// </summary>
-        private static void SetWorkingACL2(string fileName) {
+        private static void SetWorkingACL(string fileName) {
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
             FileSecurity fileSecurity = File.GetAccessControl(fileName);
             fileSecurity.SetAccessRuleProtection(false, false);
