@@ -627,12 +627,12 @@ namespace TelneLio.LiveUpdate {
             _DownloadTimeoutWatcher.Elapsed += new ElapsedEventHandler(_DownloadTimeoutWatcher_Elapsed);
             _DownloadTimeoutWatcher.Start();
 
-            string tempDownloadFolder = Path.GetTempFileName();
+            string tempDownloadFile = Path.GetTempFileName();
 
-            Log("Update file will be saved to: " + tempDownloadFolder);
+            Log("Update file will be saved to: " + tempDownloadFile);
 
             try {
-                _WebClient.DownloadFileAsync(new Uri(downloadUrl), tempDownloadFolder);
+                _WebClient.DownloadFileAsync(new Uri(downloadUrl), tempDownloadFile);
                 Status = UpdateStatus.Downloading;
             }
             catch (Exception exc) {
@@ -640,7 +640,7 @@ namespace TelneLio.LiveUpdate {
                 throw new LiveUpdateException(MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.StartDownloadingUpdateFailed), exc);
             }
 
-            return tempDownloadFolder;
+            return tempDownloadFile;
         }
 
         private void _DownloadTimeoutWatcher_Elapsed(object sender, ElapsedEventArgs e) {
