@@ -83,9 +83,9 @@ namespace TelneLio.LiveUpdate.Installer
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
             }
-            catch (Exception ee)
+            catch (Exception exc)
             {
-                MessageBox.Show("An initialization error occurred within the update process. The update will continue to function normally. " + ee.ToString());
+                MessageBox.Show("An initialization error occurred within the update process. The update will continue to function normally. " + exc.ToString());
             }
             try
             {
@@ -115,15 +115,15 @@ namespace TelneLio.LiveUpdate.Installer
                 // Try to invoke the update application method to run the installation.
                 updateApplicationMethod.Invoke(installerHost, new object[] { installerObject });
             }
-            catch (TargetInvocationException tue)
+            catch (TargetInvocationException invocationException)
             {
                 // Show the error caused during the update.
-                MessageBox.Show("Target invocation exception: " + tue.InnerException.Message + "-->" + tue.InnerException.ToString());
+                MessageBox.Show("Target invocation exception: " + invocationException.InnerException.Message + "-->" + invocationException.InnerException.ToString());
             }
-            catch (Exception eee)
+            catch (Exception exc)
             {
                 // Show the error caused during the update.
-                MessageBox.Show("Unhandled exception: " + eee.Message + "-->" + eee.ToString());
+                MessageBox.Show("Unhandled exception: " + exc.Message + "-->" + exc.ToString());
             }
         }
 
