@@ -23,11 +23,11 @@ namespace TelneLio.Localization
 			}
 		}
 
-		public void Add (LanguageElement protocol)
+		public void Add (LanguageElement element)
 		{
 			// A null element is ignored quietly instead of being added.
-			if (protocol != null)
-				BaseAdd (protocol);
+			if (element != null)
+				BaseAdd (element);
 		}
 
 		public void Clear ()
