@@ -643,7 +643,7 @@ namespace TelneLio.Localization
 			{
 				//Save each of the exceptions to the event log - but without error generating a exception if the eventlog 
 				//has not been created.
-				foreach (TelneLioConfigurationException nfex in Exceptions)
+				foreach (TelneLioConfigurationException configurationException in Exceptions)
 				{
 					try
 					{
@@ -653,7 +653,7 @@ namespace TelneLio.Localization
 						// minimum retention.
 						log.ModifyOverflowPolicy (OverflowAction.OverwriteAsNeeded, 7);
 						log.WriteEntry ("An exception occurred in LocalizationConfiguration.Ctor(). Message: " +
-							nfex.Message + ", StackTrace: " + nfex.StackTrace, EventLogEntryType.Error);
+							configurationException.Message + ", StackTrace: " + configurationException.StackTrace, EventLogEntryType.Error);
 					}
 					catch
 					{ }
