@@ -42,12 +42,12 @@ namespace TelneLio.Localization.Repository
                 {
                     // Empty segments are skipped, so leading, trailing or doubled slashes do not
                     // change the path.
-                    string[] sectionv = section.Split(new char[] { '/' });
+                    string[] sectionParts = section.Split(new char[] { '/' });
 
-                    foreach (string section_ in sectionv)
+                    foreach (string sectionPart in sectionParts)
                     {
-                        if ( !string.IsNullOrEmpty(section_) )
-                        xmlNode = xmlNode.Element(section_);
+                        if ( !string.IsNullOrEmpty(sectionPart) )
+                        xmlNode = xmlNode.Element(sectionPart);
                     }
                 }
 
@@ -83,20 +83,20 @@ namespace TelneLio.Localization.Repository
                     XElement xmlNode = doc.Element(root).Element(culture);
 
                     section = section ?? "";
-                    string[] sectionv = section.Split(new char[] { '/' });
+                    string[] sectionParts = section.Split(new char[] { '/' });
                     XElement sectionNode = xmlNode;
 
-                    foreach (string section_ in sectionv)
+                    foreach (string sectionPart in sectionParts)
                     {
-                        if (!string.IsNullOrEmpty(section_))
+                        if (!string.IsNullOrEmpty(sectionPart))
                         {
                             xmlNode = sectionNode;
-                            sectionNode = sectionNode.Element(section_);
+                            sectionNode = sectionNode.Element(sectionPart);
                             if (sectionNode == null)
                             {
                                 // A missing section is created and appended to the previous
                                 // section.
-                                sectionNode = new XElement(section_);
+                                sectionNode = new XElement(sectionPart);
                                 xmlNode.Add(sectionNode);
                             }
                         }
