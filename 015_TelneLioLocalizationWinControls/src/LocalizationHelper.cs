@@ -46,15 +46,14 @@ namespace TelneLio.Localization.WinControls
 				}
 
 				internalLocalizationProvider = newProvider;
-				LocalizationProvider provider = newProvider;
 				foreach (ILocalizable localizable in childs)
 				{
 					// Registration depends on the child now reporting the new provider once the
 					// backing field is assigned.
-					if (localizable.LocalizationProvider == provider)
+					if (localizable.LocalizationProvider == newProvider)
 					{
 						if (currentProvider != null) currentProvider.UnregisterControl(localizable);
-						if (provider != null) provider.RegisterControl(localizable);
+						if (newProvider != null) newProvider.RegisterControl(localizable);
 					}
 				}
 			}
