@@ -38,7 +38,7 @@ namespace TelneLio.Bridge.Server.Lib
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             ConsoleWriteLine(Logging.Severity.Debug, $"Elvotec BO URL: {elvotecUrl}");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, false);
             // Check if bridgeId already is in cache
             ClientBridgeInfo cachedBridge;
             lock (_Bridges) _Bridges.TryGetValue(key, out cachedBridge);
@@ -128,7 +128,7 @@ namespace TelneLio.Bridge.Server.Lib
 
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, true);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, true);
 
             // First try to find printer info in cache
             wsBoLocalComponents.PrinterInfo printerInfo = null;
@@ -209,7 +209,7 @@ namespace TelneLio.Bridge.Server.Lib
         {
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, false);
 
             var result = WebserviceController.Instance.WsBoLocalComponents.DeletePrinter(itemId);
             lock (_BridgePrinters) _BridgePrinters.Remove(itemId);
@@ -237,7 +237,7 @@ namespace TelneLio.Bridge.Server.Lib
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             ConsoleWriteLine(Logging.Severity.Debug, $"Elvotec BO URL: {elvotecUrl}");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, false);
 
             var printer = WebserviceController.Instance.WsBoLocalComponents.GetSinglePrinter(itemId);
             printer.WindowsPrinterName = windowsPrinterName;
@@ -258,7 +258,7 @@ namespace TelneLio.Bridge.Server.Lib
         {
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, false);
 
             var filter = WebserviceController.Instance.WsBoLocalComponents.NewPrintersFilter();
             filter.ClientBridgeId = GetClientBridgeId(computerName, credentials);
@@ -300,7 +300,7 @@ namespace TelneLio.Bridge.Server.Lib
             var elvotecUrl = ConfigurationManager.AppSettings.Get("ElvotecBoUrl");
             ConsoleWriteLine(Logging.Severity.Debug, $"Elvotec BO URL: {elvotecUrl}");
             WebserviceController.Instance.SetUrl(elvotecUrl);
-            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, (short)credentials.StoreNumber, false);
+            WebserviceController.Instance.SetBoAuthenticateTokens(credentials.CompanyNumber, credentials.UserName, credentials.Password, credentials.StoreNumber, false);
 
             var clientBridgeId = this.GetClientBridgeId(computerName, credentials);
             
