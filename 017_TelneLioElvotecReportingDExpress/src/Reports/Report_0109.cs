@@ -110,7 +110,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this._0109TableAdapter.ClearBeforeFill = true;
             this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[1]
             {
-        (DevExpress.XtraReports.UI.XRControl) this.xrTable1
+        this.xrTable1
             });
             this.Detail.HeightF = 17f;
             this.Detail.Name = "Detail";
@@ -144,55 +144,55 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.xrTableRow2.Weight = 1.0;
             this.xrTableCell4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.OrderNumber")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.OrderNumber")
             });
             this.xrTableCell4.Name = "xrTableCell4";
             this.xrTableCell4.Text = "xrTableCell4";
             this.xrTableCell4.Weight = 0.16417921262157106;
             this.xrTableCell3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.CreatedDateTime", "{0:dd-MM-yy}")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.CreatedDateTime", "{0:dd-MM-yy}")
             });
             this.xrTableCell3.Name = "xrTableCell3";
             this.xrTableCell3.Text = "xrTableCell3";
             this.xrTableCell3.Weight = 0.20037433574372493;
             this.xrTableCell1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.ExpectedDeliveryDate", "{0:dd-MM-yy}")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.ExpectedDeliveryDate", "{0:dd-MM-yy}")
             });
             this.xrTableCell1.Name = "xrTableCell1";
             this.xrTableCell1.Text = "xrTableCell1";
             this.xrTableCell1.Weight = 0.22550846581766093;
             this.xrTableCell8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.CustomerName")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.CustomerName")
             });
             this.xrTableCell8.Name = "xrTableCell8";
             this.xrTableCell8.Weight = 0.4370537078532761;
             this.xrTableCell5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.Product")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.Product")
             });
             this.xrTableCell5.Name = "xrTableCell5";
             this.xrTableCell5.Text = "xrTableCell5";
             this.xrTableCell5.Weight = 0.5476269061848544;
             this.xrTableCell7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.SupplierName")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.SupplierName")
             });
             this.xrTableCell7.Name = "xrTableCell7";
             this.xrTableCell7.Text = "xrTableCell7";
             this.xrTableCell7.Weight = 0.4771601066217301;
             this.xrTableCell14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.OrderCode")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.OrderCode")
             });
             this.xrTableCell14.Name = "xrTableCell14";
             this.xrTableCell14.Text = "xrTableCell14";
             this.xrTableCell14.Weight = 0.23140522037293434;
             this.xrTableCell12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.Amount", "{0:n2}")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.Amount", "{0:n2}")
             });
             this.xrTableCell12.Name = "xrTableCell12";
             this.xrTableCell12.StylePriority.UseTextAlignment = false;
@@ -201,7 +201,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.xrTableCell12.Weight = 0.18568089431130394;
             this.xrTableCell16.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.ReservedAmount", "{0:n2}")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.ReservedAmount", "{0:n2}")
             });
             this.xrTableCell16.Name = "xrTableCell16";
             this.xrTableCell16.StylePriority.UseTextAlignment = false;
@@ -210,7 +210,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.xrTableCell16.Weight = 0.1905285261015084;
             this.xrTableCell6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.DeliveredAmount", "{0:n2}")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.DeliveredAmount", "{0:n2}")
             });
             this.xrTableCell6.Name = "xrTableCell6";
             this.xrTableCell6.StylePriority.UseTextAlignment = false;
@@ -219,7 +219,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.xrTableCell6.Weight = 0.1566677585437179;
             this.cellOrderAdvice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
             {
-        new DevExpress.XtraReports.UI.XRBinding("Text", (object) null, "0109.RemainingAmount")
+        new DevExpress.XtraReports.UI.XRBinding("Text", null, "0109.RemainingAmount")
             });
             this.cellOrderAdvice.Name = "cellOrderAdvice";
             this.cellOrderAdvice.StylePriority.UseTextAlignment = false;
@@ -227,7 +227,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.cellOrderAdvice.Weight = 0.18381486582771833;
             this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[1]
             {
-        (DevExpress.XtraReports.UI.XRControl) this.tblHeaders
+        this.tblHeaders
             });
             this.GroupHeader1.HeightF = 33.29166f;
             this.GroupHeader1.Name = "GroupHeader1";
@@ -314,15 +314,15 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             this.titleRemainingAmount.Weight = 0.18381470219459162;
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[2]
             {
-        (DevExpress.XtraReports.UI.Band) this.Detail,
-        (DevExpress.XtraReports.UI.Band) this.GroupHeader1
+        this.Detail,
+        this.GroupHeader1
             });
-            this.DataAdapter = (object)this._0109TableAdapter;
+            this.DataAdapter = this._0109TableAdapter;
             this.DataMember = "0109";
-            this.DataSource = (object)this._01091;
+            this.DataSource = this._01091;
             this.Version = "13.2";
-            this.Controls.SetChildIndex((DevExpress.XtraReports.UI.XRControl) this.GroupHeader1, 0);
-            this.Controls.SetChildIndex((DevExpress.XtraReports.UI.XRControl) this.Detail, 0);
+            this.Controls.SetChildIndex(this.GroupHeader1, 0);
+            this.Controls.SetChildIndex(this.Detail, 0);
             this._01091.EndInit();
             this.xrTable1.EndInit();
             this.tblHeaders.EndInit();
