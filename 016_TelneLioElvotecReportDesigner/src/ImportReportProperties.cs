@@ -51,13 +51,13 @@ namespace TelneLio.Elvotec.ReportDesigner
 	        if (reportInfos != null)
 	        {
 	            var reports =
-	                reportInfos.Where(r => ((boReportingComponents.ReportInfo) r).SubReportNumber == _SubReportNumber).ToList();
+	                reportInfos.Where(r => r.SubReportNumber == _SubReportNumber).ToList();
 	            // The maximum is taken over all returned reports, not the first gap: with 1, 2 and
 	            // 5 in use and original 2, 6 is suggested.
 	            if (reports.Count>0)
 	            {
 					// suggest another number bigger than original one
-	                int maxSubreportNumber = reportInfos.Max(r => ((boReportingComponents.ReportInfo) r).SubReportNumber);
+	                int maxSubreportNumber = reportInfos.Max(r => r.SubReportNumber);
 	                txtSubReportNumber.Text = (maxSubreportNumber+1).ToString();
 	            }
 	        }
