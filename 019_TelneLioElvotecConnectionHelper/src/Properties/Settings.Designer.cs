@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ConnectionHelper.Properties
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.1.0.0")]
 	internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
 	{
-		private static Settings defaultInstance = (Settings)global::System.Configuration.ApplicationSettingsBase.Synchronized((global::System.Configuration.ApplicationSettingsBase)new Settings());
+		private static Settings defaultInstance = (Settings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings());
 
 		public static Settings Default => defaultInstance;
 
