@@ -55,11 +55,11 @@ namespace TelneLio.Bridge.Common
 		{
 			// Only reads each caption and message so that every resource lookup runs; the values
 			// are thrown away.
-			string XXX;
+			string text;
 			foreach(MessageCode Code in _Messages.Keys)
 			{
-				XXX = _Messages[Code].Caption;
-				XXX = _Messages[Code].Message;
+				text = _Messages[Code].Caption;
+				text = _Messages[Code].Message;
 			}
 		}
 
