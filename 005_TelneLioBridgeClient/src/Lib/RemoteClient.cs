@@ -271,9 +271,9 @@ namespace TelneLio.Bridge.Client.Lib
 
                 string hostName = ConfigurationManager.AppSettings.Get("PingTestHostName") ?? "bridge.printservice.example";
                 _Logging.Log(Logging.Severity.Info, String.Format("Resolving host {0} to IP address...", hostName));
-                IPAddress[] addresstype = Dns.GetHostAddresses(hostName);
+                IPAddress[] addresses = Dns.GetHostAddresses(hostName);
 
-                PingTest(addresstype[0].ToString());
+                PingTest(addresses[0].ToString());
 
             }
             catch (Exception ex)
