@@ -51,13 +51,13 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
         protected override void OnBeforePrint(PrintEventArgs e)
         {
             // Counts the rows hidden below, from 0 to 2.
-            int g = 0;
+            int hiddenRows = 0;
 
             // This reads the bound cell text, so a null or empty note hides its row.
             if (Null.IsNull(lblNoteValue.Text))
             {
                 rowNote.Visible = false;
-                g++;
+                hiddenRows++;
             }
             else
             {
@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             if (Null.IsNull(lblPrintedDateTimeValue.Text))
             {
                 rowPrintedDateTime.Visible = false;
-                g++;
+                hiddenRows++;
             }
             else
             {
@@ -75,8 +75,8 @@ namespace TelneLio.Elvotec.Reporting.DExpress.Reports
             }
             // Each hidden row takes 20 units off the detail band so no blank gap is left. With
             // both rows hidden, the designed height of 177 becomes 137.
-            if (g > 0)
-                Detail.Height = Detail.Height - g * 20;
+            if (hiddenRows > 0)
+                Detail.Height = Detail.Height - hiddenRows * 20;
 
             // Called after visibility and height are set so that printing uses them.
             base.OnBeforePrint(e);
