@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
         {
             // Stays true when the property is missing or not a Boolean, so by default the
             // comparison columns are hidden.
-            var useCompareStockDate = true;
+            var isNoCompare = true;
 
             var parameter = this.CustomReportProperties.Find(x => x.Key == "IsUseCompareStockDate");
 
@@ -79,11 +79,11 @@ namespace TelneLio.Elvotec.Reporting.DExpress
                     // The flag is set to the negation of the property, so a true
                     // IsUseCompareStockDate keeps the comparison columns visible, and false hides
                     // them.
-                    useCompareStockDate = !(Boolean)parameter.Value;
+                    isNoCompare = !(Boolean)parameter.Value;
                 }
             }
 
-            if(useCompareStockDate)
+            if(isNoCompare)
             {
                 //// sobre los headers
                 this.celTitleTotalStockP2.Visible = false;
