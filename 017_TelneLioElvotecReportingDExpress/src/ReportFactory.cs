@@ -323,12 +323,12 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 					// The retry keeps only the instance and the report number. Company and
 					// subreport fall back to -1. The instance may already hold the configured
 					// value filled in by the first attempt.
-					var noinstanceinfo = new ReportDetails()
+					var fallbackInfo = new ReportDetails()
 					{
 						Instance = info.Instance,
 						ReportNumber = info.ReportNumber
 					};
-					report = this.CreateReportFromBuiltinDefinition(noinstanceinfo);
+					report = this.CreateReportFromBuiltinDefinition(fallbackInfo);
 				}
 			}
 
@@ -466,12 +466,12 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 				{
 					// Did not find a report, try creating the report with only the
 					// report number and instance name.
-					var noinstanceinfo = new ReportDetails()
+					var fallbackInfo = new ReportDetails()
 					{
 						ReportNumber = details.ReportNumber,
 						Instance = details.Instance
 					};
-					report = this.CreateReportFromBuiltinDefinition(noinstanceinfo);
+					report = this.CreateReportFromBuiltinDefinition(fallbackInfo);
 				}
 
 				// If we did not create a report, then
