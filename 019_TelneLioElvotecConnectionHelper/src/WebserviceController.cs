@@ -1253,18 +1253,17 @@ namespace TelneLio.Elvotec.ConnectionHelper
         /// </summary>
         private void StartDailyPasswordRefresh()
         {
-            long ms = 0;
-            // The difference is in ticks (100 ns units), not milliseconds, despite the variable
-            // name. At 18:00 it is 216,000,000,000 ticks. That gives a TimeSpan of 6 hours, which
-            // is 21,600,000 ms.
-            ms = DateTime.Now.Date.AddDays(1).Ticks - DateTime.Now.Ticks;
+            long ticks = 0;
+            // The difference is in ticks (100 ns units), not milliseconds. At 18:00 it is
+            // 216,000,000,000 ticks. That gives a TimeSpan of 6 hours, which is 21,600,000 ms.
+            ticks = DateTime.Now.Date.AddDays(1).Ticks - DateTime.Now.Ticks;
 
             // Below 100 ticks (10 microseconds) before midnight, the timer falls back to a
             // 5-minute interval rather than an interval of almost zero.
-            if (ms < 100)
+            if (ticks < 100)
                 _DailyPasswordRefreshTimer.Interval = new TimeSpan(0, 5, 0).TotalMilliseconds;
             else
-                _DailyPasswordRefreshTimer.Interval = new TimeSpan(ms).TotalMilliseconds;
+                _DailyPasswordRefreshTimer.Interval = new TimeSpan(ticks).TotalMilliseconds;
 
             // Repeats after each firing. The handler changes the interval to 24 hours.
             _DailyPasswordRefreshTimer.AutoReset = true;
@@ -1343,15 +1342,15 @@ namespace TelneLio.Elvotec.ConnectionHelper
         /// </summary>
         private void StartFoDailyPasswordRefresh()
         {
-            long ms = 0;
+            long ticks = 0;
             // Ticks until the next local midnight, with the same unit and fallback as the
             // back-office timer.
-            ms = DateTime.Now.Date.AddDays(1).Ticks - DateTime.Now.Ticks;
+            ticks = DateTime.Now.Date.AddDays(1).Ticks - DateTime.Now.Ticks;
 
-            if (ms < 100)
+            if (ticks < 100)
                 _FoDailyPasswordRefreshTimer.Interval = new TimeSpan(0, 5, 0).TotalMilliseconds;
             else
-                _FoDailyPasswordRefreshTimer.Interval = new TimeSpan(ms).TotalMilliseconds;
+                _FoDailyPasswordRefreshTimer.Interval = new TimeSpan(ticks).TotalMilliseconds;
 
             // Repeats after each firing. The handler switches the interval to 24 hours.
             _FoDailyPasswordRefreshTimer.AutoReset = true;
