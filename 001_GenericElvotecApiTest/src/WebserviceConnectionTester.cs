@@ -45,11 +45,11 @@ namespace GenericElvotecApiTest
                 WebserviceController.Instance.SetBoAuthenticateTokens(company, username, password, store, false, token);
 
                 Console.WriteLine(DateTime.Now + " Test communications by executing webservice method WebserviceTest()");
-                var responseString = WebserviceController.Instance.WsBoGeneralComponents.WebserviceTest();
+                WebserviceController.Instance.WsBoGeneralComponents.WebserviceTest();
                 Console.WriteLine(DateTime.Now + " Webservice test OK");
 
                 Console.WriteLine(DateTime.Now + " Test communications by executing webservice method DatabaseTest()");
-                var DatabaseTestReturnValue = WebserviceController.Instance.WsBoGeneralComponents.DatabaseTest();
+                WebserviceController.Instance.WsBoGeneralComponents.DatabaseTest();
                 Console.WriteLine(DateTime.Now + " Database test OK");
 
                 Console.WriteLine(DateTime.Now + " Application is finished");
