@@ -41,8 +41,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             // transaction's barcode does not show.
             if (!GetCurrentColumnValue<int?>("StoreEservicesCustomerNumber").IsNull() && !GetCurrentColumnValue<int?>("TransactionNumber").IsNull())
             {
-                string BarcodeTransactionNumber = Compression.GetTransactionDeliveryBarcodeHash(GetCurrentColumnValue<int?>("StoreEservicesCustomerNumber").Value, GetCurrentColumnValue<int?>("TransactionNumber").Value);
-                BarcodeTransaction.Text = BarcodeTransactionNumber;
+                BarcodeTransaction.Text = Compression.GetTransactionDeliveryBarcodeHash(GetCurrentColumnValue<int?>("StoreEservicesCustomerNumber").Value, GetCurrentColumnValue<int?>("TransactionNumber").Value);
                 BarcodeTransaction.Visible = true;
             }
             else
