@@ -434,11 +434,11 @@ namespace TelneLio.Bridge.Server.Lib
 
         private void ConsoleWriteLine(Logging.Severity severity, string text)
         {
-            var operationId = OperationContext.Current.SessionId;
+            var sessionId = OperationContext.Current.SessionId;
             if (severity != Logging.Severity.Debug || (severity == Logging.Severity.Debug && _Logging != null && _Logging.IsDebugMode()))
                 System.Console.WriteLine($"{System.DateTime.Now.ToString(new System.Globalization.CultureInfo("en-US"))} {severity.ToString()} {text}");
             if (_Logging != null)
-                _Logging.Log(severity, text, operationId);
+                _Logging.Log(severity, text, sessionId);
         }
     }
 }
