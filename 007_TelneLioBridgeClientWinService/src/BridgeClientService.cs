@@ -86,10 +86,10 @@ namespace TelneLio.Bridge.Client.WinService
             
             _StartingClientTimer = new System.Timers.Timer();
             _StartingClientTimer.Interval = 10000; //10 secs
-            // One-shot timer: _Timer_Elapsed re-arms it only after a failed start, so attempts
+            // One-shot timer: _StartingClientTimer_Elapsed re-arms it only after a failed start, so attempts
             // never overlap and stop after the first success.
             _StartingClientTimer.AutoReset = false;
-            _StartingClientTimer.Elapsed += new ElapsedEventHandler(_Timer_Elapsed);
+            _StartingClientTimer.Elapsed += new ElapsedEventHandler(_StartingClientTimer_Elapsed);
 
             _Logging.Log(Logging.Severity.Info, "Trying to start TelneLio Bridge Client");
             _StartingClientTimer.Start();
@@ -98,7 +98,7 @@ namespace TelneLio.Bridge.Client.WinService
             _Logging.Log(Logging.Severity.Info, "Starting TelneLio Bridge Client Service succesfull");
         }
 
-        private void _Timer_Elapsed(object sender, ElapsedEventArgs e)
+        private void _StartingClientTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             _Logging.Log(Logging.Severity.Debug, "Starting client timer is elapsed");
             // StartClient returns true even when PrepareConnection fails, so retries stop in that
