@@ -350,18 +350,18 @@ namespace TelneLio.Bridge.Client.WinService
                 _Logging.Log(Logging.Severity.Debug, "client_OnPrinterDataReceived: Starting to prepare PDF content");
                 // The viewer control is created for each job and disposed once the job has printed
                 // or failed.
-                using (PdfViewerControl pdfViewerControl1 = new PdfViewerControl())
+                using (PdfViewerControl pdfViewerControl = new PdfViewerControl())
                 {
                     try
                     {
-                        using (System.IO.Stream sr = new MemoryStream(data))
+                        using (System.IO.Stream pdfStream = new MemoryStream(data))
                         {
-                            sr.Position = 0;
-                            pdfViewerControl1.RenderingEngine = PdfRenderingEngine.Pdfium;
+                            pdfStream.Position = 0;
+                            pdfViewerControl.RenderingEngine = PdfRenderingEngine.Pdfium;
                             // Fit scales each PDF page to the printable area of the target
                             // printer.
-                            pdfViewerControl1.PrinterSettings.PageSize = PdfViewerPrintSize.Fit;
-                            pdfViewerControl1.Load(sr);
+                            pdfViewerControl.PrinterSettings.PageSize = PdfViewerPrintSize.Fit;
+                            pdfViewerControl.Load(pdfStream);
 
                             // The inner catch handles print failures and records them in the
                             // status. Load and setup failures reach the outer catch, which returns
@@ -370,7 +370,7 @@ namespace TelneLio.Bridge.Client.WinService
                             {
                                 _Logging.Log(Logging.Severity.Debug, "client_OnPrinterDataReceived: Starting to print PDF content, {0} bytes".FormatWith(data.Length));
                                 
-                                pdfViewerControl1.Print(windowsPrinterName);
+                                pdfViewerControl.Print(windowsPrinterName);
 
                                 _Logging.Log(Logging.Severity.Info, "client_OnPrinterDataReceived: PDF content has been added to print queue");
                                 _Client_OnDisplayLastPrintjobStatusText("Added to queue");
