@@ -225,8 +225,8 @@ namespace TelneLio.Bridge.Client.WinService
                 else
                 {
                     _Logging.Log(Logging.Severity.Warning, "Connection initialization failed while starting Bridge Client Service, check configuration and restart service!");
-                    // The status is changed in memory first and then written by SaveStatusFile, so
-                    // the save must come after the update.
+                    // UpdateConnectionStatus already writes the status file; SaveStatusFile writes
+                    // it once more.
                     StatusController.UpdateConnectionStatus(StatusController.StatusInfo.ConnectionInfo.ConnectionStatusEnum.NotReachable);
                     StatusController.SaveStatusFile();
                 }
