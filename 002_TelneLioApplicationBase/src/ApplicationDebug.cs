@@ -202,15 +202,15 @@ namespace TelneLio.ApplicationBase
 			string stackTrace = null;
 			if (ex is System.Web.Services.Protocols.SoapException)
 			{
-				var parser =
+				var webExceptionInfo =
 					TelneLioWebExceptionParser.Parse(ex as System.Web.Services.Protocols.SoapException);
-				if (parser != null)
+				if (webExceptionInfo != null)
 				{
-					exceptionMessage += "Code: " + parser.MessageCodeDescription + " Technical: " +
-					                    parser.TechnicalMessage + " $ Friendly: " + parser.FriendlyMessage;
+					exceptionMessage += "Code: " + webExceptionInfo.MessageCodeDescription + " Technical: " +
+					                    webExceptionInfo.TechnicalMessage + " $ Friendly: " + webExceptionInfo.FriendlyMessage;
 					// The parser's stack trace is appended as "Kernel stacktrace"; for non-SOAP
 					// exceptions it stays null and that section is empty.
-					stackTrace = parser.StackTrace;
+					stackTrace = webExceptionInfo.StackTrace;
 				}
 			}
 
