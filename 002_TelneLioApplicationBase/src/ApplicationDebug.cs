@@ -250,11 +250,11 @@ namespace TelneLio.ApplicationBase
 			if (parameters != null)
 			{
 				parsedMessage += " Parameters: ";
-				foreach (var t in parameters)
+				foreach (var parameter in parameters)
 				{
-					if (t != null)
+					if (parameter != null)
 					{
-						parsedMessage += ", " + t.ToString();
+						parsedMessage += ", " + parameter.ToString();
 					}
 					else
 					{
