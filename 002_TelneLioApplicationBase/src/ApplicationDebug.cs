@@ -18,16 +18,16 @@ namespace TelneLio.ApplicationBase
 		/// </summary>
 		static ApplicationDebug()
 		{
-			string full_directory = ApplicationConfig.Instance.ApplicationLogDirectory;
-			if (!System.IO.Directory.Exists(full_directory))
+			string logDirectory = ApplicationConfig.Instance.ApplicationLogDirectory;
+			if (!System.IO.Directory.Exists(logDirectory))
 			{
-				System.IO.Directory.CreateDirectory(full_directory);
+				System.IO.Directory.CreateDirectory(logDirectory);
 			}
 
 			_CurrentProcessName = ApplicationConfig.Instance.ApplicationName;
 
 			ILogger fileLogger =
-				new FileLogger(System.IO.Path.Combine(full_directory,
+				new FileLogger(System.IO.Path.Combine(logDirectory,
 					_CurrentProcessName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".log"));
 			// IsDefined always reports DisableAsynchronousLogging as defined, so this wrapper is
 			// never applied.
@@ -46,7 +46,7 @@ namespace TelneLio.ApplicationBase
 			LoggingService.AttatchLogger(LogName, fileLogger);
 			//Error Logger
 			LoggingService.AttatchLogger("ErrorLog",
-				new FileLogger(System.IO.Path.Combine(full_directory,
+				new FileLogger(System.IO.Path.Combine(logDirectory,
 					"ERROR_" + DateTime.Now.ToString("yyyyMM") + ".log")));
 		}
 
