@@ -954,9 +954,9 @@ namespace TelneLio.ApplicationBase
             if (ret != null)
                 return ret;
 
-            foreach (Assembly ass in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                ret = ass.GetType(typeName);
+                ret = assembly.GetType(typeName);
                 if (ret != null)
                     return ret;
             }
