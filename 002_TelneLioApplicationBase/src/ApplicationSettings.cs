@@ -1003,9 +1003,7 @@ namespace TelneLio.ApplicationBase
                     newElem.SetAttribute("type", t.FullName);
                     addTo.AppendChild(newElem);
 
-                    PropertyInfo[] pis = t.GetProperties();
-
-                    foreach (PropertyInfo pi in pis)
+                    foreach (PropertyInfo pi in t.GetProperties())
                     {
                         XmlElement propElem = addTo.OwnerDocument.CreateElement(pi.Name);
                         newElem.AppendChild(propElem);
