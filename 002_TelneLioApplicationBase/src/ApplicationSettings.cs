@@ -805,7 +805,7 @@ namespace TelneLio.ApplicationBase
             // to the old content.
             element.InnerXml = "";
 
-            GetValueOfObject(pi.GetValue(settings, null), pi.PropertyType, element);
+            SetElementValue(pi.GetValue(settings, null), pi.PropertyType, element);
 
             // Only the serialized inner XML is encrypted; an empty value is stored as is.
             if (ShouldEncrypt(pi) && (Null.IsNull(element.InnerXml) == false))
@@ -819,12 +819,12 @@ namespace TelneLio.ApplicationBase
             return element;
         }
 
-        private void GetValueOfObject(object value, Type type, XmlElement xmlNode)
+        private void SetElementValue(object value, Type type, XmlElement element)
         {
             if (IsSimpleType(type))
-                xmlNode.InnerText = ConvertToString(value);
+                element.InnerText = ConvertToString(value);
             else
-                SerializeObject(value, type, 0, xmlNode);
+                SerializeObject(value, type, 0, element);
         }
 
         /// <summary>
