@@ -78,16 +78,16 @@ namespace TelneLio.ApplicationBase
 			{
 				try
 				{
-					NameValueCollection col = null;
+					NameValueCollection additionalInfo = null;
 					if (!string.IsNullOrEmpty(extraInfo))
 					{
-						col = new NameValueCollection();
-						col.Add("DetailMessage", extraInfo);
+						additionalInfo = new NameValueCollection();
+						additionalInfo.Add("DetailMessage", extraInfo);
 					}
 
 					// Extra info travels as the "DetailMessage" entry; when there is none, null is
 					// passed instead of an empty collection.
-					ExceptionManager.Publish(-1, exception, col);
+					ExceptionManager.Publish(-1, exception, additionalInfo);
 				}
 				catch (Exception ex)
 				{
