@@ -371,12 +371,12 @@ namespace TelneLio.Localization
 			if (Null.IsNull<string> (localizationFilePath))
 				localizationFilePath = _LocalizationFilePath;
 
-			DirectoryInfo files = new DirectoryInfo (
+			DirectoryInfo directory = new DirectoryInfo (
 			FileServices.AddBackSlash (FileServices.ConvertToCSharp (localizationFilePath)));
 
 			// Returns null for a missing directory; the event log entry is written only on the
 			// first miss, and the flag is cleared once the directory is found again.
-			if (!files.Exists)
+			if (!directory.Exists)
 			{
 				if (!ExceptionFlags.LocalizationDirectoryNotFound)
 				{
@@ -384,7 +384,7 @@ namespace TelneLio.Localization
 
 					TelneLioEventLog.WriteEntry ("TelneLio", "Localization", "LocalizationConfiguration.GetXmlFiles:" +
 						Environment.NewLine + Environment.NewLine +
-						"Unable to find localization directory '" + files.FullName + "'.",
+						"Unable to find localization directory '" + directory.FullName + "'.",
 						TelneLioEventLog.EntryType.Error, true, TelneLioEventLog.OverrideAction.AlwaysOverride, 60);
 				}
 
@@ -393,7 +393,7 @@ namespace TelneLio.Localization
 			else
 				ExceptionFlags.LocalizationDirectoryNotFound = false;
 
-			FileInfo[] fi = files.GetFiles ("*.xml");
+			FileInfo[] fi = directory.GetFiles ("*.xml");
 			// Keyed by file name without the directory; the same name cannot occur twice in a
 			// single folder.
 			Dictionary<string, FileInfo> list = new Dictionary<string, FileInfo> (fi.Length);
