@@ -345,10 +345,10 @@ namespace TelneLio.Localization
 			if (localizationSection == null)
 				return null;
 
-			LanguageElementCollection l = localizationSection.Languages;
+			LanguageElementCollection languages = localizationSection.Languages;
 			List<LanguageElement> list = new List<LanguageElement> ();
 
-			foreach (LanguageElement e in l)
+			foreach (LanguageElement e in languages)
 			{
 				// A null or empty cultureName returns every element; otherwise the match ignores
 				// case, e.g. "da-dk" matches "da-DK".
