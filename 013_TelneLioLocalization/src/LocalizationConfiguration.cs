@@ -249,7 +249,7 @@ namespace TelneLio.Localization
 				// Used only to check the code; the CultureInfo constructor throws an
 				// ArgumentException subclass for an unknown name, which is logged, and the
 				// language is not added.
-				CultureInfo culture = new CultureInfo (cultureCode);
+				new CultureInfo (cultureCode);
 			}
 			catch (ArgumentException argex)
 			{
@@ -462,10 +462,8 @@ namespace TelneLio.Localization
 					if (!_IsWebEnvironment && IsUseCallingAssemblyName)
 					{
 						//Find the name of the localization assembly - the first assembly in the stackframe NOT starting with TelneLio.Localization or System.
-						// The assembly name and remainingPart are worked out here but not used
-						// further in this method.
-						Assembly creatingAssembly = IOManager.FindCreatingAssembly (true);
-						string assemblyName = creatingAssembly == null ? null : creatingAssembly.GetName ().Name;
+						// The assembly is looked up here but not used further in this method.
+						IOManager.FindCreatingAssembly (true);
 
 						string filenameWithoutExtension =
 						fi.Name.Remove (fi.Name.Length - fi.Extension.Length, fi.Extension.Length);
@@ -477,8 +475,6 @@ namespace TelneLio.Localization
 
 						//Find the cultures - the culture is the last part - after the last part
 						string lastPart = fileparts[fileparts.Length - 1];
-						string remainingPart = filenameWithoutExtension.Remove (filenameWithoutExtension.Length -
-							(lastPart.Length + 1), lastPart.Length + 1);
 
 						//If we do not have duplicates - we will add the culture to the list
 						if (!cultures.Contains (lastPart))
