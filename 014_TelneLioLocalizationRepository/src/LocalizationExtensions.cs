@@ -146,8 +146,7 @@ namespace TelneLio.Localization.Repository
                     XElement cultureNode = doc.Element(root).Element(culture);
                     if (cultureNode == null)
                     {
-                        XElement x = new XElement(culture);
-                        doc.Element(root).Add(x);
+                        doc.Element(root).Add(new XElement(culture));
                         manager.SetModifiedState(true);
                     }
                     return true;
