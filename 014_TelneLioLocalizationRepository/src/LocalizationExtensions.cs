@@ -105,10 +105,10 @@ namespace TelneLio.Localization.Repository
                     IEnumerable<XElement> keys = sectionNode.Elements("Item");
                     if (keys.Count(x => x.Attribute("name") != null && x.Attribute("name").Value.Equals(key)) > 0)
                     {
-                        XElement xi = keys.Single(x => x.Attribute("name") != null && x.Attribute("name").Value.Equals(key));
-                        if ( xi!=null && !xi.Value.Equals(value))
+                        XElement item = keys.Single(x => x.Attribute("name") != null && x.Attribute("name").Value.Equals(key));
+                        if ( item!=null && !item.Value.Equals(value))
                         {
-							xi.SetValue(value);
+							item.SetValue(value);
                             manager.SetModifiedState(true);
                         }                        
                     }
