@@ -41,7 +41,7 @@ namespace TelneLio.Localization.WinControls
         /// <summary>
         /// Created lazily from _Section on first use; later changes to Section do not rebuild it.
         /// </summary>
-        private ExtendedSectionInfo _ExtSi = null;
+        private ExtendedSectionInfo _ExtendedSectionInfo = null;
 
         public event EventHandler LocalizationEditCultureChanged;
         public event EventHandler LocalizationModeClosed;
@@ -209,25 +209,25 @@ namespace TelneLio.Localization.WinControls
             {
                 // The first read fixes the section used for the provider's lifetime, so Section
                 // has to be set before any key, culture or save access.
-                if (_ExtSi == null)
+                if (_ExtendedSectionInfo == null)
                 {
-                    _ExtSi = TelneLio.Localization.WinControls.ExtendedSectionInfo.Create(_Section, this, false);
+                    _ExtendedSectionInfo = TelneLio.Localization.WinControls.ExtendedSectionInfo.Create(_Section, this, false);
                     // Section events are re-raised with this provider as sender, so editors
                     // subscribe to the provider and not to the section info.
-                    _ExtSi.LocalizationKeyChanged += new EventHandler<LocalizationKeyEventArgs>(_ExtSi_LocalizationKeyChanged);
-                    _ExtSi.ReferenceCultureChanged += new EventHandler(_ExtSi_ReferenceCultureChanged);
+                    _ExtendedSectionInfo.LocalizationKeyChanged += new EventHandler<LocalizationKeyEventArgs>(_ExtendedSectionInfo_LocalizationKeyChanged);
+                    _ExtendedSectionInfo.ReferenceCultureChanged += new EventHandler(_ExtendedSectionInfo_ReferenceCultureChanged);
                 }
-                return _ExtSi;
+                return _ExtendedSectionInfo;
             }
         }
 
-        void _ExtSi_ReferenceCultureChanged(object sender, EventArgs e)
+        void _ExtendedSectionInfo_ReferenceCultureChanged(object sender, EventArgs e)
         {
             if (LocalizationReferenceCultureChanged != null)
                 LocalizationReferenceCultureChanged(this, e);
         }
 
-        void _ExtSi_LocalizationKeyChanged(object sender, LocalizationKeyEventArgs e)
+        void _ExtendedSectionInfo_LocalizationKeyChanged(object sender, LocalizationKeyEventArgs e)
         {
             if (LocalizationKeyChanged != null)
                 LocalizationKeyChanged(this, e);
