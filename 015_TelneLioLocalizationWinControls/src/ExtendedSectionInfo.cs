@@ -44,9 +44,9 @@ namespace TelneLio.Localization.WinControls
 				// once per instance.
 				LoadKeys();
 				if (_ReferenceSection.Keys == null) return new string[0];
-				List<string> strs = new List<string>();
-				foreach (string key in _ReferenceSection.Keys.Keys) strs.Add(key);
-				return strs.ToArray();
+				List<string> keyNames = new List<string>();
+				foreach (string key in _ReferenceSection.Keys.Keys) keyNames.Add(key);
+				return keyNames.ToArray();
 			}
 		}
 		public LocalizationKey[] LocalizationKeys
@@ -208,16 +208,16 @@ namespace TelneLio.Localization.WinControls
 			// every tree.
 			if (_DeletedSections.Count > 0)
 			{
-				foreach (ExtendedSectionInfo delSec in _DeletedSections)
+				foreach (ExtendedSectionInfo deletedSection in _DeletedSections)
 				{
 					foreach (string culture in ResourceManager.Cultures)
 					{
 						// Each culture is loaded first so there is a section object to delete,
 						// even where none is stored.
-						delSec.LoadSection(culture);
+						deletedSection.LoadSection(culture);
 						try
 						{
-							SectionManager.DeleteSection(null, delSec._Sections[culture]);
+							SectionManager.DeleteSection(null, deletedSection._Sections[culture]);
 						}
 						catch { }
 					}
