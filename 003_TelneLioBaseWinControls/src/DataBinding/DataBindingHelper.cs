@@ -23,8 +23,8 @@ namespace TelneLio.BaseWinControls.DataBinding
             {
                 // Containers report their own children; the walk does not descend into them, which
                 // keeps a child from being listed twice.
-                List<IDataBindable> l = (control as IDataContainer).GetChildDataControls();
-                if (l != null) ret.AddRange(l);
+                List<IDataBindable> childControls = (control as IDataContainer).GetChildDataControls();
+                if (childControls != null) ret.AddRange(childControls);
             }
             else
             {
