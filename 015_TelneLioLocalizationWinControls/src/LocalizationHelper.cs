@@ -113,8 +113,8 @@ namespace TelneLio.Localization.WinControls
 				// A nested container collects its own children, and its result may be null.
 				if (child is ILocalizationContainer)
 				{
-					List<ILocalizable> l = (child as ILocalizationContainer).GetLocalizableChildControls();
-					if (l != null) localizables.AddRange(l);
+					List<ILocalizable> childLocalizables = (child as ILocalizationContainer).GetLocalizableChildControls();
+					if (childLocalizables != null) localizables.AddRange(childLocalizables);
 				}
 				else localizables.AddRange(GetLocalizableChildControls(child));
 			}
