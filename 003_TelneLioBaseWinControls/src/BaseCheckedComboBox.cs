@@ -578,7 +578,6 @@ namespace TelneLio.BaseWinControls
 
             bounds = e.Bounds;
 
-            Rectangle rect = e.Bounds;
             Brush brush;
 
             string strTemp = null;
