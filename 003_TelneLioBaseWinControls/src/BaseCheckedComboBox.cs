@@ -96,31 +96,31 @@ namespace TelneLio.BaseWinControls
                     // "A; B" yields " B", which then matches the shortcut "B".
                     string[] keysToCheck = value.Split(_DivideCharacter);
 
-                    Dictionary<string, CheckedItem> temp = new Dictionary<string, CheckedItem>();
+                    Dictionary<string, CheckedItem> itemsByShortcut = new Dictionary<string, CheckedItem>();
                     foreach (CheckedItem item in this._CheckedItems.Values)
                     {
                         // Dictionary.Add throws if two items share a shortcut; a null shortcut
                         // throws as a key too.
-                        temp.Add(item.Shortcut, item);
+                        itemsByShortcut.Add(item.Shortcut, item);
                     }
 
                     StringBuilder buffer = new StringBuilder();
-                    bool blnResult = false;
+                    bool blnHasText = false;
 
                     foreach (string part in keysToCheck)
                     {
-                        string key = temp.ContainsKey(part) ? part : part.Trim();
-                        if (temp.ContainsKey(key))
+                        string key = itemsByShortcut.ContainsKey(part) ? part : part.Trim();
+                        if (itemsByShortcut.ContainsKey(key))
                         {
-                            temp[key].Checked = true;
-                            if (blnResult == true)
+                            itemsByShortcut[key].Checked = true;
+                            if (blnHasText == true)
                                 buffer.Append(this._DivideCharacter.ToString() + " ");
-                            blnResult = true;
+                            blnHasText = true;
 
                             if (_DisplayMemberProperty != null)
-                                buffer.Append(_DisplayMemberProperty.GetValue(temp[key].Item, null).ToString());
+                                buffer.Append(_DisplayMemberProperty.GetValue(itemsByShortcut[key].Item, null).ToString());
                             else
-                                buffer.Append(temp[key].Item.ToString());
+                                buffer.Append(itemsByShortcut[key].Item.ToString());
                         }
                     }
 
@@ -580,25 +580,25 @@ namespace TelneLio.BaseWinControls
 
             Brush brush;
 
-            string strTemp = null;
+            string textToDraw = null;
             e.DrawBackground();
 
             // Index below zero or the ComboBoxEdit state means the edit area is drawn, which shows
             // the joined text rather than one item.
             if (e.Index < 0 || (e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
             {
-                strTemp = Text;
+                textToDraw = Text;
                 if (blnSelectedItem)
                     brush = SystemBrushes.HighlightText;   //text at focus in the combobox
                 else
                     brush = SystemBrushes.ControlText; //text when not focused
 
-                e.Graphics.DrawString(strTemp, e.Font, brush, new RectangleF(bounds.X, bounds.Y, bounds.Width, bounds.Height), StringFormat.GenericDefault);
+                e.Graphics.DrawString(textToDraw, e.Font, brush, new RectangleF(bounds.X, bounds.Y, bounds.Width, bounds.Height), StringFormat.GenericDefault);
             }
             else
             {
                 bool blnIsChecked = this.SafeGetItem(Items[e.Index]).Checked;
-                strTemp = this.GetItemText(Items[e.Index]);
+                textToDraw = this.GetItemText(Items[e.Index]);
 
                 // The first item is drawn at Y 0 rather than at its bounds top.
                 int iYOffset = (e.Index == 0) ? 0 : e.Bounds.Top;
@@ -618,7 +618,7 @@ namespace TelneLio.BaseWinControls
                 Color textColor = (blnSelectedItem) ? SystemColors.HighlightText : SystemColors.ControlText;
 
                 CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(1, iYOffset + 1), cbState);
-                TextRenderer.DrawText(e.Graphics, strTemp, e.Font, textRect, textColor, TextFormatFlags.VerticalCenter);
+                TextRenderer.DrawText(e.Graphics, textToDraw, e.Font, textRect, textColor, TextFormatFlags.VerticalCenter);
             }
 
             if (((e.State & DrawItemState.NoFocusRect) != DrawItemState.NoFocusRect))
@@ -796,9 +796,9 @@ namespace TelneLio.BaseWinControls
         /// </summary>
         public void ClearSelection()
         {
-            object[] obj = GetItems(true);
+            object[] checkedItems = GetItems(true);
 
-            foreach (object item in obj)
+            foreach (object item in checkedItems)
             {
                 SafeGetItem(item).Checked = false;
             }
