@@ -421,21 +421,21 @@ namespace TelneLio.BaseWinControls
         public virtual void SetData(object value)
         {
             _DataChangedCount++;
-            object cValue = null;
+            object newValue = null;
             if (value != null)
             {
                 if (value.GetType() == typeof(NullableWrapperClass))
                 {
-                    cValue = (value as NullableWrapperClass).Value;
+                    newValue = (value as NullableWrapperClass).Value;
                 }
                 else if (!Null.IsNull(value))
-                    cValue = value;
+                    newValue = value;
             }
 
-            if (cValue == null)
+            if (newValue == null)
                 Text = string.Empty;
             else
-                Text = cValue.ToString();
+                Text = newValue.ToString();
 
             _DataChangedCount--;
         }
