@@ -294,8 +294,8 @@ namespace TelneLio.BaseWinControls
                 // itself on the first tick and finds the control through Tag.
                 if (SelectTextOnFocus == ConfigurableBoolean.Yes || (SelectTextOnFocus == ConfigurableBoolean.Configurable && BaseControlSettings.SelectTextOnFocus))
                 {
-                    Timer _Timer = new Timer();
-                    _Timer.Tick += new EventHandler((object sender, EventArgs args) =>
+                    Timer selectionTimer = new Timer();
+                    selectionTimer.Tick += new EventHandler((object sender, EventArgs args) =>
                     {
                         Timer timerSender = sender as Timer;
                         timerSender.Stop();
@@ -303,10 +303,10 @@ namespace TelneLio.BaseWinControls
                         timerSender.Dispose();
                     });
 
-                    _Timer.Interval = BaseControlSettings.OnFocusTextSelectionTimeout;
-                    _Timer.Enabled = true;
-                    _Timer.Tag = this;
-                    _Timer.Start();
+                    selectionTimer.Interval = BaseControlSettings.OnFocusTextSelectionTimeout;
+                    selectionTimer.Enabled = true;
+                    selectionTimer.Tag = this;
+                    selectionTimer.Start();
                 }
             }
         }
