@@ -273,13 +273,13 @@ namespace TelneLio.BaseWinControls
             set
             {
                 BeginUpdateValue();
-                object obj;
+                object itemValue;
                 foreach (object o in Items)
                 {
                     // The first item whose ValueMember equals the value is selected. Items without
                     // that member are skipped, and with no match the selection is left as it was.
-                    obj = GetValue(o.GetType(), o, ValueMember);
-                    if (obj != null && obj.Equals(value))
+                    itemValue = GetValue(o.GetType(), o, ValueMember);
+                    if (itemValue != null && itemValue.Equals(value))
                     {
                         base.SelectedItem = o;
                         break;
