@@ -125,12 +125,12 @@ namespace TelneLio.Localization.WinControls
             get
             {
                 List<IRuntimeLocalizable> ctrls = new List<IRuntimeLocalizable>();
-                foreach (ISupportLocalizationProvider rl in _Controls)
+                foreach (ISupportLocalizationProvider control in _Controls)
                 {
                     // Only registered controls that also implement IRuntimeLocalizable are
                     // returned; others are skipped.
-                    if (rl is IRuntimeLocalizable)
-                        ctrls.Add(rl as IRuntimeLocalizable);
+                    if (control is IRuntimeLocalizable)
+                        ctrls.Add(control as IRuntimeLocalizable);
                 }
                 return ctrls.ToArray();
             }
@@ -145,10 +145,10 @@ namespace TelneLio.Localization.WinControls
                 List<ILocalizable> ctrls = new List<ILocalizable>();
                 // The foreach casts every element to ILocalizable, so a registered control that
                 // does not implement it throws InvalidCastException here.
-                foreach (ILocalizable l in _Controls)
+                foreach (ILocalizable localizable in _Controls)
                 {
-                    if (l != null)
-                        ctrls.Add(l);
+                    if (localizable != null)
+                        ctrls.Add(localizable);
                 }
                 return ctrls.ToArray();
             }
