@@ -172,21 +172,21 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 BeginUpdateValue();
 
-                object v = null;
+                object itemValue = null;
                 bool hasSelected = false;
 
                 // An entry matches if its ValueMember value equals the value, or the entry object
                 // itself does. The first match wins.
-                foreach (object val in Properties.Items)
+                foreach (object entry in Properties.Items)
                 {
-                    object obj = ComboBoxItem.GetValue(val);
-                    v = GetValue(obj.GetType(), obj, ValueMember);
+                    object source = ComboBoxItem.GetValue(entry);
+                    itemValue = GetValue(source.GetType(), source, ValueMember);
 
                     // Equals on boxed values needs the same type: an int 5 does not match a long
                     // 5.
-                    if ((v != null && v.Equals(value)) || (obj != null && obj.Equals(value)))
+                    if ((itemValue != null && itemValue.Equals(value)) || (source != null && source.Equals(value)))
                     {
-                        base.SelectedItem = val;
+                        base.SelectedItem = entry;
 
                         hasSelected = true;
                         break;
@@ -438,13 +438,13 @@ namespace TelneLio.BaseWinControls.DExpress
 
         private void ComboBox_Popup(object sender, EventArgs e)
         {
-            PopupListBoxForm x = (sender as IPopupControl).PopupWindow as PopupListBoxForm;
+            PopupListBoxForm popupForm = (sender as IPopupControl).PopupWindow as PopupListBoxForm;
 
             // Tooltip handlers are attached to the popup list only when a ToolTipMember is set.
             if (!Null.IsNull(ToolTipMember))
             {
-                x.ListBox.MouseMove += ListBox_MouseMove;
-                x.ListBox.MouseLeave += ListBox_MouseLeave;
+                popupForm.ListBox.MouseMove += ListBox_MouseMove;
+                popupForm.ListBox.MouseLeave += ListBox_MouseLeave;
             }
         }
 
@@ -457,22 +457,22 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             try
             {
-                PopupListBox x = sender as PopupListBox;
-                int index = x.IndexFromPoint(new Point(e.X, e.Y));
+                PopupListBox listBox = sender as PopupListBox;
+                int index = listBox.IndexFromPoint(new Point(e.X, e.Y));
 
                 if (!Null.IsNull(index) && !Null.IsNull(ToolTipMember))
                 {
                     ComboBoxItem item = Properties.Items[index] as ComboBoxItem;
 
                     // The hint text comes from the ToolTipMember of the wrapped source object.
-                    object r = GetValue(item.Value.GetType(), item.Value, ToolTipMember);
+                    object toolTip = GetValue(item.Value.GetType(), item.Value, ToolTipMember);
 
-                    if (r != null && !Null.IsNull(r.ToString()))
+                    if (toolTip != null && !Null.IsNull(toolTip.ToString()))
                     {
                         Debug.WriteLine
-                        (string.Format("ShowHint:: X = {0}, Y {1}, Index {2}, ToolTip {3}",e.X, e.Y, index, r.ToString()));
+                        (string.Format("ShowHint:: X = {0}, Y {1}, Index {2}, ToolTip {3}",e.X, e.Y, index, toolTip.ToString()));
                         
-                        ToolTipController.ShowHint(r.ToString(), x.PointToScreen(new Point(e.X, e.Y)));
+                        ToolTipController.ShowHint(toolTip.ToString(), listBox.PointToScreen(new Point(e.X, e.Y)));
                     }
                     else
                         ToolTipController.HideHint();
@@ -522,10 +522,10 @@ namespace TelneLio.BaseWinControls.DExpress
             if (valueType.IsGenericType && valueType.GetGenericTypeDefinition().Equals(typeof(
                 Nullable<>)))
             {
-                Type t = new NullableConverter(valueType).UnderlyingType;
+                Type underlyingType = new NullableConverter(valueType).UnderlyingType;
                 // A selected item of that type (an enum value) is taken as it is, otherwise the
                 // selected value is converted; no selection gives null.
-                object value = (selectedItem != null && selectedItem.GetType() == t) ? selectedItem : SelectedValue;
+                object value = (selectedItem != null && selectedItem.GetType() == underlyingType) ? selectedItem : SelectedValue;
                 return TypeConverter.ConvertType(value, valueType);
             }
             else if (valueType == typeof(int)) return SelectedItemId;
@@ -671,14 +671,14 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             // Without a public parameterless constructor no blank entry is built and null is returned.
             if (!dataSourceType.IsValueType && dataSourceType.GetConstructor(Type.EmptyTypes) == null) return null;
-            object x = Activator.CreateInstance(dataSourceType, BindingFlags.CreateInstance, null, null, null);
+            object firstItem = Activator.CreateInstance(dataSourceType, BindingFlags.CreateInstance, null, null, null);
             // The blank entry gets -1 as its value and FirstItemText as its display text. If
             // either member cannot be set, null is returned and no blank entry is added.
-            bool setid = SetValue(x.GetType(), x, ValueMember, -1);
+            bool isSet = SetValue(firstItem.GetType(), firstItem, ValueMember, -1);
 
-            if (setid) setid = SetValue(x.GetType(), x, DisplayMember, String.IsNullOrEmpty(FirstItemText) ?
+            if (isSet) isSet = SetValue(firstItem.GetType(), firstItem, DisplayMember, String.IsNullOrEmpty(FirstItemText) ?
                 "" : FirstItemText);
-            return setid ? x : null;
+            return isSet ? firstItem : null;
         }
 
         private void SetDataSource(object dataSource)
@@ -746,15 +746,15 @@ namespace TelneLio.BaseWinControls.DExpress
                 // as int[] does not, and becomes one item holding the whole array.
                 if (item is object[])
                 {
-                    List<ComboBoxItem> l = new List<ComboBoxItem>();
-                    object[] obj = item as object[];
+                    List<ComboBoxItem> items = new List<ComboBoxItem>();
+                    object[] elements = item as object[];
 
-                    foreach (object item2 in obj)
+                    foreach (object element in elements)
                     {
-                        l.Add(new ComboBoxItem(comboBox, item2));
+                        items.Add(new ComboBoxItem(comboBox, element));
                     }
 
-                    return l.ToArray();
+                    return items.ToArray();
                 }
                 else
                     return new ComboBoxItem[] {new ComboBoxItem(comboBox, item)};
@@ -793,9 +793,9 @@ namespace TelneLio.BaseWinControls.DExpress
                     return CustomDisplayValue;
                 else
                 {
-                    object str = _ComboBox.GetValue(_Obj.GetType(), _Obj, _ComboBox.DisplayMember);
-                    if (str != null)
-                        return str.ToString();
+                    object displayValue = _ComboBox.GetValue(_Obj.GetType(), _Obj, _ComboBox.DisplayMember);
+                    if (displayValue != null)
+                        return displayValue.ToString();
                     else
                         return _Obj.ToString();
                 }
