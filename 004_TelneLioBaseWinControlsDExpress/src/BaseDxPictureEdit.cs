@@ -159,8 +159,8 @@ namespace TelneLio.BaseWinControls.DExpress
 			PointF[] pointsFixed = new PointF[] { new PointF(-halfWidth, -halfHeight), new PointF(halfWidth, -halfHeight), new PointF(halfWidth, halfHeight), new PointF(-halfWidth, halfHeight) };
 			for(int i = 0; i < 4; i++) {
 				PointF pointFixed = pointsFixed[i];
-				PointF getCoordPoint = new PointF((float)(pointFixed.X * Math.Cos(angleRadian) - pointFixed.Y * Math.Sin(angleRadian)), (float)(pointFixed.X * Math.Sin(angleRadian) + pointFixed.Y * Math.Cos(angleRadian)));
-				pointsFixed[i] = getCoordPoint;
+				PointF rotatedPoint = new PointF((float)(pointFixed.X * Math.Cos(angleRadian) - pointFixed.Y * Math.Sin(angleRadian)), (float)(pointFixed.X * Math.Sin(angleRadian) + pointFixed.Y * Math.Cos(angleRadian)));
+				pointsFixed[i] = rotatedPoint;
 			}
 
 			float minX = pointsFixed[0].X;
@@ -169,20 +169,20 @@ namespace TelneLio.BaseWinControls.DExpress
 			float maxY = minY;
 			// Search the minX/Y and maxX/Y
 			for(int i = 1; i < 4; i++) { //The first element has been handled
-				PointF getTmepPoint = pointsFixed[i];
+				PointF point = pointsFixed[i];
 
-				minX = Math.Min(minX, getTmepPoint.X);
-				maxX = Math.Max(maxX, getTmepPoint.X);
+				minX = Math.Min(minX, point.X);
+				maxX = Math.Max(maxX, point.X);
 
-				minY = Math.Min(minY, getTmepPoint.Y);
-				maxY = Math.Max(maxY, getTmepPoint.Y);
+				minY = Math.Min(minY, point.Y);
+				maxY = Math.Max(maxY, point.Y);
 			}
 
 			SizeF newImageSize = new SizeF(maxX - minX, maxY - minY);
 
 			// Rounding up keeps fractional extents from cutting off an edge pixel.
-			Bitmap tmp = new Bitmap((int)Math.Ceiling(newImageSize.Width), (int)Math.Ceiling(newImageSize.Height));
-			using(Graphics g = Graphics.FromImage(tmp)) {
+			Bitmap rotatedImage = new Bitmap((int)Math.Ceiling(newImageSize.Width), (int)Math.Ceiling(newImageSize.Height));
+			using(Graphics g = Graphics.FromImage(rotatedImage)) {
 				// == Manual Rotation ==
 				//there are another significant difference, if we used this g.RotateTransform(angle);, .NET will help us to adjust the Drawing Offset automatically, and cause us get the wrong result. 
 				g.TranslateTransform(newImageSize.Width / 2, newImageSize.Height / 2);//move rotation point to center of the newImageSize
@@ -199,7 +199,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
 				// Returning inside the using disposes the Graphics but not the bitmap, which the
 				// caller owns.
-				return tmp;
+				return rotatedImage;
 			}
 		}
 		#endregion //IDataBindable
