@@ -78,12 +78,12 @@ namespace TelneLio.BaseWinControls.DExpress {
 			if(gv.FocusedRowHandle < 0)
 				return null;
 			
-			object o = gv.GetRow(gv.FocusedRowHandle);
-			if(o==null)
+			object row = gv.GetRow(gv.FocusedRowHandle);
+			if(row==null)
 				return null;
 			
 			// A record of another type also yields null.
-			return o as T;
+			return row as T;
 		}
 		/// <summary>
 		/// Returns the value of the ItemId field for the current Grid View, if the ItemId field is not found or the current row is not a valid row this
@@ -97,10 +97,10 @@ namespace TelneLio.BaseWinControls.DExpress {
 				return -1;
 			
 			// The focused handle may be a group row. Any value that isn't an integer gives -1.
-			object o = gv.GetRowCellValue(gv.FocusedRowHandle, "ItemId");
+			object itemId = gv.GetRowCellValue(gv.FocusedRowHandle, "ItemId");
 			
-			if (TypeChecking.IsInteger(o)) {
-				return Convert.ToInt32(o);
+			if (TypeChecking.IsInteger(itemId)) {
+				return Convert.ToInt32(itemId);
 			}
 			
 			return -1;
@@ -154,11 +154,11 @@ namespace TelneLio.BaseWinControls.DExpress {
 			else if(node == null)
 				return -1;
 
-			object o = node.GetValue("ItemId");
+			object itemId = node.GetValue("ItemId");
 
-			if(TypeChecking.IsInteger(o))
+			if(TypeChecking.IsInteger(itemId))
 			{
-				return Convert.ToInt32(o);
+				return Convert.ToInt32(itemId);
 			}
 
 			return -1;
@@ -648,7 +648,7 @@ namespace TelneLio.BaseWinControls.DExpress {
 			_CustomNullValue = customNullValue;
 			_AlwaysShowDecimals = alwaysShowDecimals;
 			
-			string ts = (showThousandsSeparator) ? "," : "";
+			string thousandsSeparator = (showThousandsSeparator) ? "," : "";
 			
 			// For example, decimals 2 with separators gives "{0:#,0.00}", so 1234.5 shows
 			// "1,234.50". Decimals -2 gives "00##########": at least 2 and at most 12 decimals.
@@ -658,8 +658,8 @@ namespace TelneLio.BaseWinControls.DExpress {
 				zeros += "##########";
 			}
 			
-			_Format = "{0:#" + ts + "0." + zeros + "}";
-			_NoDecimalFormatString =  "{0:#" + ts + "0}";
+			_Format = "{0:#" + thousandsSeparator + "0." + zeros + "}";
+			_NoDecimalFormatString =  "{0:#" + thousandsSeparator + "0}";
 		}
 
 		private decimal? _CustomNullValue = null;
