@@ -66,8 +66,8 @@ namespace TelneLio.BaseWinControls.DExpress {
                     try {
                         // Each item's value is parsed by name into T. Items that fail to parse are
                         // skipped and keep their check state.
-                        T ct = (T)Enum.Parse(typeof(T), CheckedComboBoxItem.GetValue(cbi.Value).ToString());
-                        if (valList.Contains(ct))
+                        T enumValue = (T)Enum.Parse(typeof(T), CheckedComboBoxItem.GetValue(cbi.Value).ToString());
+                        if (valList.Contains(enumValue))
                             cbi.CheckState = CheckState.Checked;
                         else
                             cbi.CheckState = CheckState.Unchecked;

@@ -214,7 +214,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
             public void HandleSizeChangedEvent(EventArgs e)
             {
-                Size s = _GroupControl.Size;
+                Size size = _GroupControl.Size;
 
                 // When both sizes share a width, a resize updates the current state's size and
                 // then forces both widths to the new width, so width changes apply to both states.
@@ -222,23 +222,23 @@ namespace TelneLio.BaseWinControls.DExpress
                 // 300x200 and 300x100.
                 if (ExpandedSize.Width == CollapsedSize.Width)
                 {
-                    if (Expanded && ExpandedSize != s)
-                        ExpandedSize = s;
-                    else if (!Expanded && CollapsedSize != s)
-                        CollapsedSize = s;
+                    if (Expanded && ExpandedSize != size)
+                        ExpandedSize = size;
+                    else if (!Expanded && CollapsedSize != size)
+                        CollapsedSize = size;
 
                     // This writes the fields directly, so the Size setters and their resizing are
                     // bypassed.
-                    _ExpandedSize.Width = _CollapsedSize.Width = s.Width;
+                    _ExpandedSize.Width = _CollapsedSize.Width = size.Width;
                 }
                 else
                 {
                     // With differing widths only the size of the current state follows the
                     // control.
-                    if (Expanded && ExpandedSize != s)
-                        ExpandedSize = s;
-                    else if (!Expanded && CollapsedSize != s)
-                        CollapsedSize = s;
+                    if (Expanded && ExpandedSize != size)
+                        ExpandedSize = size;
+                    else if (!Expanded && CollapsedSize != size)
+                        CollapsedSize = size;
                 }
             }
 

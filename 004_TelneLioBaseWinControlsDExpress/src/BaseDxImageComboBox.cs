@@ -422,9 +422,9 @@ namespace TelneLio.BaseWinControls.DExpress
                 return SelectedItemId;
             else
             {
-                object tmp = this.SelectedItem;
-                if (tmp != null && tmp.GetType() == valueType)
-                    return tmp;
+                object selectedItem = this.SelectedItem;
+                if (selectedItem != null && selectedItem.GetType() == valueType)
+                    return selectedItem;
                 else
                 {
                     try

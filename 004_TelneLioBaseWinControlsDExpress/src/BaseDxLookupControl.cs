@@ -41,7 +41,7 @@ namespace TelneLio.BaseWinControls.DExpress
       get { return _Item; }
       set
       {
-        T tmpItem = _Item;
+        T oldItem = _Item;
         _Item = value;
         if (DesignModeReal)
           return;
@@ -50,7 +50,7 @@ namespace TelneLio.BaseWinControls.DExpress
         lblDescription.Text = info.Description;
         // DataChanged is raised only when the reference changes; the source is Manually while a
         // button, Leave or Validating handler is running, otherwise Code.
-        if (!ReferenceEquals(tmpItem, _Item))
+        if (!ReferenceEquals(oldItem, _Item))
           OnDataChanged(new DataChangedEventArgs(_DataChangedCount > 0 ? DataChangedEventArgs.SourceType.Code : DataChangedEventArgs.SourceType.Unknown));
       }
     }
