@@ -175,28 +175,28 @@ namespace TelneLio.BaseWinControls.DExpress
 
         // One-shot timer: the tick stops and disposes it. Tag is set before Start, so the handler
         // can read the control from it.
-        System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer();
-        tmr.Tick += (sender, args) =>
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        timer.Tick += (sender, args) =>
         {
-          System.Windows.Forms.Timer mySender = sender as System.Windows.Forms.Timer;
-          mySender.Stop();
-          BaseDxMemoEdit myControl = mySender.Tag as BaseDxMemoEdit;
+          System.Windows.Forms.Timer timerSender = sender as System.Windows.Forms.Timer;
+          timerSender.Stop();
+          BaseDxMemoEdit edit = timerSender.Tag as BaseDxMemoEdit;
 
           // Unchanged text is selected. If keys were typed inside the 50 ms, the old text is
           // dropped so typing replaces it, as with a selection. Example: initial "abc", typed "x",
           // text "abcx" becomes "x". Any other change is left as is.
-          if (myControl.Text == initialText)
-            myControl.SelectAll();
-          else if (myControl.Text.StartsWith(initialText))
+          if (edit.Text == initialText)
+            edit.SelectAll();
+          else if (edit.Text.StartsWith(initialText))
           {
-            myControl.Text = myControl.Text.Substring(initialText.Length);
+            edit.Text = edit.Text.Substring(initialText.Length);
           }
-          mySender.Dispose();
+          timerSender.Dispose();
         };
-        tmr.Interval = 50;
-        tmr.Enabled = true;
-        tmr.Tag = this;
-        tmr.Start();
+        timer.Interval = 50;
+        timer.Enabled = true;
+        timer.Tag = this;
+        timer.Start();
       }
     }
 

@@ -180,8 +180,8 @@ namespace TelneLio.BaseWinControls.DExpress
                     // A one-shot timer runs the selection about 50 ms later, after focus handling
                     // has finished. It stops on its first tick, finds the control through Tag and
                     // disposes itself.
-                    var t = new System.Windows.Forms.Timer();
-                    t.Tick += new EventHandler(
+                    var timer = new System.Windows.Forms.Timer();
+                    timer.Tick += new EventHandler(
                         (object sender, EventArgs args) =>
                         {
                             var timerSender = sender as System.Windows.Forms.Timer;
@@ -202,10 +202,10 @@ namespace TelneLio.BaseWinControls.DExpress
                             }
                             timerSender.Dispose();
                         });
-                    t.Interval = 50;
-                    t.Enabled = true;
-                    t.Tag = this;
-                    t.Start();
+                    timer.Interval = 50;
+                    timer.Enabled = true;
+                    timer.Tag = this;
+                    timer.Start();
                 }
             }
         }
