@@ -136,7 +136,7 @@ namespace TelneLio.BaseWinControls.DExpress
                             id = int.Parse(GetValue(itemValue.GetType(), itemValue, ValueMember).ToString());
                             if (id > -1) lst.Add(id);
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
                             continue;
                         }
@@ -167,7 +167,7 @@ namespace TelneLio.BaseWinControls.DExpress
                         if (!Null.IsNull(idAsObj) && int.TryParse(idAsObj.ToString(), out id) && dict.ContainsValue(id)) item.CheckState = CheckState.Checked;
                         else item.CheckState = CheckState.Unchecked;
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                     }
                 }

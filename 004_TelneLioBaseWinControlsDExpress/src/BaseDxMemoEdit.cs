@@ -272,7 +272,7 @@ namespace TelneLio.BaseWinControls.DExpress
         // gives for valueType instead of throwing.
         return Convert.ChangeType(Text, valueType);
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         return Null.SetNull(valueType, false);
       }

@@ -552,7 +552,7 @@ namespace TelneLio.BaseWinControls.DExpress
         if (valueType == typeof(T)) return SelectedItem;
         return Convert.ChangeType(SelectedValue, valueType);
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         return Null.SetNull(valueType, false);
       }
