@@ -105,8 +105,6 @@ namespace TelneLio.BaseWinControls.DExpress.CustomRepositoryItem
                 if (!lbl.Visible)
                     continue;
 
-                var pnt = lbl.Location;
-                pnt.Offset(info.ViewInfo.Bounds.Location);
                 Rectangle rect = lbl.Bounds;
                 rect.Offset(info.ViewInfo.Bounds.Location);
                 // Labels are drawn as black text in their own font, clipped to their bounds.
