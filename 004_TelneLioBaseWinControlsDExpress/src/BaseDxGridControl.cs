@@ -333,11 +333,11 @@ namespace TelneLio.BaseWinControls.DExpress
         #endregion
     }
 
+    public delegate void RowSelectEventHandler(object sender, RowSelectEventArgs e);
+
     /// <summary>
     /// Describes the event arguments passed to the RowSelected-event.
     /// </summary>
-    public delegate void RowSelectEventHandler(object sender, RowSelectEventArgs e);
-
     public class RowSelectEventArgs : EventArgs
     {
         public int SelectedItemId { get; set; }
