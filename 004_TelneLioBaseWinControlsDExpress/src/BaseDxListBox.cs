@@ -37,9 +37,6 @@ namespace TelneLio.BaseWinControls.DExpress
         {
             if (BaseControlFunctions.DesignMode)
                 return;
-
-            var clr_enabled = System.Drawing.Color.FromArgb(239, 239, 239);
-            var clr_disabled = System.Drawing.Color.FromArgb(255, 225, 225, 225);
         }
         #endregion
 
