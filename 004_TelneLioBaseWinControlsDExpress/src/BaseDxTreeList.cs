@@ -39,8 +39,8 @@ namespace TelneLio.BaseWinControls.DExpress
             if (BaseControlFunctions.DesignMode)
                 return;
 
-            var clr_enabled = System.Drawing.Color.FromArgb(239, 239, 239);
-            var clr_disabled = System.Drawing.Color.FromArgb(255, 225, 225, 225);
+            var evenRowColor = System.Drawing.Color.FromArgb(239, 239, 239);
+            var lineColor = System.Drawing.Color.FromArgb(255, 225, 225, 225);
             // Colors are added only where none is set, and removed only where they still equal
             // these values. Colors set elsewhere survive theme switches in either direction.
             bool dirty = false;
@@ -48,38 +48,38 @@ namespace TelneLio.BaseWinControls.DExpress
             {//apply custom appearance
                 if (Appearance.EvenRow.BackColor.IsEmpty)
                 {
-                    Appearance.EvenRow.BackColor = clr_enabled;
+                    Appearance.EvenRow.BackColor = evenRowColor;
                     Appearance.EvenRow.Options.UseBackColor = true;
                     dirty = true;
                 }
                 if (Appearance.HorzLine.BackColor.IsEmpty)
                 {
-                    Appearance.HorzLine.BackColor = clr_disabled;
+                    Appearance.HorzLine.BackColor = lineColor;
                     Appearance.HorzLine.Options.UseBackColor = true;
                     dirty = true;
                 }
                 if (Appearance.VertLine.BackColor.IsEmpty)
                 {
-                    Appearance.VertLine.BackColor = clr_disabled;
+                    Appearance.VertLine.BackColor = lineColor;
                     Appearance.VertLine.Options.UseBackColor = true;
                     dirty = true;
                 }
             }
             else
             {//clean custom appearance
-                if (Appearance.EvenRow.BackColor.Equals(clr_enabled))
+                if (Appearance.EvenRow.BackColor.Equals(evenRowColor))
                 {
                     Appearance.EvenRow.BackColor = System.Drawing.Color.Empty;
                     Appearance.EvenRow.Options.UseBackColor = false;
                     dirty = true;
                 }
-                if (Appearance.HorzLine.BackColor.Equals(clr_disabled))
+                if (Appearance.HorzLine.BackColor.Equals(lineColor))
                 {
                     Appearance.HorzLine.BackColor = System.Drawing.Color.Empty;
                     Appearance.HorzLine.Options.UseBackColor = false;
                     dirty = true;
                 }
-                if (Appearance.VertLine.BackColor.Equals(clr_disabled))
+                if (Appearance.VertLine.BackColor.Equals(lineColor))
                 {
                     Appearance.VertLine.BackColor = System.Drawing.Color.Empty;
                     Appearance.VertLine.Options.UseBackColor = false;
