@@ -152,8 +152,8 @@ namespace TelneLio.BaseWinControls.DExpress
                     value = new int[0];
                 // Keys equal values, so duplicate ids collapse to one entry.
                 Dictionary<int, int> dict = new Dictionary<int, int>();
-                foreach (int x in value)
-                    dict[x] = x;
+                foreach (int id in value)
+                    dict[id] = id;
                 BeginUpdateValue();
                 foreach (CheckedListBoxItem item in Properties.Items)
                 {
@@ -523,11 +523,11 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 if (item is object[])
                 {
-                    List<CheckedComboBoxItem> res = new List<CheckedComboBoxItem>();
+                    List<CheckedComboBoxItem> result = new List<CheckedComboBoxItem>();
                     object[] items =  (item as object[]);
-                    foreach (object o in items)
-                        res.Add(new CheckedComboBoxItem(comboBox, o));
-                    return res.ToArray();
+                    foreach (object element in items)
+                        result.Add(new CheckedComboBoxItem(comboBox, element));
+                    return result.ToArray();
                 }
                 else return new CheckedComboBoxItem[]{new CheckedComboBoxItem(comboBox, item)};
             }
