@@ -71,8 +71,8 @@ namespace TelneLio.Elvotec.ReportDesigner
 
                     // The last child's SubReportNumber goes to CloneReport. A report with no
                     // sortings and no parent keeps -1.
-                    ReportInfo lastSortingNode = (ReportInfo)treeReports.GetDataRecordByNode(parentReportNode.Nodes[parentReportNode.Nodes.Count - 1]);
-                    subReportNumber = lastSortingNode.SubReportNumber;
+                    ReportInfo lastSortingReport = (ReportInfo)treeReports.GetDataRecordByNode(parentReportNode.Nodes[parentReportNode.Nodes.Count - 1]);
+                    subReportNumber = lastSortingReport.SubReportNumber;
                 }
 
                 this._ReportController.CloneReport(this.GetSelectedReport(), subReportNumber);
