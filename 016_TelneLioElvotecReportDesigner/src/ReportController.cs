@@ -126,14 +126,14 @@ namespace TelneLio.Elvotec.ReportDesigner
         {
             var storeId = this.StoreId;
             var storeReports = WsHelper.GetReports(storeId, true);
-            var parentReport = WsHelper.GetReports(storeId, false);
+            var parentReports = WsHelper.GetReports(storeId, false);
             // If only the store list is available, the method returns null, not that list.
-            if (storeReports == null && parentReport != null) return parentReport;
-            if (storeReports != null && parentReport != null)
+            if (storeReports == null && parentReports != null) return parentReports;
+            if (storeReports != null && parentReports != null)
             {
                 // Store reports win over parent reports that share the same ItemId. The merged
                 // list is ordered by report number, then sub-report number.
-                var reports = parentReport.Where(pr => !storeReports.Select(r => r.ItemId).Contains(pr.ItemId));
+                var reports = parentReports.Where(pr => !storeReports.Select(r => r.ItemId).Contains(pr.ItemId));
                 return storeReports.Concat(reports).OrderBy(r => r.ReportNumber).ThenBy(r => r.SubReportNumber).ToArray();
             }
 
@@ -223,9 +223,9 @@ namespace TelneLio.Elvotec.ReportDesigner
             // by ActualReportNumber. Only the first match is used.
             if (report.ReportDefinition.IsNull() && report.ReportNumber != report.ActualReportNumber)
             {
-                var parentReport = WsHelper.GetReports(report.StoreId, true, report.ActualReportNumber, report.SubReportNumber);
-                if (parentReport != null && parentReport.Length > 0)
-                    report.ReportDefinition = parentReport[0].ReportDefinition;
+                var parentReports = WsHelper.GetReports(report.StoreId, true, report.ActualReportNumber, report.SubReportNumber);
+                if (parentReports != null && parentReports.Length > 0)
+                    report.ReportDefinition = parentReports[0].ReportDefinition;
             }
 
             var companyNumber = WebserviceController.Instance.Company.CompanyNumber;
