@@ -35,8 +35,8 @@ namespace TelneLio.Elvotec.ReportDesigner
                 // then.
                 if (oldInstall != null)
                 {
-                    Uninstaller un = new Uninstaller();
-                    un.Uninstall(oldInstall); //Uninstall the oldversion entry
+                    Uninstaller uninstaller = new Uninstaller();
+                    uninstaller.Uninstall(oldInstall); //Uninstall the oldversion entry
                 }
             }
         }
