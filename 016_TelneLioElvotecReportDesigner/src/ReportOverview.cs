@@ -20,8 +20,7 @@ namespace TelneLio.Elvotec.ReportDesigner
 
             // The "as" cast yields null when the focused row is not a ReportInfo, so callers must
             // handle null.
-            TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo selectedReport = selectedReportDataRow as TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo;
-            return selectedReport;
+            return selectedReportDataRow as TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo;
         }
 
         /// <summary>
@@ -30,9 +29,7 @@ namespace TelneLio.Elvotec.ReportDesigner
         private bool IsCustomReport(TelneLio.Elvotec.ConnectionHelper.wsBoReportingComponents.ReportInfo report)
         {
             // no report selected -> not a custom report
-            bool result = report != null && !Null.IsNull(report.CompanyId);
-
-            return result;
+            return report != null && !Null.IsNull(report.CompanyId);
         }
 
         private void RefreshUiBasedOnSelectedNode()
