@@ -93,7 +93,7 @@ namespace TelneLio.BaseWinControls.DExpress
             set
             {
                 // Order matters. Raising _DisableCount before the items are rebuilt makes the
-                // check changes they cause report Refresh rather than User. It stays raised until
+                // check changes they cause report Code rather than Unknown. It stays raised until
                 // the ids are reapplied.
                 this.BeginUpdate();
                 BeginUpdateValue();
@@ -229,7 +229,7 @@ namespace TelneLio.BaseWinControls.DExpress
             get { return BaseControlSettings.CanEdit(this); }
         }
         /// <summary>
-        /// Always false, so in EditableIfNull mode only IsEditable decides whether the control is
+        /// Always false, so in Edit mode only IsEditable decides whether the control is
         /// locked.
         /// </summary>
         public bool IsNull

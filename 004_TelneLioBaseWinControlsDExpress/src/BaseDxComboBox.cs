@@ -41,7 +41,7 @@ namespace TelneLio.BaseWinControls.DExpress
         /// </summary>
         protected int _DataChangedCount = 0;
         /// <summary>
-        /// While above zero, ValueChanged reports Code instead of User. It is raised through
+        /// While above zero, ValueChanged reports Code instead of Unknown. It is raised through
         /// BeginUpdateValue and lowered through EndUpdateValue.
         /// </summary>
         protected int _DisableCount = 0;
@@ -416,7 +416,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
         protected virtual void BaseDxComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Source is Code inside a BeginUpdateValue/EndUpdateValue pair, otherwise User.
+            // Source is Code inside a BeginUpdateValue/EndUpdateValue pair, otherwise Unknown.
             if (_DisableCount > 0) OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Code));
             else OnValueChanged(new ValueChangedEventArgs(ValueChangedSource.Unknown));
 

@@ -59,7 +59,7 @@ namespace TelneLio.BaseWinControls.DExpress
             set
             {
                 _Modus = value;
-                // ReadOnlyControllable reads IsEditable at the moment Modus is set. Changing
+                // Edit mode reads IsEditable at the moment Modus is set. Changing
                 // IsEditable later does not update TabStop until Modus is set again.
                 switch (value)
                 {

@@ -48,8 +48,8 @@ namespace TelneLio.BaseWinControls.DExpress
         LookupItemInfo info = GetLookupItemInfo(value);
         ctlEditControl.Text = info.Code;
         lblDescription.Text = info.Description;
-        // DataChanged is raised only when the reference changes; the source is Manually while a
-        // button, Leave or Validating handler is running, otherwise Code.
+        // DataChanged is raised only when the reference changes; the source is Code while a
+        // button, Leave or Validating handler is running, otherwise Unknown.
         if (!ReferenceEquals(oldItem, _Item))
           OnDataChanged(new DataChangedEventArgs(_DataChangedCount > 0 ? DataChangedEventArgs.SourceType.Code : DataChangedEventArgs.SourceType.Unknown));
       }
@@ -139,7 +139,7 @@ namespace TelneLio.BaseWinControls.DExpress
             SetStatus(true);
             break;
           case BaseControlModus.Edit:
-            // In Maintenance the editor is read-only when editing is switched off, or when edits
+            // In Edit mode the editor is read-only when editing is switched off, or when edits
             // are allowed only while empty and an item is already selected.
             if (IsEditable == false || (IsEditableIfNullOnly == true && IsNull == false))
               SetStatus(false);
@@ -160,7 +160,7 @@ namespace TelneLio.BaseWinControls.DExpress
       set { 
         _IsEditable = value; 
         // Turning editing off also clears the editable-if-null flag, so it cannot reopen the
-        // editor in Maintenance mode.
+        // editor in Edit mode.
         if (value == false) 
           IsEditableIfNullOnly = false;
       } 

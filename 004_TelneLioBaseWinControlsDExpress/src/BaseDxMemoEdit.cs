@@ -110,7 +110,7 @@ namespace TelneLio.BaseWinControls.DExpress
             break;
           case BaseControlModus.Edit:
             // Editing stays locked when the control is not editable, or when it is editable only
-            // while empty and already holds text. Filtering always unlocks, even when IsEditable
+            // while empty and already holds text. Add always unlocks, even when IsEditable
             // is false.
             if (!IsEditable || (IsEditableIfNullOnly && !IsNull))
               SetStatus(false);

@@ -69,7 +69,7 @@ namespace TelneLio.BaseWinControls.DExpress
 		}
 		protected bool CanEdit {
 			get {
-				// SetStatus(false) sets ReadOnly, so Read mode or a locked Edit mode also makes
+				// SetStatus(false) sets ReadOnly, so ReadOnly mode or a locked Edit mode also makes
 				// this false.
 				return BaseControlSettings.CanEdit(this) && !this.ReadOnly && Enabled;
 			}

@@ -120,7 +120,7 @@ namespace TelneLio.BaseWinControls.DExpress
                     case BaseControlModus.Add:
                         SetModus(true);
                         break;
-                    // ReadOnlyControllable reads IsEditable only when Modus is assigned. Changing
+                    // Edit mode reads IsEditable only when Modus is assigned. Changing
                     // IsEditable later has no effect until Modus is set again.
                     case BaseControlModus.Edit:
                         if (!IsEditable)

@@ -80,8 +80,8 @@ namespace TelneLio.BaseWinControls.DExpress
                 _LookupCtl.ctlEditControl.Text = info.Code;
                 _LookupCtl.lblDescription.Text = info.Description;
                 // _DataChangedCount is above zero while DoSearch or an edit-box handler is
-                // searching, so those changes are reported as Databinding. Assignments made
-                // directly from code report UserInteraction.
+                // searching, so those changes are reported as Code. Assignments made
+                // directly from code report Unknown.
                 if (olditem != _Item)
                     _LookupCtl.OnDataChanged(new TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs(_DataChangedCount > 0 ? TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.Code : TelneLio.BaseWinControls.DataBinding.DataChangedEventArgs.SourceType.Unknown));
             }

@@ -118,8 +118,8 @@ namespace TelneLio.BaseWinControls.DExpress
         T oldItem = _Item;
 
         // Code text and label are refreshed on every assignment. DataChanged fires only when the
-        // reference changes. Inside a user action (counter above zero) the source is Data,
-        // otherwise Code.
+        // reference changes. Inside a user action (counter above zero) the source is Code,
+        // otherwise Unknown.
         _Item = value;
         if (DesignModeReal) return;
         var displayInfo = GetLookupItemInfo(value);
@@ -452,7 +452,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
     /// <summary>
     /// Above zero during button, Leave and Validating handling, so SelectedItem reports the change
-    /// as Data.
+    /// as Code.
     /// </summary>
     private int _DataChangedCount = 0;
 
