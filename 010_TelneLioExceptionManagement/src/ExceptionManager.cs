@@ -163,7 +163,6 @@ namespace TelneLio.ExceptionManagement
          TelneLio.Sdk.Debug.WriteLine("ExceptionManager.Publish: " + publishException.Message.ToString(), TelneLio.Sdk.Debug.SeverityType.Warning);
 
          string xmlString = "";
-         MessageReturnInfo data = null;
 
          try
          {
@@ -173,7 +172,7 @@ namespace TelneLio.ExceptionManagement
             // Stores the published exception
             if (!String.IsNullOrEmpty(xmlString))
             {
-               data = PublishSingleException(customerNumber, xmlString);
+               PublishSingleException(customerNumber, xmlString);
             }
             else
             {
@@ -189,7 +188,7 @@ namespace TelneLio.ExceptionManagement
 
                if (!String.IsNullOrEmpty(xmlString))
                {
-                  data = PublishSingleException(customerNumber, xmlString);
+                  PublishSingleException(customerNumber, xmlString);
                }
 
                publishException = publishException.InnerException;
@@ -229,7 +228,6 @@ namespace TelneLio.ExceptionManagement
       public static void Publish(int customerNumber, string message, string stacktrace)
       {
          string xmlString = "";
-         MessageReturnInfo data = null;
 
          try
          {
@@ -239,7 +237,7 @@ namespace TelneLio.ExceptionManagement
             // Stores the published exception
             if (!String.IsNullOrEmpty(xmlString))
             {
-               data = PublishSingleException(customerNumber, xmlString);
+               PublishSingleException(customerNumber, xmlString);
             }
             else
             {
