@@ -378,9 +378,9 @@ namespace TelneLio.ExceptionManagement
                {
                   info = TelneLioWebExceptionParser.Parse(ex as SoapException);
                }
-               catch (Exception exMsg)
+               catch (Exception parseException)
                {
-                  System.Diagnostics.Debug.WriteLine(exMsg.Message);
+                  System.Diagnostics.Debug.WriteLine(parseException.Message);
                }
 
                if (info != null)

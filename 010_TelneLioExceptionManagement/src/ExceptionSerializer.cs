@@ -82,11 +82,11 @@ namespace TelneLio.ExceptionManagement
                             {
                                 info = TelneLioWebExceptionParser.Parse(o as SoapException);
                             }
-                            catch (Exception exWse)
+                            catch (Exception parseException)
                             {
                                 try
                                 {
-                                    builder.Append("<TelneLioWebExceptionParseError>" + SerializeInternal(exWse, depth) + "</TelneLioWebExceptionParseError>");
+                                    builder.Append("<TelneLioWebExceptionParseError>" + SerializeInternal(parseException, depth) + "</TelneLioWebExceptionParseError>");
                                 }
                                 catch (Exception ex)
                                 {
