@@ -17,21 +17,21 @@ namespace TelneLio.ExceptionManagement
             get { return _Code; }
         }
 
-        public ExceptionManagementException(ExceptionManagementExceptionCode rec) : base()
+        public ExceptionManagementException(ExceptionManagementExceptionCode code) : base()
         {
-            _Code = rec;
+            _Code = code;
         }
 
 
-        public ExceptionManagementException(ExceptionManagementExceptionCode rec, string message) : base(message)
+        public ExceptionManagementException(ExceptionManagementExceptionCode code, string message) : base(message)
         {
-            _Code = rec;
+            _Code = code;
         }
 
 
-        public ExceptionManagementException(ExceptionManagementExceptionCode rec, string message, Exception innerException) : base(message, innerException)
+        public ExceptionManagementException(ExceptionManagementExceptionCode code, string message, Exception innerException) : base(message, innerException)
         {
-            _Code = rec;
+            _Code = code;
         }
 
     }
