@@ -40,12 +40,12 @@ namespace TelneLio.ExceptionManagement
       /// <summary>
       /// Returns null when the key is absent. Reads take the same lock as Set and Clear.
       /// </summary>
-      internal static WebserviceeMessagesComponents Get(int userId)
+      internal static WebserviceeMessagesComponents Get(int key)
       {
          WebserviceeMessagesComponents item;
          lock (_Mutex)
          {
-            if (!_WseMessagesComponentsCache.TryGetValue(userId, out item))
+            if (!_WseMessagesComponentsCache.TryGetValue(key, out item))
                return null;
          }
 
@@ -56,13 +56,13 @@ namespace TelneLio.ExceptionManagement
       /// Overwrites any existing entry for the key. Any exception is swallowed and reported as
       /// false.
       /// </summary>
-      internal static bool Set(int userId, WebserviceeMessagesComponents value)
+      internal static bool Set(int key, WebserviceeMessagesComponents value)
       {
          lock (_Mutex)
          {
             try
             {
-               _WseMessagesComponentsCache[userId] = value;
+               _WseMessagesComponentsCache[key] = value;
 
                return true;
             }
@@ -76,11 +76,11 @@ namespace TelneLio.ExceptionManagement
       /// <summary>
       /// Returns false when the key was not present.
       /// </summary>
-      internal static bool Remove(int userId)
+      internal static bool Remove(int key)
       {
          lock (_Mutex)
          {
-            return _WseMessagesComponentsCache.Remove(userId);
+            return _WseMessagesComponentsCache.Remove(key);
          }
       }
 
