@@ -22,7 +22,7 @@ namespace TelneLio.ExceptionManagement
       private string _WebserviceUrl = null;
       private string _WebserviceUsername = null;
       private string _WebservicePassword = null;
-      private int _CustomerNumber = -1;
+      private int _CustomerNumber = Null.NullInteger;
 
       private string _ApplicationCode = null;
 

@@ -136,7 +136,7 @@ namespace TelneLio.ExceptionManagement
       #region Publish
       public static void Publish(Exception ex)
       {
-         Publish(-1, ex, null);
+         Publish(Null.NullInteger, ex, null);
       }
 
       public static void Publish(int customerNumber, Exception ex)
@@ -147,7 +147,7 @@ namespace TelneLio.ExceptionManagement
       [System.Obsolete("Only Publish functions with a customerId parameter should be used. When you do not know this parameter's value simply send it as Null.NullInteger.")]
       public static void Publish(Exception publishException, NameValueCollection additionalInfo)
       {
-         Publish(-1, publishException, additionalInfo);
+         Publish(Null.NullInteger, publishException, additionalInfo);
       }
 
       /// <summary>
