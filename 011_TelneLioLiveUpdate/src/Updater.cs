@@ -721,8 +721,7 @@ namespace TelneLio.LiveUpdate {
 
             foreach (string arg in args) {
                 if (arg.StartsWith("/RootProcess=", StringComparison.InvariantCultureIgnoreCase)) {
-                    string sRootProcess = arg.Substring(13).Trim();
-                    return Convert.ToInt32(sRootProcess);
+                    return Convert.ToInt32(arg.Substring(13).Trim());
                 }
             }
 
