@@ -694,13 +694,13 @@ namespace TelneLio.LiveUpdate {
         /// Should not take more than 30 seconds.
         /// </summary>
         private void WaitForRootProcess() {
-            int rootProcess = GetRootProcessArgument();
-            Log("Waiting for root processid " + rootProcess.ToString() + " to end...");
+            int rootProcessId = GetRootProcessArgument();
+            Log("Waiting for root processid " + rootProcessId.ToString() + " to end...");
 
             CurrentAction = MessageController<LiveUpdateMessagesController, LiveUpdateMessageCode>.GetMessage(LiveUpdateMessageCode.WaitingForApplication);
 
             try {
-                Process p = Process.GetProcessById(rootProcess);
+                Process p = Process.GetProcessById(rootProcessId);
                 if (p == null)
                     return;	//GetProcessById didn't yield any results, therefore the process has closed correctly
                 
