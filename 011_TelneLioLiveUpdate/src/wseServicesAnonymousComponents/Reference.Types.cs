@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 
-// The data types and enumerations below are declared by the proxy and Reference.cs but were not in
-// the tree; no caller reads their fields. Enumeration members are not known beyond what the
-// names imply (XmlSerializer needs at least one member).
+// Data types, enumerations and completion types used by the proxy and Reference.cs; no caller
+// reads their fields. The enumeration members follow only what the names imply (XmlSerializer
+// needs at least one member).
 namespace TelneLio.LiveUpdate.wseServicesAnonymousComponents {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
