@@ -79,9 +79,9 @@ namespace TelneLio.Sdk.Caching
                 _Watcher.NotifyFilter = NotifyFilters.LastWrite;
                 _Watcher.Changed += new FileSystemEventHandler(OnWatcherChanged);
             }
-            catch (Exception exe)
+            catch (Exception exception)
             {
-                TelneLioEventLog.WriteEntry("TelneLio", "SDK", "CacheInvalidator.Ctor(): " + Environment.NewLine + Environment.NewLine + exe.Message + Environment.NewLine + Environment.NewLine + exe.StackTrace, TelneLioEventLog.EntryType.Error);
+                TelneLioEventLog.WriteEntry("TelneLio", "SDK", "CacheInvalidator.Ctor(): " + Environment.NewLine + Environment.NewLine + exception.Message + Environment.NewLine + Environment.NewLine + exception.StackTrace, TelneLioEventLog.EntryType.Error);
             }
         }
 
@@ -148,9 +148,9 @@ namespace TelneLio.Sdk.Caching
                     // below is still attempted.
                     fs = FileServices.OpenFile(CachePath + filename, FileServices.TelneLioFileMode.OpenOrCreate, FileServices.TelneLioFileAccess.Read, FileServices.TelneLioFileShare.ReadWrite);
                 }
-                catch (Exception exe)
+                catch (Exception exception)
                 {
-                    Debug.WriteLine(exe.Message);
+                    Debug.WriteLine(exception.Message);
                 }
 
                 if (fs != null)
@@ -191,9 +191,9 @@ namespace TelneLio.Sdk.Caching
                 {
                     fs = FileServices.OpenFile(CachePath + filename, FileServices.TelneLioFileMode.Append, FileServices.TelneLioFileAccess.Write, FileServices.TelneLioFileShare.ReadWrite);
                 }
-                catch (Exception exe)
+                catch (Exception exception)
                 {
-                    Debug.WriteLine(exe.Message);
+                    Debug.WriteLine(exception.Message);
                 }
 
                 if (fs != null)
@@ -235,10 +235,10 @@ namespace TelneLio.Sdk.Caching
                 if (RaiseInvalidationEvent != null)
                     RaiseInvalidationEvent(e);
             }
-            catch (Exception exe)
+            catch (Exception exception)
             {
-                TelneLioEventLog.WriteEntry("TelneLio", "", "Error onraiseinvalidation: " + exe.Message + Environment.NewLine + Environment.NewLine +
-                    "stacktrace: " + exe.StackTrace + Environment.NewLine + Environment.NewLine +
+                TelneLioEventLog.WriteEntry("TelneLio", "", "Error onraiseinvalidation: " + exception.Message + Environment.NewLine + Environment.NewLine +
+                    "stacktrace: " + exception.StackTrace + Environment.NewLine + Environment.NewLine +
                     "Invald.Source = " +  e.InvalidationSource.ToString() + Environment.NewLine + Environment.NewLine +
                     "arguments = " + (e.Arguments ?? (object)"") , TelneLioEventLog.EntryType.Error);
                 throw;
@@ -290,9 +290,9 @@ namespace TelneLio.Sdk.Caching
 
                 OnRaiseInvalidationEvent(new CacheInvalidateEventArgs<T>(invalidationSource, args));
             }
-            catch (Exception exe)
+            catch (Exception exception)
             {
-                TelneLioEventLog.WriteEntry("TelneLio", "SDK", "CacheInvalidator.OnWatcherChanged" + Environment.NewLine + Environment.NewLine + exe.Message + Environment.NewLine + Environment.NewLine + exe.StackTrace, TelneLioEventLog.EntryType.Error);
+                TelneLioEventLog.WriteEntry("TelneLio", "SDK", "CacheInvalidator.OnWatcherChanged" + Environment.NewLine + Environment.NewLine + exception.Message + Environment.NewLine + Environment.NewLine + exception.StackTrace, TelneLioEventLog.EntryType.Error);
             }
         }
         #endregion Invalidation Event Emmitors
