@@ -64,12 +64,12 @@ namespace TelneLio.Sdk.Caching
                     {
                         // "orders*" becomes "orders", and every key/value variant registered under
                         // that base name is cleared.
-                        string newcname = cacheName.Substring(0, cacheName.Length - 1);
-                        if (_Caches.ContainsKey(newcname))
+                        string baseCacheName = cacheName.Substring(0, cacheName.Length - 1);
+                        if (_Caches.ContainsKey(baseCacheName))
                         {
-                            foreach (var cachenametype in _Caches[newcname])
+                            foreach (var cacheOfType in _Caches[baseCacheName])
                             {
-                                cachenametype.Value.ClearAll();
+                                cacheOfType.Value.ClearAll();
                             }
                         }
                     }
