@@ -103,7 +103,7 @@ namespace TelneLio.Sdk.Extensions
         /// </summary>
         public static List<int> IndexMultipleOf(this byte[] value, byte[] pattern)
         {
-            List<int> indexis = new List<int>();
+            List<int> indexes = new List<int>();
             for (int index = Array.IndexOf(value, pattern[0], 0); index >= 0; index = Array.IndexOf(value, pattern[0], index + 1))
             {
                 if (index > value.Length - pattern.Length) break;
@@ -111,12 +111,12 @@ namespace TelneLio.Sdk.Extensions
                 Buffer.BlockCopy(value, index, inspected, 0, pattern.Length);
                 if (inspected.SequenceEqual(pattern))
                 {
-                    indexis.Add(index);
+                    indexes.Add(index);
                     // The loop's own +1 then moves the search just past the match.
                     index += pattern.Length - 1;
                 }
             }
-            return indexis;
+            return indexes;
         }
 
         /// <summary>
