@@ -50,15 +50,15 @@ namespace TelneLio.Sdk.Compression
             // Null or empty input gives "", never null.
             if (data == null || data.Length == 0) return "";
             
-            int b = 0;
+            int bytesRead = 0;
             int chunksize = 8096;
-            byte[] tmp = new byte[chunksize];
+            byte[] buffer = new byte[chunksize];
 
             
 
             using (MemoryStream retval = new MemoryStream())
             {
-                using (DeflateStream dcmp = new DeflateStream(new MemoryStream(data), CompressionMode.Decompress, true)) 
+                using (DeflateStream decompressor = new DeflateStream(new MemoryStream(data), CompressionMode.Decompress, true)) 
                 {
                     
                     
@@ -66,18 +66,18 @@ namespace TelneLio.Sdk.Compression
                     // payload.
                     do
                     {
-                        b = dcmp.Read(tmp, 0, chunksize);
-                        retval.Write(tmp, 0, b);
-                    } while (b > 0);
-                    dcmp.Flush();
+                        bytesRead = decompressor.Read(buffer, 0, chunksize);
+                        retval.Write(buffer, 0, bytesRead);
+                    } while (bytesRead > 0);
+                    decompressor.Flush();
                 }
 
                 // Rewind so the reader starts at the first decompressed byte rather than at the
                 // end.
                 retval.Position = 0;
-                using (StreamReader srdr = new StreamReader(retval, Encoding.Unicode))
+                using (StreamReader reader = new StreamReader(retval, Encoding.Unicode))
                 {
-                    return srdr.ReadToEnd();
+                    return reader.ReadToEnd();
                 }
             }
         }
