@@ -56,8 +56,8 @@ namespace TelneLio.Sdk
                 // The padding is stuffChar repeated by the shortfall, so a stuffChar longer than
                 // one character makes the result longer than totalLength. For example,
                 // PadLeft("7", "ab", 3) gives "abab7".
-                string cs = Replicate(stuffChar, totalLength - text.Length);
-                text = cs + text;
+                string padding = Replicate(stuffChar, totalLength - text.Length);
+                text = padding + text;
             }
 
             return text;
@@ -78,8 +78,8 @@ namespace TelneLio.Sdk
             {
                 // The padding is stuffChar repeated by the shortfall, so a stuffChar longer than
                 // one character makes the result longer than totalLength.
-                string cs = Replicate(stuffChar, totalLength - text.Length);
-                text = text + cs;
+                string padding = Replicate(stuffChar, totalLength - text.Length);
+                text = text + padding;
             }
 
             return text;
@@ -157,7 +157,7 @@ namespace TelneLio.Sdk
             text = text.Trim();
 
             int x;
-            int t = 0;
+            int count = 0;
             // Occurrences may overlap because the next search starts one character after the
             // previous match. Counting "aa" in "aaa" gives 2.
             x = text.IndexOf(textToCount, 0);
@@ -167,13 +167,13 @@ namespace TelneLio.Sdk
             while (!Null.IsNull(x))
             {
                 // Count
-                t++;
+                count++;
 
                 // Index
                 x = text.IndexOf(textToCount, ++x);
             }
 
-            return t;
+            return count;
         }
 
         /// <summary>
