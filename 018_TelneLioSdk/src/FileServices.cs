@@ -944,8 +944,6 @@ namespace TelneLio.Sdk
 				// int.MaxValue - 1. This text carries through every retry of the same request.
 				randomText = randomNumber.Next(1, Int32.MaxValue).ToString();
 
-				randomNumber = null;
-
 
 
 				// Left receives the prefix length plus 6 as its length argument. For the prefix

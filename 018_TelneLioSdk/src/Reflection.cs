@@ -19,7 +19,6 @@ namespace TelneLio.Sdk
                 assemblyVer = assem.GetName().Version;
                 AssemblyVersion = assemblyVer.ToString();
 
-                assem = null;
                 return AssemblyVersion;
             }
             catch

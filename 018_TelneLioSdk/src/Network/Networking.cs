@@ -274,7 +274,6 @@ namespace TelneLio.Sdk.Network
 
             numericIpAddress = GetNumericIpAddressValue(verifiedIpAddress);
             numericNetMask = GetNumericIpAddressValue(verifiedNetMask);
-            networkId = 0;
 
             networkId = numericIpAddress & numericNetMask;
             if (networkId == numericIpAddress)
