@@ -297,7 +297,7 @@ namespace TelneLio.Sdk
             // cast to int throws OverflowException if the result is above int.MaxValue MB.
             return (int)System.Math.Round(
 
-                (decimal)lpFreeBytesAvailable / 1024m / 1024m,
+                lpFreeBytesAvailable / 1024m / 1024m,
 
                 0, MidpointRounding.AwayFromZero);
 
