@@ -33,7 +33,7 @@ public class Lpr {
 		else {
 			Byte[] send = new byte[1024];
 			Byte[] recv = new byte[4];
-			int	bytes, offset;
+			int	offset;
 
 			// Send "Print waiting jobs": 1<printQueueName><LF>
 			offset = 0;
@@ -46,7 +46,7 @@ public class Lpr {
 			stream.Write(send, 0, offset);
 			stream.Flush();
 			// Get response: <00>
-			bytes = stream.Read(recv, 0, 4);
+			stream.Read(recv, 0, 4);
 			// Only the first reply byte is checked, and zero means acknowledged.
 			if (recv[0] != 0) {
 				errormsg = "-2: no ACK on RESTART";
@@ -91,7 +91,7 @@ public class Lpr {
 			// long enough to pass its end throws IndexOutOfRangeException.
 			Byte[] send = new byte[4096];
 			Byte[] recv = new byte[4];
-			int	bytes, offset;
+			int	offset;
 
 			// Send "Start receive job": 2<printQueueName><LF>
 			offset = 0;
@@ -101,7 +101,7 @@ public class Lpr {
 			stream.Write(send, 0, offset);
 			stream.Flush();
 			// Get response: ACK (0 = OK)
-			bytes = stream.Read(recv, 0, 4);
+			stream.Read(recv, 0, 4);
 			if (recv[0] != 0) {
 				errormsg = "-21: no ACK on COMMAND 02.";
 				stream.Close();
@@ -121,7 +121,7 @@ public class Lpr {
 				stream.Write(send, 0, offset);
 				stream.Flush();
 				// Get response: ACK (0 = OK)
-				bytes = stream.Read(recv, 0, 4);
+				stream.Read(recv, 0, 4);
 				if (recv[0] != 0) {
 					errormsg = "-22: no ACK on SUBCMD 2";
 					stream.Close();
@@ -137,7 +137,7 @@ public class Lpr {
 					stream.Write(send, 0, offset);
 					stream.Flush();
 					// Get response: ACK (0 = OK)
-					bytes = stream.Read(recv, 0, 4);
+					stream.Read(recv, 0, 4);
 					if (recv[0] != 0) {
 						errormsg = "-23: no ACK on CONTROLFILE";
 						stream.Close();
@@ -158,7 +158,7 @@ public class Lpr {
 						stream.Write(send, 0, offset);
 						stream.Flush();
 						// Get response: ACK (0 = OK)
-						bytes = stream.Read(recv, 0, 4);
+						stream.Read(recv, 0, 4);
 						if (recv[0] != 0) {
 							errormsg = "-24: no ACK on SUBCMD 3";
 							stream.Close();
@@ -189,7 +189,7 @@ public class Lpr {
 							stream.Write(send, 0, offset);
 							stream.Flush();
 							// Get response: ACK (0 = OK)
-							bytes = stream.Read(recv, 0, 4);
+							stream.Read(recv, 0, 4);
 							if (recv[0] != 0) {
 								errormsg = "-25: no ACK on DATAFILE";
 								stream.Close();
@@ -274,7 +274,7 @@ public class Lpr {
 		else {
 			Byte[] send = new byte[1024];
 			Byte[] recv = new byte[4];
-			int bytes, offset;
+			int offset;
 
 			// Send "Remove jobs": 5<printQueueName><SP><jobUserName><SP><jobId><LF>
 			offset = 0;
@@ -290,7 +290,7 @@ public class Lpr {
 			stream.Write(send, 0, offset);
 			stream.Flush();
 			// Get response: ACK (0 = OK)
-			bytes = stream.Read(recv, 0, 4);
+			stream.Read(recv, 0, 4);
 			if (recv[0] != 0) {
 				errormsg = "-52: no ACK on COMMAND 05";
 				stream.Close();
