@@ -14,13 +14,13 @@ namespace TelneLio.Sdk.Edi
         /// </summary>
         public string GetFormattedText(byte[] messageContent)
         {
-            string tmp = Encoding.UTF8.GetString(messageContent);                       // the document
+            string document = Encoding.UTF8.GetString(messageContent);                       // the document
             bool isXml = false;
             int countNewLinesDoCRLF, countNewLinesLF;
             try
             {
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.LoadXml(tmp);
+                xmlDoc.LoadXml(document);
                 isXml = true;
             }
             catch (Exception)
@@ -29,16 +29,16 @@ namespace TelneLio.Sdk.Edi
             string returnValue;
             if (isXml == false)
             {
-                countNewLinesDoCRLF = tmp.Count(x => x == '\r');                    // do this honestly, should use a regex kind of string count but hard to do that this way
-                countNewLinesLF = tmp.Count(x => x == '\n');
+                countNewLinesDoCRLF = document.Count(x => x == '\r');                    // do this honestly, should use a regex kind of string count but hard to do that this way
+                countNewLinesLF = document.Count(x => x == '\n');
                 // More than two CR or more than two LF characters means the message already has
                 // line breaks, so it is returned unchanged.
                 if (countNewLinesDoCRLF <= 2 && (countNewLinesLF <= 2))  // only format messages that have at most two new lines of each kind
                 {
                     // Each apostrophe is taken as a segment end and gets a line break after it.
-                    tmp = tmp.Replace("'", "'" + Environment.NewLine);
+                    document = document.Replace("'", "'" + Environment.NewLine);
                 }
-                returnValue = tmp;
+                returnValue = document;
             }
             else
             {
