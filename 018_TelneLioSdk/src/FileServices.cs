@@ -1236,7 +1236,7 @@ namespace TelneLio.Sdk
 
 			fileName = ConvertToCSharp(fileName);
 
-			FileInfo driver = new FileInfo(fileName);
+			FileInfo fileInfo = new FileInfo(fileName);
 
 
 
@@ -1256,7 +1256,7 @@ namespace TelneLio.Sdk
 			// The caller owns the returned stream and must close or dispose it.
 			FileStream fileStream =
 
-				driver.Open(dotNetFileMode, dotNetFileAccess, dotNetFileShare);
+				fileInfo.Open(dotNetFileMode, dotNetFileAccess, dotNetFileShare);
 
 
 
