@@ -377,18 +377,18 @@ namespace TelneLio.Sdk
 
             // Mono leaves SectionInformation.Type null for a section read from the file; the
             // section's own type name is used then.
-            string[] sections = (Section.SectionInformation.Type ?? typeof(T).AssemblyQualifiedName).Split(',');
+            string[] typeNameParts = (Section.SectionInformation.Type ?? typeof(T).AssemblyQualifiedName).Split(',');
             StringBuilder type = new StringBuilder();
-            for (int i = 0, sectionCount = sections.Length; i < sectionCount; i++)
+            for (int i = 0, partCount = typeNameParts.Length; i < partCount; i++)
             {
-                sections[i] = sections[i].Trim();
+                typeNameParts[i] = typeNameParts[i].Trim();
 
-                if (sections[i].StartsWith("Version=") || sections[i].StartsWith("Culture=") || sections[i].StartsWith("PublicKeyToken="))
+                if (typeNameParts[i].StartsWith("Version=") || typeNameParts[i].StartsWith("Culture=") || typeNameParts[i].StartsWith("PublicKeyToken="))
                 {
                     // Remove dll information, because this will generated in each .NET version, thus version management issues
                 }
                 else
-                    type.Append(sections[i] + ", ");
+                    type.Append(typeNameParts[i] + ", ");
             }
             // Removes the trailing ", " added after the last part.
             if (type.Length > 0) type.Remove(type.Length - 2, 2);
