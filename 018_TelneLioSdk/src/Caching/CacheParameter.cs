@@ -4,7 +4,7 @@ namespace TelneLio.Sdk.Caching
 {
     public class CacheParameter : IEquatable<CacheParameter>
     {
-        object[] _Paramters;
+        object[] _Parameters;
         string _Method;
         
         string _CachedValue;
@@ -19,7 +19,7 @@ namespace TelneLio.Sdk.Caching
         public CacheParameter(string method, params object[] parameters)
         {
             _Method = method;
-            _Paramters = parameters;
+            _Parameters = parameters;
         }
 
         public override string ToString()
@@ -51,8 +51,8 @@ namespace TelneLio.Sdk.Caching
                 {
                     // With no method name, the key is the argument digest alone; otherwise it
                     // becomes "name-->digest".
-                    if (string.IsNullOrEmpty(_Method)) _CachedValue = CacheParameterHasher.CreateHash(_Paramters);
-                    else _CachedValue = _Method + "-->" + CacheParameterHasher.CreateHash(_Paramters);
+                    if (string.IsNullOrEmpty(_Method)) _CachedValue = CacheParameterHasher.CreateHash(_Parameters);
+                    else _CachedValue = _Method + "-->" + CacheParameterHasher.CreateHash(_Parameters);
                 }
                 return _CachedValue;
             }
