@@ -14,7 +14,7 @@ namespace TelneLio.Sdk.Financials
         /// Stored as a byte, so the value is 0 to 255. Only values up to 99 fit the two-digit
         /// header field.
         /// </summary>
-        private byte _MonthtlySequenceNumberPerDay;
+        private byte _MonthlySequenceNumberPerDay;
         private bool _IsDuplicateFile;
 
         /// <summary>
@@ -39,11 +39,11 @@ namespace TelneLio.Sdk.Financials
         {
             get
             {
-                return _MonthtlySequenceNumberPerDay;
+                return _MonthlySequenceNumberPerDay;
             }
             set
             {
-                _MonthtlySequenceNumberPerDay = value;
+                _MonthlySequenceNumberPerDay = value;
             }
         }
 
