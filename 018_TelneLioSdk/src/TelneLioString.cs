@@ -1827,11 +1827,11 @@ namespace TelneLio.Sdk
                 return text;
 
             StringBuilder sb = new StringBuilder(text.Length);
-            foreach (char b in text)
+            foreach (char ch in text)
             {
                 // Only ASCII digits 0 to 9 are kept. Other Unicode digits are removed.
-                if (b >= 0x30 && b <= 0x39)
-                    sb.Append(b);
+                if (ch >= 0x30 && ch <= 0x39)
+                    sb.Append(ch);
             }
 
             return sb.ToString();
@@ -1847,12 +1847,12 @@ namespace TelneLio.Sdk
                 return input;
 
             StringBuilder sb = new StringBuilder(input.Length);
-            foreach (char b in input)
+            foreach (char ch in input)
             {
                 // Keeps 0x20 to 126, which also removes tabs, newlines and every non-ASCII
                 // character.
-                if (b >= 0x20 && b <= 126)
-                    sb.Append(b);
+                if (ch >= 0x20 && ch <= 126)
+                    sb.Append(ch);
             }
 
             return sb.ToString();
