@@ -89,13 +89,13 @@ namespace TelneLio.Elvotec.Reporting.DExpress
         )
         {
             // A null or unknown purchase type prints as asterisks instead of a name.
-            var purType = GetCurrentColumnValue<int?>("PurchaseType");
+            var purchaseType = GetCurrentColumnValue<int?>("PurchaseType");
 
-            if (purType == 1)
+            if (purchaseType == 1)
                 lblPurchaseTypeDescription.Text = Localization.MessageController<MessagesController, MessageCodes>.GetMessage(MessageCodes.Shared_PurchaseType1);
-            else if (purType == 2)
+            else if (purchaseType == 2)
                 lblPurchaseTypeDescription.Text = Localization.MessageController<MessagesController, MessageCodes>.GetMessage(MessageCodes.Shared_PurchaseType2);
-            else if (purType == 3)
+            else if (purchaseType == 3)
                 lblPurchaseTypeDescription.Text = Localization.MessageController<MessagesController, MessageCodes>.GetMessage(MessageCodes.Shared_PurchaseType3);
             else
                 lblPurchaseTypeDescription.Text = "******";
