@@ -25,14 +25,14 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 
         private DevExpress.XtraReports.UI.FormattingRule DoNotDisplayIfEmpty(string field)
         {
-            DevExpress.XtraReports.UI.FormattingRule format = new DevExpress.XtraReports.UI.FormattingRule();
-            format.Condition = "IsNull([" + field + "])";
-            format.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
-            format.Name = "DoNotDisplayIfEmpty_" + field;
+            DevExpress.XtraReports.UI.FormattingRule rule = new DevExpress.XtraReports.UI.FormattingRule();
+            rule.Condition = "IsNull([" + field + "])";
+            rule.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
+            rule.Name = "DoNotDisplayIfEmpty_" + field;
 
-            FormattingRuleSheet.Add(format);
+            FormattingRuleSheet.Add(rule);
 
-            return format;
+            return rule;
         }
 
 		private void celDataDetailSupplier_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)

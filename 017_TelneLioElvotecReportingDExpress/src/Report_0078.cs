@@ -26,17 +26,17 @@ namespace TelneLio.Elvotec.Reporting.DExpress {
 
         private FormattingRule DoNotDisplayIfEmpty(string field)
         {
-            FormattingRule fr = new FormattingRule();
+            FormattingRule rule = new FormattingRule();
             // The condition tests only for null.
-            fr.Condition = $"IsNull([{field}])";
-            fr.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
-            fr.Name = "DoNotDisplayIfEmpty_" + field;
+            rule.Condition = $"IsNull([{field}])";
+            rule.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
+            rule.Name = "DoNotDisplayIfEmpty_" + field;
 
             // The rule must also be in the report's FormattingRuleSheet. Each call adds a new
             // rule, so calling twice for one field adds duplicates.
-            FormattingRuleSheet.Add(fr);
+            FormattingRuleSheet.Add(rule);
 
-            return fr;
+            return rule;
         }
 
 
