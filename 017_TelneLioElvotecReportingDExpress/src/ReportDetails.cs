@@ -83,7 +83,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 		/// <returns></returns>
 		public static XtraReport CreateFromReportInfo(this ReportFactory factory, IReportManager reportManager, IReportInfo report)
 		{
-			XtraReport r = null;
+			XtraReport createdReport = null;
 
 			// Create report details structure
 			ReportDetails info = new ReportDetails()
@@ -125,24 +125,24 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 			}
 
 			// Create the subreport based on the definition
-			r = factory.CreateReport(info);
+			createdReport = factory.CreateReport(info);
 
 			// If the subreport was not created, try to create it without
 			// the subreport number.
-			if (r == null)
+			if (createdReport == null)
 			{
 				// Retries without the subreport number.
 				info.SubReportNumber = -1;
-				r = HelperFunctions.GetReportLayout(info);
+				createdReport = HelperFunctions.GetReportLayout(info);
 			}
 
 			// Name
-			var prp = r.GetType().GetProperty("ReportTitle");
+			var titleProperty = createdReport.GetType().GetProperty("ReportTitle");
 			// Report types without a ReportTitle property keep their own title.
-			if (prp != null)
-				prp.SetValue(r, report.Description, null);
+			if (titleProperty != null)
+				titleProperty.SetValue(createdReport, report.Description, null);
 
-			return r;
+			return createdReport;
 		}
 	}
 }
