@@ -295,9 +295,9 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 			{
 				// A type with several ReportAttribute entries is registered under each of their
 				// keys.
-				foreach (ReportAttribute masterAttribute in t.GetCustomAttributes(typeof(ReportAttribute), false))
+				foreach (ReportAttribute attribute in t.GetCustomAttributes(typeof(ReportAttribute), false))
 				{
-					_Tree.Add(masterAttribute, t);
+					_Tree.Add(attribute, t);
 				}
 			}
 		}
