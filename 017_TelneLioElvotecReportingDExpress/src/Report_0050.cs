@@ -93,14 +93,14 @@ namespace TelneLio.Elvotec.Reporting.DExpress
             }
 
             //add vat totals
-            SubReport_VatTotals subVatTotal = SetSubReportLayout(new SubReport_VatTotals(), subVatTotals.SubReportNumber);
+            SubReport_VatTotals vatTotalsReport = SetSubReportLayout(new SubReport_VatTotals(), subVatTotals.SubReportNumber);
             var parameters = new List<ElvotecParameter>();
             parameters.Add("CompanyId", row.Value<int>("CompanyId"));
             // ItemId is the group field, so each footer loads the VAT breakdown of its own
             // transaction.
             parameters.Add("InvoiceSaleId", row.Value<int>("ItemId"));
-            subVatTotal.SetReportData(GetReportData(9001, parameters));
-            subVatTotals.ReportSource = subVatTotal;
+            vatTotalsReport.SetReportData(GetReportData(9001, parameters));
+            subVatTotals.ReportSource = vatTotalsReport;
 
 
 
