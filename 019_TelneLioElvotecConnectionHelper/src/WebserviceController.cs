@@ -1437,8 +1437,8 @@ namespace TelneLio.Elvotec.ConnectionHelper
 
                 // Cache key "Property.Method". The same method name on Bo and Fo services is
                 // therefore cached separately.
-                var func = string.Format("{0}.{1}", pInfo.Name, methodName);
-                System.Reflection.MethodInfo mInfo = _WebserviceMethods[func];
+                var methodKey = string.Format("{0}.{1}", pInfo.Name, methodName);
+                System.Reflection.MethodInfo mInfo = _WebserviceMethods[methodKey];
                 
                 // A null lookup result is treated as "not yet resolved". Reflection then runs once
                 // per key and the result is stored.
@@ -1451,7 +1451,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
                     if (mInfo == null)
                         throw new Exception("The webservice method '" + methodName + "' for the " + typeof(TInfo).Name + " object could not be found in webservice '" + pInfo.PropertyType.Name + "'.");
 
-                    _WebserviceMethods[func] = mInfo;
+                    _WebserviceMethods[methodKey] = mInfo;
                 }
 
                 // Only a shortfall of arguments is rejected here. A null parameters array counts
