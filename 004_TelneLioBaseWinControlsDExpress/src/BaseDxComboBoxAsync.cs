@@ -57,7 +57,9 @@ namespace TelneLio.BaseWinControls.DExpress
             // control. FillData moves the result back to the UI thread.
             ThreadPool.QueueUserWorkItem(o =>
             {
-                FillData(GetDataAsync());
+                // A failing delegate, or a control disposed before Invoke, leaves the list unchanged.
+                try { FillData(GetDataAsync()); }
+                catch (Exception) { }
             });
         }
 
