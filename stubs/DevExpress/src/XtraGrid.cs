@@ -443,6 +443,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public Columns.GridColumn Column { get; }
     }
 
+    public class ColumnViewOptionsBehavior
+    {
+        public virtual bool Editable { get; set; } = true;
+    }
+
     public class BaseView : Component
     {
         [Browsable(false)]
@@ -478,6 +483,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+
+        public ColumnViewOptionsBehavior OptionsBehavior { get; protected set; } = new ColumnViewOptionsBehavior();
         public event EventHandler SelectionChanged;
 
         public Columns.GridColumnCollection Columns { get; }
@@ -598,7 +605,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Appearance { get; }
     }
 
-    public class GridOptionsBehavior
+    public class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
         private readonly GridView view;
         private bool editable = true;
@@ -608,7 +615,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             this.view = view;
         }
 
-        public bool Editable
+        public override bool Editable
         {
             get { return editable; }
             set
@@ -627,7 +634,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridView()
         {
-            OptionsBehavior = new GridOptionsBehavior(this);
+            base.OptionsBehavior = new GridOptionsBehavior(this);
             IsDefaultView = true;
         }
 
@@ -642,7 +649,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override string ViewName { get { return "GridView"; } }
 
-        public GridOptionsBehavior OptionsBehavior { get; }
+        public new GridOptionsBehavior OptionsBehavior { get { return (GridOptionsBehavior)base.OptionsBehavior; } }
 
         [Browsable(false)]
         public Columns.GridColumnReadOnlyCollection GroupedColumns { get; } = new Columns.GridColumnReadOnlyCollection(new List<Columns.GridColumn>());
