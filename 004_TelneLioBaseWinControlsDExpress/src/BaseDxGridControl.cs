@@ -89,11 +89,10 @@ namespace TelneLio.BaseWinControls.DExpress
 
             if (Views != null)
             {
-                // Every view in Views is cast to GridView; a view of another type in that
-                // collection would fail the cast.
-                foreach (GridView gridView in Views)
+                // Grid and layout views alike are column views.
+                foreach (ColumnView view in Views)
                 {
-                    gridView.OptionsBehavior.Editable = canEdit;
+                    view.OptionsBehavior.Editable = canEdit;
                 }
             }
         }
