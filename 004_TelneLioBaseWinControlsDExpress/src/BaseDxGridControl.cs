@@ -31,6 +31,7 @@ namespace TelneLio.BaseWinControls.DExpress
         #region Fields
 
         private BaseControlModus _Modus = BaseControlModus.Add;
+        private Font _CellFont, _HeaderFont;
 
         #endregion
 
@@ -287,7 +288,8 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 e.Cache.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                 e.Cache.Graphics.TextContrast = 4;
-                e.Appearance.Font = new System.Drawing.Font("Segoe UI", e.Appearance.Font.Size);
+                if (_CellFont == null || _CellFont.Size != e.Appearance.Font.Size) _CellFont = new System.Drawing.Font("Segoe UI", e.Appearance.Font.Size);
+                e.Appearance.Font = _CellFont;
             }
         }
 
@@ -297,7 +299,8 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 e.Cache.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                 e.Cache.Graphics.TextContrast = 4;
-                e.Appearance.Font =  new System.Drawing.Font("Segoe UI", e.Appearance.Font.Size);
+                if (_HeaderFont == null || _HeaderFont.Size != e.Appearance.Font.Size) _HeaderFont = new System.Drawing.Font("Segoe UI", e.Appearance.Font.Size);
+                e.Appearance.Font = _HeaderFont;
             }
         }
 

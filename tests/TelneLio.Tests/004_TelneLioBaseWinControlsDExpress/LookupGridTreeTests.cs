@@ -120,6 +120,41 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
         }
 
         [Fact]
+        public void GridTakesModusWithALayoutViewAndDrawsCellsWithOneClearTypeFont()
+        {
+            var grid = new BaseDxGridControl { Width = 300, Height = 150 };
+            grid.DataSource = Articles.ToList();
+            DataEntryEditorTests.OnForm(grid, form =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.DefaultView;
+                var fonts = new List<System.Drawing.Font>();
+                view.CustomDrawCell += (s, e) => fonts.Add(e.Appearance.Font);
+                bool clearType = BaseControlSettings.EnableClearType;
+                BaseControlSettings.EnableClearType = true;
+                try
+                {
+                    for (int i = 0; i < 2; i++)
+                    {
+                        grid.Invalidate(true);
+                        grid.Update();
+                        Application.DoEvents();
+                    }
+                }
+                finally
+                {
+                    BaseControlSettings.EnableClearType = clearType;
+                }
+                Assert.True(fonts.Count > 1);
+                Assert.All(fonts, font => Assert.Same(fonts[0], font));
+
+                var layout = (DevExpress.XtraGrid.Views.Layout.LayoutView)grid.CreateView("MyLayoutView");
+                grid.Modus = BaseControlModus.ReadOnly;
+                Assert.False(grid.TabStop);
+                Assert.False(layout.OptionsBehavior.Editable);
+            });
+        }
+
+        [Fact]
         public void TreeListShowsParentAndChildAndTheFocusedRecord()
         {
             var tree = new BaseDxTreeList { KeyFieldName = "ItemId", ParentFieldName = "ParentId" };
