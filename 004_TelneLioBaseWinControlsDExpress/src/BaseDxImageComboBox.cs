@@ -51,9 +51,8 @@ namespace TelneLio.BaseWinControls.DExpress
             get { return _FirstItemText; }
             set 
             {
-                // Null is ignored and the previous text kept. The text is only used when
-                // SetDataSource or CreateFirstItem runs, so changing it later leaves an existing
-                // first item unchanged.
+                // Null is ignored and the previous text kept. The text is only used when a first
+                // item is built, so changing it later leaves an existing first item unchanged.
                 if (value == null)
                     return;
 
@@ -317,12 +316,12 @@ namespace TelneLio.BaseWinControls.DExpress
             set 
             {
                 // Before a data source is loaded only the flag changes, and SetDataSource applies
-                // it later. Afterwards a placeholder is built from the type of the current first
-                // item and index 0 is selected.
+                // it later. Afterwards the FirstItemText placeholder is inserted or removed at
+                // index 0 and index 0 is selected.
                 if (value.Equals(_IsHasFirstItem) == false && _IsDataSourceSet == true)
                 {
                     if (value)
-                        Properties.Items.Insert(0, CreateFirstItem(Properties.Items[0].GetType()));
+                        Properties.Items.Insert(0, new ImageComboBoxItem(FirstItemText));
                     else
                         Properties.Items.RemoveAt(0);
                     SelectedIndex = 0;

@@ -240,6 +240,21 @@ namespace TelneLio.Tests.BaseWinControlsDExpress
         }
 
         [Fact]
+        public void ImageComboBoxTurnsItsFirstItemOnAfterTheDataSource()
+        {
+            var combo = new BaseDxImageComboBox { ValueMember = "ItemId", DisplayMember = "Name", FirstItemText = "(none)", IsHasFirstItem = false };
+            OnForm(combo, form =>
+            {
+                combo.DataSource = new object[] { new Article(1, "A1", "One"), new Article(2, "B2", "Two") };
+                combo.IsHasFirstItem = true;
+                Assert.Equal(3, combo.Properties.Items.Count);
+                Assert.Equal("(none)", ((DevExpress.XtraEditors.Controls.ImageComboBoxItem)combo.Properties.Items[0]).Description);
+                combo.SelectedValue = 2;
+                Assert.Equal(2, combo.SelectedItemId);
+            });
+        }
+
+        [Fact]
         public void PictureEditRoundTripsPngBytes()
         {
             var picture = new BaseDxPictureEdit();
