@@ -140,7 +140,7 @@ namespace TelneLio.BaseWinControls.DExpress
             {
                 // Returns the ValueMember member of the selected item's Value, or null when that
                 // member does not exist.
-                return SelectedItem == null ? null : GetValue((SelectedItem as ImageComboBoxItem).Value.GetType(), (SelectedItem as ImageComboBoxItem).Value, ValueMember);
+                return (SelectedItem as ImageComboBoxItem)?.Value == null ? null : GetValue((SelectedItem as ImageComboBoxItem).Value.GetType(), (SelectedItem as ImageComboBoxItem).Value, ValueMember);
             }
             set
             {
@@ -150,7 +150,7 @@ namespace TelneLio.BaseWinControls.DExpress
 
                 foreach (ImageComboBoxItem item in this.Properties.Items)
                 {
-                    val = GetValue(item.Value.GetType(), item.Value, ValueMember);
+                    val = item.Value == null ? null : GetValue(item.Value.GetType(), item.Value, ValueMember);
                     // Matches either the member value or the item object itself, so callers may
                     // pass the key or the whole source object. The first match wins.
                     if ((val != null && val.Equals(value)) || (item.Value != null && item.Value.Equals(value)))
