@@ -636,9 +636,18 @@ namespace TelneLio.ApplicationBase
                         string xml = ReadLockedFile(filePath, 800);
 
                         XmlDocument newDocument = new XmlDocument();
-                        // A malformed file throws here on the watcher thread and the cached
-                        // document is kept.
-                        newDocument.LoadXml(xml);
+                        // A malformed or partly written file is logged and the cached document is
+                        // kept.
+                        try
+                        {
+                            newDocument.LoadXml(xml);
+                        }
+                        catch (XmlException ex)
+                        {
+                            ApplicationDebug.WriteError("Settings file is corrupt");
+                            ApplicationDebug.WriteException(ex, true);
+                            return;
+                        }
 
                         if (MD5.IsMatchesHash(newDocument.OuterXml, _LastSavedHash))
                         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using TelneLio.ApplicationBase;
 using TelneLio.Sdk;
 using Xunit;
@@ -86,6 +87,35 @@ namespace TelneLio.Tests.ApplicationBase
                 Assert.Equal("proxy.test", reread.Server);
                 Assert.Equal(3128, reread.Port);
                 Assert.Equal("Secret-Password-1", reread.Password);
+            }
+            finally
+            {
+                Directory.Delete(directory, true);
+            }
+        }
+
+        [Fact]
+        public void Settings_MalformedFileWrittenByAnotherProcessKeepsTheLoadedSettings()
+        {
+            EnsureInitialized();
+            string directory = Path.Combine(Path.GetTempPath(), "Tests002_" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(directory, "Settings.xml");
+            Directory.CreateDirectory(directory);
+            try
+            {
+                File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><Settings><Proxy><Server>kept.test</Server></Proxy></Settings>");
+                var settings = new SettingsReader(file);
+                Assert.Equal("kept.test", settings.GetSettings<ProxySettings>().Server);
+
+                // The change event is raised on this thread: the instance's own watcher is stopped,
+                // as an exception on its thread-pool thread would end the test process.
+                var watcher = (FileSystemWatcher)typeof(ApplicationSettings).GetField("_SettingFileWatcher", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(settings);
+                watcher.EnableRaisingEvents = false;
+                File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><Settings><Proxy><Ser");
+                typeof(ApplicationSettings).GetMethod("SettingFileWatcher_Changed", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(settings, new object[] { watcher, new FileSystemEventArgs(WatcherChangeTypes.Changed, directory, "Settings.xml") });
+
+                Assert.Equal("kept.test", settings.GetSettings<ProxySettings>().Server);
             }
             finally
             {
