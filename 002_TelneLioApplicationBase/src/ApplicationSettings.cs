@@ -240,16 +240,16 @@ namespace TelneLio.ApplicationBase
                             }
                             else
                                 node.InnerText = Null.IsNull(value) ? "default" : value;
-                        }
 
-                        // Set before saving so the watcher treats the resulting change event as
-                        // our own write and skips the reload.
-                        _WeSavedTheFile = true;
-                        // Hash of the document as saved; the watcher compares against it to skip
-                        // reloading content identical to ours.
-                        _LastSavedHash = MD5.Encrypt(Xml.OuterXml);
-                        _SettingSections = null;
-                        Xml.Save(filePath);
+                            // Set before saving so the watcher treats the resulting change event as
+                            // our own write and skips the reload.
+                            _WeSavedTheFile = true;
+                            // Hash of the document as saved; the watcher compares against it to skip
+                            // reloading content identical to ours.
+                            _LastSavedHash = MD5.Encrypt(Xml.OuterXml);
+                            _SettingSections = null;
+                            Xml.Save(filePath);
+                        }
                     }
 
                     // Caches the value as given, even when null or empty was written to the file
