@@ -884,8 +884,8 @@ namespace TelneLio.ApplicationBase
         }
 
         /// <summary>
-        /// Collections read the child marked collection='true' and give back an Array of the
-        /// element type, or null when it has no items. Objects read the child marked object='true',
+        /// Collections read the child marked collection='true' and give back an Array or List of
+        /// the element type, or null when it has no items. Objects read the child marked object='true',
         /// and its type attribute may replace the declared type.
         /// </summary>
         private object DeserializeObject(XmlElement element, Type targetType)
@@ -912,8 +912,15 @@ namespace TelneLio.ApplicationBase
                 {
                     targetType = GetCollectionType(targetType);
                 }
+                else
+                {
+                    System.Collections.IList list = Activator.CreateInstance(targetType) as System.Collections.IList;
+                    foreach (object value in values)
+                        list.Add(value);
 
-                // Always an Array; a List property will fail at SetValue in the caller.
+                    return list;
+                }
+
                 Array array = Array.CreateInstance(targetType, values.Count);
 
                 for (int i = 0; i < values.Count; i++)

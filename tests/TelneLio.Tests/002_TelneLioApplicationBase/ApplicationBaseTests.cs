@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -95,6 +96,28 @@ namespace TelneLio.Tests.ApplicationBase
         }
 
         [Fact]
+        public void Settings_ListValuesAreReadBackAsLists()
+        {
+            EnsureInitialized();
+            string directory = Path.Combine(Path.GetTempPath(), "Tests002_" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(directory, "Settings.xml");
+            Directory.CreateDirectory(directory);
+            try
+            {
+                var settings = ApplicationSettings.GetInstance(file);
+                settings.ReadOnly = false;
+                settings.GetSettings<ListSettings>().Numbers = new List<int> { 3, 1, 2 };
+
+                var reread = new SettingsReader(file).GetSettings<ListSettings>();
+                Assert.Equal(new List<int> { 3, 1, 2 }, reread.Numbers);
+            }
+            finally
+            {
+                Directory.Delete(directory, true);
+            }
+        }
+
+        [Fact]
         public void Settings_MalformedFileWrittenByAnotherProcessKeepsTheLoadedSettings()
         {
             EnsureInitialized();
@@ -128,6 +151,31 @@ namespace TelneLio.Tests.ApplicationBase
             using (var stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
             using (var reader = new StreamReader(stream))
                 return reader.ReadToEnd();
+        }
+
+        public class ListSettings : BaseSettings
+        {
+            private List<int> _Numbers = new List<int>();
+
+            public override string Section
+            {
+                get { return "Lists"; }
+            }
+
+            public override void SetDefault()
+            {
+                _Numbers = new List<int>();
+            }
+
+            public List<int> Numbers
+            {
+                get { return _Numbers; }
+                set
+                {
+                    _Numbers = value;
+                    RaiseSettingChanged("Numbers");
+                }
+            }
         }
 
         /// <summary>
