@@ -991,9 +991,8 @@ namespace TelneLio.ApplicationBase
 
             depth++;
 
-            // Strings implement IEnumerable, so a string reaching here is handled as a collection;
-            // GetCollectionType then throws for it.
-            if (o is System.Collections.IEnumerable || t.GetInterface("System.Collections.IEnumerable", false) != null)
+            // Strings implement IEnumerable, but are written as simple values.
+            if ((o is string) == false && (o is System.Collections.IEnumerable || t.GetInterface("System.Collections.IEnumerable", false) != null))
             {
                 SerializeCollection(o as System.Collections.IEnumerable, t, depth, addTo);
             }

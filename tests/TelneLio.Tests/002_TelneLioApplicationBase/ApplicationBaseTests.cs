@@ -107,9 +107,11 @@ namespace TelneLio.Tests.ApplicationBase
                 var settings = ApplicationSettings.GetInstance(file);
                 settings.ReadOnly = false;
                 settings.GetSettings<ListSettings>().Numbers = new List<int> { 3, 1, 2 };
+                settings.GetSettings<ListSettings>().Names = new List<string> { "first", "second" };
 
                 var reread = new SettingsReader(file).GetSettings<ListSettings>();
                 Assert.Equal(new List<int> { 3, 1, 2 }, reread.Numbers);
+                Assert.Equal(new List<string> { "first", "second" }, reread.Names);
             }
             finally
             {
@@ -156,6 +158,7 @@ namespace TelneLio.Tests.ApplicationBase
         public class ListSettings : BaseSettings
         {
             private List<int> _Numbers = new List<int>();
+            private List<string> _Names = new List<string>();
 
             public override string Section
             {
@@ -165,6 +168,7 @@ namespace TelneLio.Tests.ApplicationBase
             public override void SetDefault()
             {
                 _Numbers = new List<int>();
+                _Names = new List<string>();
             }
 
             public List<int> Numbers
@@ -174,6 +178,16 @@ namespace TelneLio.Tests.ApplicationBase
                 {
                     _Numbers = value;
                     RaiseSettingChanged("Numbers");
+                }
+            }
+
+            public List<string> Names
+            {
+                get { return _Names; }
+                set
+                {
+                    _Names = value;
+                    RaiseSettingChanged("Names");
                 }
             }
         }
