@@ -117,6 +117,8 @@ namespace TelneLio.Sdk
 
 			_NullValueLookup.Add(typeof(long?), (long?)NullableInteger);  // Nullable Longs
 
+			_NullValueLookup.Add(typeof(ushort), (ushort)NullUnsignedInteger);
+
 			_NullValueLookup.Add(typeof(uint), NullUnsignedInteger);
 
 			_NullValueLookup.Add(typeof(ulong), (ulong)NullUnsignedInteger);

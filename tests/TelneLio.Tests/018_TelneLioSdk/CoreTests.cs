@@ -31,6 +31,8 @@ namespace TelneLio.Tests.Sdk
             // A double is null at -1 as well; any other value is a value.
             Assert.True(Null.IsNull(-1.0));
             Assert.False(Null.IsNull(2.5));
+            // An unsigned value is null only at 0.
+            Assert.False(Null.IsNull((ushort)7));
         }
 
         [Fact]
