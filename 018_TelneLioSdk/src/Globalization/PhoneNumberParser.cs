@@ -95,19 +95,22 @@ namespace TelneLio.Sdk.Globalization
                 String ccString = String.Empty;
                 // A country code set apart from the rest of the input by a separator is taken
                 // whole. Otherwise this takes up to three digits after "00" or "+". It stops early
-                // at a zero or at the kept hyphen, so "+3906…" yields "39".
+                // at a known calling code, at a leading zero or at the kept hyphen, so "+3906…"
+                // yields "39".
                 Match ccMatch = Regex.Match(input.Trim(), @"^(?:\+|00)(?<cc>\d{1,3})(?!\d)");
                 if (ccMatch.Success)
                     ccString = ccMatch.Groups["cc"].Value;
                 for (Int32 i = start; !ccMatch.Success && i < (3 + start) && i < workString.Length; ++i)
                 {
-                    if (workString[i] == '0' || workString[i] == '-')
+                    if ((workString[i] == '0' && ccString.Length == 0) || workString[i] == '-')
                     {
                         break;
                     }
                     else
                     {
                         ccString += workString[i].ToString();
+                        if (Int16.TryParse(ccString, out countryCode) && PhoneInfo.GetPhoneInfo(countryCode).CountryCode != -1)
+                            break;
                     }
                 }
 

@@ -31,6 +31,13 @@ namespace TelneLio.Tests.Sdk
             Assert.Equal("1234567", phoneNumber);
             Assert.Equal("NL", countryIsoCode);
 
+            // A country code with a zero in it, written without a separator.
+            Assert.True(PhoneNumberParser.Parse("+260211-123456", 31, out countryCode, out nationalPrefix, out areaCode, out phoneNumber, out countryIsoCode));
+            Assert.Equal(260, countryCode);
+            Assert.Equal("211", areaCode);
+            Assert.Equal("123456", phoneNumber);
+            Assert.Equal("ZM", countryIsoCode);
+
             Assert.Equal(32, PhoneInfo.GetPhoneInfo("BE").CountryCode);
             Assert.Equal("NL", IsoCountryCodes.GetByThreeLetterIsoCode("nld"));
             Assert.Equal("", IsoCountryCodes.GetByThreeLetterIsoCode("XXX"));
