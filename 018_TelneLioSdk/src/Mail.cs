@@ -127,6 +127,13 @@ namespace TelneLio.Sdk
             {
                 if (!IsHasHtmlBody)
                 {
+                    // An HTML body set on a plain message turns it into an HTML message that keeps
+                    // its plain text.
+                    if (htmlBody != null)
+                    {
+                        _IsHasHtmlBody = true;
+                        return SetAlternateViews(Body, htmlBody);
+                    }
                     // In plain mode each call replaces the previous text/plain view.
                     AlternateView plain = AlternateView.CreateAlternateViewFromString(plainBody, null, "text/plain");
                     AlternateViews.Clear();

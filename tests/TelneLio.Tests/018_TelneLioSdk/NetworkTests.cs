@@ -28,6 +28,15 @@ namespace TelneLio.Tests.Sdk
             Assert.False(Networking.CheckNetmask("255.255.0", false));
         }
 
+        [Fact]
+        public void HtmlBodyCanBeSetOnAPlainMessage()
+        {
+            var message = new Mail.MailMessage("Your order 17 is ready.");
+            message.HtmlBody = "<p>Your order <b>17</b> is ready.</p>";
+            Assert.Equal("<p>Your order <b>17</b> is ready.</p>", message.HtmlBody);
+            Assert.Equal("Your order 17 is ready.", message.PlainBody);
+        }
+
         /// <summary>
         /// Sends in its own application domain, whose configuration file gives the SMTP port
         /// (standard mailSettings; Mail gives the host).
