@@ -38,6 +38,8 @@ namespace TelneLio.Tests.Sdk
             object[] ordered = ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportSales", parameters);
             Assert.Equal(new object[] { 12, new DateTime(2024, 3, 5), "csv" }, ordered);
             Assert.Equal(new object[] { 7 }, ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportStock", new Dictionary<string, object> { { "storeId", 7 } }));
+            var noFormat = new Dictionary<string, object> { { "storeId", 12 }, { "from", new DateTime(2024, 3, 5) }, { "format", null } };
+            Assert.Equal(new object[] { 12, new DateTime(2024, 3, 5), null }, ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportSales", noFormat));
 
             var wrong = new Dictionary<string, object> { { "storeId", "12" }, { "from", DateTime.Today }, { "extra", 1 } };
             var error = Assert.Throws<Exception>(() => ReflectionHelper.VerifyMethodParameters<Sdk018Jobs>("ExportSales", wrong));

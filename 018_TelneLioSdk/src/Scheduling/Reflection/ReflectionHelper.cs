@@ -67,8 +67,8 @@ namespace TelneLio.Sdk.Scheduling.Reflection
                     continue;
                 }
 
-                // A null value in the dictionary makes GetType throw NullReferenceException here.
-                if (!parameters[transRunnerParam.Name].GetType().Equals(transRunnerParam.ParameterType))
+                // A null value is accepted for any parameter and passed on as it is.
+                if (parameters[transRunnerParam.Name] != null && !parameters[transRunnerParam.Name].GetType().Equals(transRunnerParam.ParameterType))
                 {
                     bool good = false;
                     // it still may be good, so let's check if the passed type is a subclass of the method type
