@@ -6,7 +6,7 @@ namespace TelneLio.Sdk.Extensions
     {
         /// <summary>
         /// A list of numberOfChars bytes or more comes back unchanged. A shorter one gets
-        /// numberOfChars fill bytes in front, so 3 bytes padded to 5 gives 8.
+        /// fill bytes in front up to numberOfChars, so 3 bytes padded to 5 gives 5.
         /// </summary>
         public static List<byte> PadLeft(this List<byte> value, int numberOfChars, char fillChar)
         {
@@ -15,7 +15,7 @@ namespace TelneLio.Sdk.Extensions
             if (fillChar == 0) { fillChar = ' '; }
 
             List<byte> returnValues = new List<byte>();
-            for (int count = 0; count < numberOfChars; count++)
+            for (int count = value.Count; count < numberOfChars; count++)
             {
                 returnValues.Add((byte)fillChar);
             }

@@ -87,6 +87,7 @@ namespace TelneLio.Tests.Sdk
             Assert.Equal("\u000212\u0003", Encoding.ASCII.GetString(data.Replace("<stx>", "\u0002").Replace("<etx>", "\u0003")));
             Assert.Equal(5, data.IndexOf(Encoding.ASCII.GetBytes("12")));
             Assert.Equal("00ab", Encoding.ASCII.GetString(Encoding.ASCII.GetBytes("ab").PadLeft(2, '0')));
+            Assert.Equal("00abc", Encoding.ASCII.GetString(new List<byte>(Encoding.ASCII.GetBytes("abc")).PadLeft(5, '0').ToArray()));
         }
 
         [Fact]
