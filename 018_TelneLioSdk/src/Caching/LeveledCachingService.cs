@@ -14,25 +14,22 @@ namespace TelneLio.Sdk.Caching
         }
 
         /// <summary>
-        /// A level is created on first request. The check is repeated inside the lock so that two
-        /// callers do not both add it.
+        /// A level is created on first request. The check and the read are made inside the lock so
+        /// that two callers do not both add it and a concurrent add or remove is not seen halfway.
         /// </summary>
         public CachingService GetLevel(TLevelKey level)
         {
-            if (!_CacheLevels.ContainsKey(level))
+            lock (_CacheLevels)
             {
-                lock (_CacheLevels)
+                if (!_CacheLevels.ContainsKey(level))
                 {
-                    if (!_CacheLevels.ContainsKey(level))
-                    {
-                        var service = CreateNewService(level);
-                        _CacheLevels.Add(level, service);
-                        return service;
-                    }
+                    var service = CreateNewService(level);
+                    _CacheLevels.Add(level, service);
+                    return service;
                 }
-            }
 
-            return _CacheLevels[level];
+                return _CacheLevels[level];
+            }
         }
 
         /// <summary>
