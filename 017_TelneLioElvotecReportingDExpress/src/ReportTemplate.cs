@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using TelneLio.Localization;
@@ -103,7 +104,7 @@ namespace TelneLio.Elvotec.Reporting.DExpress
 		/// </summary>
 		public void ResetPageNumbering()
 		{
-			lblPageInfoFooter.RunningBand = null;
+			lblPageInfoFooter.RunningBand = Bands.OfType<GroupHeaderBand>().FirstOrDefault();
 		}
 
 		#endregion

@@ -66,5 +66,15 @@ namespace TelneLio.Tests.Reporting
 			Assert.IsType<ReportTemplate>(unregistered);
 			Assert.Null(ReportFactory.Instance.CreateReport(new ReportDetails { ReportNumber = 41, ReportDefinition = definition }));
 		}
+
+		[Fact]
+		public void ResetPageNumberingCountsPagesPerGroup()
+		{
+			var report = (ReportTemplate)ReportFactory.Instance.CreateReport(new ReportDetails { ReportNumber = 30 });
+
+			report.ResetPageNumbering();
+
+			Assert.Same(Find(report, "GroupHeader1"), ((XRPageInfo)Find(report, "lblPageInfoFooter")).RunningBand);
+		}
 	}
 }
