@@ -1312,6 +1312,8 @@ namespace TelneLio.Elvotec.ConnectionHelper
             System.Diagnostics.Debug.WriteLine("WebserviceController - ResetFoAuthenticationTokens");
             _IsFoAuthenticationSet = false;
 
+            _FoUser = null;
+            _FoCompany = null;
             _FoCompanyNumber = -1;
             _FoUsername = "";
             _FoPassword = "";

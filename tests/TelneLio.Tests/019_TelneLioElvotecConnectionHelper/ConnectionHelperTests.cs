@@ -56,6 +56,23 @@ namespace TelneLio.Tests.ConnectionHelper
         }
 
         [Fact]
+        public void FrontOfficeLoginAsAnotherUserReadsThatUser()
+        {
+            var controller = WebserviceController.GetInstance("test-" + Guid.NewGuid());
+            using (var first = new SoapCaptureServer(typeof(WebserviceFoSecurityComponentsEx), "GetKernelUser", "<StoreNumber>3</StoreNumber>"))
+            using (var second = new SoapCaptureServer(typeof(WebserviceFoSecurityComponentsEx), "GetKernelUser", "<StoreNumber>7</StoreNumber>"))
+            {
+                controller.SetUrl(first.BaseUrl);
+                controller.SetFoAuthenticateTokens(12, "anna", "secret", 3, false);
+                Assert.Equal(3, controller.FoUser.StoreNumber);
+
+                controller.SetUrl(second.BaseUrl);
+                controller.SetFoAuthenticateTokens(12, "piet", "secret", 7, false);
+                Assert.Equal(7, controller.FoUser.StoreNumber);
+            }
+        }
+
+        [Fact]
         public void BackOfficeWrapperSendsApiTokenHeader()
         {
             using (var server = new SoapCaptureServer(typeof(WebserviceBoGeneralComponentsEx), "WebserviceTest", "alive"))
