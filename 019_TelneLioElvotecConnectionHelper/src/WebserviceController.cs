@@ -1405,7 +1405,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
             _DailyPasswordRefreshTimer.Interval = new TimeSpan(24,0,0).TotalMilliseconds; // Elapsed last run, so set interval to 24 hours again
 
             if (_BoUseDailyPassword)
-                SetBoAuthenticateTokens(_CompanyNumber, _Username, "", _StoreNumber, true);
+                SetBoAuthenticateTokens(_CompanyNumber, _Username, "", _StoreNumber, true, _LanguageCode, _ApiTokenValue);
         }
 
         private void _FoDailyPasswordRefreshTimer_Elapsed(object sender, ElapsedEventArgs e)

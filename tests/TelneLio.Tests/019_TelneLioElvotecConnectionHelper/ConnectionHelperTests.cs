@@ -43,7 +43,7 @@ namespace TelneLio.Tests.ConnectionHelper
             var controller = WebserviceController.GetInstance("test-" + Guid.NewGuid());
             controller.SetUrl("http://127.0.0.1:1/");
             // Daily mode needs no typed password.
-            controller.SetBoAuthenticateTokens(12, "Admin", null, 1, true);
+            controller.SetBoAuthenticateTokens(12, "Admin", null, 1, true, "nl-NL", "token-42");
             var expected = MD5.Encrypt("12|" + DateTime.Now.Date.Ticks + "|admin", "<daily-password-key>", ReturnBaseType.Base16).Substring(0, 8);
 
             Assert.Equal(expected, controller.WsBoGeneralComponents.ElvotecAuthenticateTokenValue.Password);
@@ -53,6 +53,9 @@ namespace TelneLio.Tests.ConnectionHelper
                 .Invoke(controller, new object[] { null, null });
             Assert.True(controller.IsBoAuthenticationSet);
             Assert.Equal(expected, controller.WsBoGeneralComponents.ElvotecAuthenticateTokenValue.Password);
+            // The renewal keeps the login's language and API token.
+            Assert.Equal("nl-NL", controller.WsBoGeneralComponents.ElvotecAuthenticateTokenValue.LanguageCode);
+            Assert.Equal("token-42", controller.ApiTokenValue);
         }
 
         [Fact]
