@@ -1414,7 +1414,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
             _FoDailyPasswordRefreshTimer.Interval = new TimeSpan(24, 0, 0).TotalMilliseconds; // Elapsed last run, so set interval to 24 hours again
 
             if (_FoUseDailyPassword)
-                SetFoAuthenticateTokens(_FoCompanyNumber, _FoUsername, "", _FoStoreNumber, true);
+                SetFoAuthenticateTokens(_FoCompanyNumber, _FoUsername, "", _FoStoreNumber, true, _FoLanguageCode);
         }
 
         /// <summary>

@@ -56,6 +56,13 @@ namespace TelneLio.Tests.ConnectionHelper
             // The renewal keeps the login's language and API token.
             Assert.Equal("nl-NL", controller.WsBoGeneralComponents.ElvotecAuthenticateTokenValue.LanguageCode);
             Assert.Equal("token-42", controller.ApiTokenValue);
+
+            // The front-office renewal keeps its language too.
+            controller.SetFoAuthenticateTokens(12, "Admin", "", 1, true, "de-DE");
+            typeof(WebserviceController).GetMethod("_FoDailyPasswordRefreshTimer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(controller, new object[] { null, null });
+            Assert.Equal(expected, controller.WsFoGeneralComponents.ElvotecAuthenticateTokenValue.Password);
+            Assert.Equal("de-DE", controller.WsFoGeneralComponents.ElvotecAuthenticateTokenValue.LanguageCode);
         }
 
         [Fact]
