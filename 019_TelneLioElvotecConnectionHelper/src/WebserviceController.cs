@@ -1285,7 +1285,7 @@ namespace TelneLio.Elvotec.ConnectionHelper
 
             _FoCompanyNumber = companyNumber;
             _FoUsername = username.Trim();
-            _FoPassword = password.Trim();
+            _FoPassword = password?.Trim();
             _FoStoreNumber = storeNumber;
             _FoUseDailyPassword = isUseDailyPassword;
             _FoLanguageCode = languageCode;

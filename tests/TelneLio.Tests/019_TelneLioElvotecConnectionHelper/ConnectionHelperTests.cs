@@ -57,8 +57,8 @@ namespace TelneLio.Tests.ConnectionHelper
             Assert.Equal("nl-NL", controller.WsBoGeneralComponents.ElvotecAuthenticateTokenValue.LanguageCode);
             Assert.Equal("token-42", controller.ApiTokenValue);
 
-            // The front-office renewal keeps its language too.
-            controller.SetFoAuthenticateTokens(12, "Admin", "", 1, true, "de-DE");
+            // Front-office daily mode needs no typed password either; its renewal keeps the language.
+            controller.SetFoAuthenticateTokens(12, "Admin", null, 1, true, "de-DE");
             typeof(WebserviceController).GetMethod("_FoDailyPasswordRefreshTimer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(controller, new object[] { null, null });
             Assert.Equal(expected, controller.WsFoGeneralComponents.ElvotecAuthenticateTokenValue.Password);
